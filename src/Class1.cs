@@ -1,0 +1,79 @@
+namespace Evolution_Tool
+{
+    partial class Class1
+    {
+        /// <summary>
+        /// Each field holds one shared reference to an open window, so any form can reach another
+        /// without passing it along. These fields start out null and are never set here, so callers
+        /// have to check for null before using one.
+        /// </summary>
+        public static Form_loading fm_loading;
+        /// <summary>
+        /// The MDI parent. Child windows can only be attached to it after this field has been
+        /// assigned.
+        /// </summary>
+        public static Form1 fm_MDI;
+        public static Form_Selection fm_selection;
+        public static Form_USB fm_USB;
+        public static Form_pass fm_pass;
+        public static Form_remote_firmware_update fm_rem_firmware_update;
+        public static Form_conn_MODBUS fm_MODBUS;
+        public static Form_tabella_parametri fm_tabell_par;
+        public static Form_Debug fm_DEBUG;
+        public static Form_schema_xH0 fm_schema_xH0;
+        public static Form_schema_xH1 fm_schema_xH1;
+        public static Form_schema_xH2 fm_schema_xH2;
+        public static Form_schema_xH3 fm_schema_xH3;
+        public static Form_schema_xH4 fm_schema_xH4;
+        public static Form_options fm_options;
+        public static Form_error_report fm_error_report;
+        public static Form_confronto_stellina fm_confronto_stellina;
+
+        /// <summary>
+        /// Thermostat windows. A closed form keeps its reference here until the field is cleared,
+        /// and using a disposed form throws ObjectDisposedException.
+        /// </summary>
+        public static Form_TH_menu fm_TH_menu;
+        public static Form_TH_data_ora fm_TH_data_ora;
+        public static Form_TH_fasce_orarie fm_TH_fasce_orarie;
+        public static Form_TH_grafico_fasce fm_TH_grafico_fasce;
+        public static Form_TH_conf fm_TH_conf;
+        public static Form_TH_cambio_stagione_auto fm_TH_cambio_stagione_auto;
+        public static Form_TH_set fm_TH_set;
+        public static Form_TH_reg fm_TH_reg;
+        public static Form_TH_vent fm_TH_vent;
+        public static Form_TH_conn fm_TH_conn;
+        public static Form_TH_altri fm_TH_altri;
+
+        /// <summary>
+        /// Air handling unit windows. They follow the same rules as the thermostat group.
+        /// </summary>
+        public static Form_AHU_menu fm_AHU_menu;
+        public static Form_AHU_data_ora fm_AHU_data_ora;
+        public static Form_AHU_fasce_orarie fm_AHU_fasce_orarie;
+        public static Form_AHU_grafico_fasce fm_AHU_grafico_fasce;
+        public static Form_AHU_tipo_regolazione fm_AHU_tipo_regolazione;
+        public static Form_AHU_compensazione fm_AHU_compensazione;
+        public static Form_AHU_ingressi_uscite fm_AHU_ingressi_uscite;
+        public static Form_AHU_correzione_sonde fm_AHU_correzione_sonde;
+        public static Form_AHU_parametri_regolazione fm_AHU_parametri_regolazione;
+        public static Form_AHU_ventilatore fm_AHU_ventilatore;
+        public static Form_AHU_deumidificazione fm_AHU_deumidificazione;
+        public static Form_AHU_altri fm_AHU_altri;
+
+        /// <summary>
+        /// Floor heating windows. They follow the same rules as the thermostat group.
+        /// </summary>
+        public static Form_FH_menu fm_FH_menu;
+        public static Form_FH_data_ora fm_FH_data_ora;
+        public static Form_FH_fasce_orarie fm_FH_fasce_orarie;
+        public static Form_FH_grafico_fasce fm_FH_grafico_fasce;
+        public static Form_FH_tipo_reg_ingressi_uscite fm_FH_tipo_reg_ingressi_uscite;
+        public static Form_FH_correzione_sonde fm_FH_correzione_sonde;
+        public static Form_FH_parametri_regolazione fm_FH_parametri_regolazione;
+        public static Form_FH_compensazione fm_FH_compensazione;
+        public static Form_FH_parametri_zone fm_FH_parametri_zone;
+        public static Form_FH_ventilatore_deumidificazione fm_FH_ventilatore_deumidificazione;
+        public static Form_FH_altri fm_FH_altri;
+    }
+}
