@@ -75,5 +75,71 @@ namespace Evolution_Tool
         public static Form_FH_parametri_zone fm_FH_parametri_zone;
         public static Form_FH_ventilatore_deumidificazione fm_FH_ventilatore_deumidificazione;
         public static Form_FH_altri fm_FH_altri;
+
+        /// <summary>
+        /// Puts every window held above into the language of Settings.Default.lingua (1 Italian,
+        /// 2 English, 3 French). For each language adapter a window holds, its table is filled from
+        /// the data file into the window's LanguageDataSet, then each row's text goes to the member
+        /// of the window named by the row's key: the Text of a control, menu or tool strip item,
+        /// tab, combo item or tree node, the HeaderText of a grid column, or a string field
+        /// (message texts). Keys that name nothing in the window are messages read later by key.
+        /// </summary>
+        public static void cambio_lingua()
+        {
+            foreach (System.Reflection.FieldInfo fm_field in typeof(Class1).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                System.Windows.Forms.Form fm = fm_field.GetValue(null) as System.Windows.Forms.Form;
+                if (fm != null && !fm.IsDisposed)
+                    cambio_lingua_form(fm);
+            }
+        }
+
+        const System.Reflection.BindingFlags FORM_MEMBERS = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        static void cambio_lingua_form(System.Windows.Forms.Form fm)
+        {
+            int lingua = Properties.Settings.Default.lingua;
+            System.Reflection.FieldInfo[] fields = fm.GetType().GetFields(FORM_MEMBERS);
+            foreach (System.Reflection.FieldInfo adapter_field in fields)
+            {
+                LanguageDataSetTableAdapters.LanguageTableAdapter adapter = adapter_field.GetValue(fm) as LanguageDataSetTableAdapters.LanguageTableAdapter;
+                if (adapter == null)
+                    continue;
+                foreach (System.Reflection.FieldInfo dataset_field in fields)
+                {
+                    LanguageDataSet dataset = dataset_field.GetValue(fm) as LanguageDataSet;
+                    if (dataset == null)
+                        continue;
+                    System.Data.DataTable table = dataset.Tables[adapter.TableName];
+                    adapter.Fill(table);
+                    foreach (System.Data.DataRow row in table.Rows)
+                        set_text(fm, row[0].ToString(), row[lingua].ToString());
+                }
+            }
+        }
+
+        static void set_text(System.Windows.Forms.Form fm, string name, string text)
+        {
+            System.Reflection.FieldInfo field = fm.GetType().GetField(name, FORM_MEMBERS | System.Reflection.BindingFlags.Static);
+            if (field == null)
+                return;
+            if (field.FieldType == typeof(string))
+            {
+                field.SetValue(fm, text);
+                return;
+            }
+            object item = field.GetValue(fm);
+            // A text box holds a value, not a caption.
+            if (item == null || item is System.Windows.Forms.TextBoxBase)
+                return;
+            if (item is System.Windows.Forms.DataGridViewColumn)
+            {
+                ((System.Windows.Forms.DataGridViewColumn)item).HeaderText = text;
+                return;
+            }
+            System.Reflection.PropertyInfo text_property = item.GetType().GetProperty("Text", typeof(string));
+            if (text_property != null && text_property.CanWrite)
+                text_property.SetValue(item, text, null);
+        }
     }
 }

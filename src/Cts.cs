@@ -23,6 +23,11 @@ namespace Evolution_Tool
         /// past the last tool" and "not defined"; any loop bounded by the maximum never reaches it.
         /// </summary>
         public const byte TOOL_NOT_DEFINED = 3;
+        /// <summary>
+        /// The name some screens give to "no tool chosen yet" (the literal 3 of most "!= 3" tests):
+        /// the comparison grids behind the title's star are refreshed only once a tool is chosen.
+        /// </summary>
+        public const byte STELLINA = TOOL_NOT_DEFINED;
 
         #endregion
 

@@ -1244,5 +1244,14 @@ namespace Evolution_Tool
         public static short DEF_SCALE_MIN_VOLT_INPUT_HUM            = 0;
         public static short DEF_SCALE_MAX_VOLT_INPUT_HUM            = 100;
         public static byte DEF_UNIT_VOLT_INPUT_HUM                  = 1;   
+
+        /// <summary>
+        /// 0-10 V correction step: a scale span under MIN_SCALE_CTRL_NUM_UP_DOWN lets the
+        /// correction move in tenths (ONE_UNIT), a wider span in whole volts (TEN_UNIT), as the TH
+        /// and FH screens do with the same 400 / 1 / 10.
+        /// </summary>
+        public const short MIN_SCALE_CTRL_NUM_UP_DOWN               = 400;
+        public const byte ONE_UNIT                                  = 1;
+        public const byte TEN_UNIT                                  = 10;
     }
 }

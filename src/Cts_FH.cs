@@ -897,6 +897,19 @@ namespace Evolution_Tool
         public static byte ON_OFF_ALL_SOURCES_TO_TRANSM = 7;
 
         /// <summary>
+        /// Column of conf_out_FH (third index) for each physical output: relays 1 to 5, then the
+        /// analog outputs YA, YB and YC.
+        /// </summary>
+        public const byte RELE1 = 0;
+        public const byte RELE2 = 1;
+        public const byte RELE3 = 2;
+        public const byte RELE4 = 3;
+        public const byte RELE5 = 4;
+        public const byte YA = 5;
+        public const byte YB = 6;
+        public const byte YC = 7;
+
+        /// <summary>
         /// Maps each output configuration to the function of every physical output. Each block
         /// holds five rows of eight entries. Entries 0 to 4 take DO_ values for the five digital
         /// outputs, matching IND_MOD_DIGITAL_OUTPUT1_FUNC to IND_MOD_DIGITAL_OUTPUT5_FUNC. Entries

@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar.Controls;
-using Evolution_Tool.Charts;
 using System;
 using System.Drawing;
 using System.IO.Ports;

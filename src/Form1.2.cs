@@ -125,6 +125,32 @@ namespace Evolution_Tool
 
 
 
+        /// <summary>
+        /// True when an installed program has this display name under the uninstall keys of the
+        /// registry (64 and 32 bit views). Where the keys do not exist the answer is false.
+        /// </summary>
+        private bool IsApplictionInstalled(string p_name)
+        {
+            string[] uninstall_keys = new string[] {
+                @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall",
+                @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall" };
+            foreach (string uninstall_key in uninstall_keys)
+            {
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(uninstall_key))
+                {
+                    if (key == null) continue;
+                    foreach (string subkey_name in key.GetSubKeyNames())
+                    {
+                        using (RegistryKey subkey = key.OpenSubKey(subkey_name))
+                        {
+                            if (subkey != null && (subkey.GetValue("DisplayName") as string) == p_name) return true;
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
         private void add_PATH_variable()
         {
             RegistryKey ApplicationPath = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\flip.exe");

@@ -310,6 +310,37 @@ namespace Evolution_Tool
             toolStripStatusLabel_low_corner.Text = text_to_see;
         }
 
+        /// <summary>
+        /// Shows the USB link state in the menu bar: the text as given ("USB connected" or "USB
+        /// not connected"), green when connected, red otherwise. Callable from worker threads.
+        /// </summary>
+        public void Text_to_toolStripTextBox_indic_usb(string text_to_see)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => Text_to_toolStripTextBox_indic_usb(text_to_see)));
+                return;
+            }
+            toolStripTextBox_indic_usb.Text = text_to_see;
+            toolStripTextBox_indic_usb.BackColor = (text_to_see == "USB connected") ? System.Drawing.Color.Green : System.Drawing.Color.Red;
+        }
+
+        /// <summary>
+        /// Shows the Modbus link state in the menu bar: the text as given ("Modbus connected" or
+        /// "Modbus not connected"), green when connected, red otherwise. Callable from worker
+        /// threads.
+        /// </summary>
+        public void Text_to_toolStripTextBox_indic_modbus(string text_to_see)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => Text_to_toolStripTextBox_indic_modbus(text_to_see)));
+                return;
+            }
+            toolStripTextBox_indic.Text = text_to_see;
+            toolStripTextBox_indic.BackColor = (text_to_see == "Modbus connected") ? System.Drawing.Color.Green : System.Drawing.Color.Red;
+        }
+
         private void opzioniToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Settings are saved before the options dialog opens.

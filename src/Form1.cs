@@ -12,6 +12,36 @@ namespace Evolution_Tool
 {
     public partial class Form1
     {
+        /// <summary>
+        /// Set true by the first debug read that loads the default simulation values; a unit
+        /// selection sets it back to false.
+        /// </summary>
+        public bool first_time_simulator_in = false;
+
+        // Message texts: Class1.cambio_lingua sets each from the General row with its name.
+        public string mess_message_file_save = "";
+        public string mess_title_file_save = "";
+        public string mess_message_file_save_before_exit = "";
+        public string mess_message_file_new_save_current_file = "";
+        public string mess_open_conf = "";
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The side bars take the colours of the group panel style again when its colour changes.
+        /// </summary>
+        private void groupPanel1_BackColorChanged(object sender, EventArgs e)
+        {
+            panel1.BackColor = groupPanel1.Style.BackColor;
+            panel2.BackColor = groupPanel1.Style.BackColor2;
+            panel3.BackColor = groupPanel1.Style.BorderColor;
+            panel4.BackColor = groupPanel1.Style.BorderColor2;
+            panel5.BackColor = groupPanel1.Style.BorderBottomColor;
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
             #region COLORI BARRE EVOLUTION SU EXPLORER
@@ -518,6 +548,8 @@ namespace Evolution_Tool
             // The init worker has no work of its own. It is used so the startup file load runs in
             // its completed handler, after the form has loaded.
             backgroundWorker_init.RunWorkerAsync();
+
+            Form_loading.CloseSplashScreen();
         }
 
         #region FUNZIONI CHECK UPDATE

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Evolution_Tool.Custom_controls;
 
 namespace Evolution_Tool
 {

@@ -16,21 +16,21 @@ namespace Evolution_Tool
             string nome_controllo = combo_tree.Name;
             /********INGRESSI DIGITALI*******/
             //Selezione del primo ingreso digitale AHU
-            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI1_COMBO_FUNCT_AHU].Name == nome_controllo)
+            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC].Name == nome_controllo)
             {
-                Glob_var.Dig_input1_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI1_COMBO_FUNCT_AHU].SelectedIndex;
+                Glob_var.Dig_input1_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC].SelectedIndex;
             }
             //Selezione del secondo ingreso digitale AHU
-            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI2_COMBO_FUNCT_AHU].Name == nome_controllo)
+            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC].Name == nome_controllo)
             {
-                Glob_var.Dig_input2_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI2_COMBO_FUNCT_AHU].SelectedIndex;
+                Glob_var.Dig_input2_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC].SelectedIndex;
             }
             /********INGRESSI ANALOGICI*******/
             //Selezione dell'ingresso analogico AI1 
-            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI1_COMBO_FUNCT_AHU].Name == nome_controllo)
+            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC].Name == nome_controllo)
             {
-                Glob_var.Analog_input1_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI1_COMBO_FUNCT_AHU].SelectedIndex;
-                if (Glob_var.Analog_input1_func_AHU >= Cts_AHU.AI_COMBO_HUM_OFF_SCROLL_SELECT && Glob_var.Analog_input1_func_AHU <= Cts_AHU.AI_COMBO_RH_TEMP_VALUE)
+                Glob_var.Analog_input1_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC].SelectedIndex;
+                if (Glob_var.Analog_input1_func_AHU >= Cts_AHU.AI_REM_CONTACT_CHANGE_OVER && Glob_var.Analog_input1_func_AHU <= Cts_AHU.AI_REM_CONTACT_DEFROST_HEAT_EXCHANGER)
                 {
                     tableLayoutPanel3.SetRow(itemPanel_AI1, 3);
                 }
@@ -40,10 +40,10 @@ namespace Evolution_Tool
                 }
             }
             //Selezione dell'ingresso analogico AI2
-            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI2_COMBO_FUNCT_AHU].Name == nome_controllo)
+            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC].Name == nome_controllo)
             {
-                Glob_var.Analog_input2_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI2_COMBO_FUNCT_AHU].SelectedIndex;
-                if (Glob_var.Analog_input2_func_AHU >= Cts_AHU.AI_COMBO_HUM_OFF_SCROLL_SELECT && Glob_var.Analog_input2_func_AHU <= Cts_AHU.AI_COMBO_RH_TEMP_VALUE)
+                Glob_var.Analog_input2_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC].SelectedIndex;
+                if (Glob_var.Analog_input2_func_AHU >= Cts_AHU.AI_REM_CONTACT_CHANGE_OVER && Glob_var.Analog_input2_func_AHU <= Cts_AHU.AI_REM_CONTACT_DEFROST_HEAT_EXCHANGER)
                 {
                     tableLayoutPanel3.SetRow(itemPanel_AI2, 3);
                 }
@@ -53,10 +53,10 @@ namespace Evolution_Tool
                 }
             }
             //Selezione dell'ingresso analogico AI3
-            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].Name == nome_controllo)
+            else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].Name == nome_controllo)
             {
-                Glob_var.Analog_input3_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex;
-                if (Glob_var.Analog_input3_func_AHU >= Cts_AHU.AI_COMBO_HUM_OFF_SCROLL_SELECT && Glob_var.Analog_input3_func_AHU <= Cts_AHU.AI_COMBO_RH_TEMP_VALUE)
+                Glob_var.Analog_input3_func_AHU = (byte)Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex;
+                if (Glob_var.Analog_input3_func_AHU >= Cts_AHU.AI_REM_CONTACT_CHANGE_OVER && Glob_var.Analog_input3_func_AHU <= Cts_AHU.AI_REM_CONTACT_DEFROST_HEAT_EXCHANGER)
                 {
                     tableLayoutPanel3.SetRow(itemPanel_AI3, 3);
                 }
@@ -64,31 +64,31 @@ namespace Evolution_Tool
                 {
                     tableLayoutPanel3.SetRow(itemPanel_AI3, 4);
                 }
-                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_HUM_ZERO) //0-10V °C/% ONLY HUM
+                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_HUM) //0-10V °C/% ONLY HUM
                 {
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT_HUM;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT_HUM;
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Convert.ToInt16(Cts.UNIT_VOLT_COMBO_PERC);
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = (decimal)0;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT_HUM;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT_HUM;
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Convert.ToInt16(Cts.RH_SCALE);
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = (decimal)0;
                 }
-                else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_T_EST_0_10_V)
+                else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_PRE)
                 {
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Convert.ToInt16(Cts_AHU.UNIT_VOLT_COMBO_TEMP);
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = (decimal)0;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Convert.ToInt16(Cts.NO_UNIT_SCALE);
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = (decimal)0;
                 }
-                else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_CO2_MIN_MAX)
+                else if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_IAQ)
                 {
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Convert.ToInt16(Cts_AHU.UNIT_VOLT_COMBO_PPM);
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = (decimal)0;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Convert.ToInt16(Cts.PPM_SCALE);
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = (decimal)0;
                 }
 
             }
 
-            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI1_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU || Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI2_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU || Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP || Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP || Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
             {
                 tableLayoutPanel3.SetRow(this.panel_AIx, 3);
                 label_sonda_interna.Text = Convert.ToString(100 - trackBar_AIx.Value) + "%";
@@ -99,7 +99,7 @@ namespace Evolution_Tool
                 tableLayoutPanel3.SetRow(this.panel_AIx, 6);
             }
 
-            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI1_COMBO_FUNCT_AHU].SelectedIndex == Cts.NO_FUNCTION_DIG_INPUT_AHU)
+            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC].SelectedIndex == Cts_AHU.REM_CONTACT_NOT_USED)
             {
                 itemPanel_DI1.Enabled = false;
             }
@@ -110,7 +110,7 @@ namespace Evolution_Tool
 
 
             //Disabilito le logiche di allarme se la funzione è posto a none
-            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI2_COMBO_FUNCT_AHU].SelectedIndex == Cts.NO_FUNCTION_DIG_INPUT_AHU)
+            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC].SelectedIndex == Cts_AHU.REM_CONTACT_NOT_USED)
             {
                 itemPanel_DI2.Enabled = false;
             }
@@ -119,7 +119,7 @@ namespace Evolution_Tool
                 itemPanel_DI2.Enabled = true;
             }
             //Mostro le unità di misura in base alla funzione assegnata all'input 3
-            if (comboBox_AI3.SelectedIndex >= Cts_AHU.AI_COMBO_T_EST_0_10_V && comboBox_AI3.SelectedIndex <= Cts_AHU.AI_COMBO_CO2_MIN_MAX)
+            if (comboBox_AI3.SelectedIndex >= Cts_AHU.AI_0_10V_IAQ && comboBox_AI3.SelectedIndex <= Cts_AHU.AI_0_10V_PRE)
             {
                 tableLayoutPanel3.SetRow(panel_AI3_0_10V, 3);
                 
@@ -131,12 +131,12 @@ namespace Evolution_Tool
             select_remote_sensor();
             try
             {
-                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.MCBO_COMBO_AHU].SelectedIndex == 0 &&
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO1_COMBO_FUNCT_AHU].SelectedIndex != 12 &&
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO2_COMBO_FUNCT_AHU].SelectedIndex != 12 &&
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO3_COMBO_FUNCT_AHU].SelectedIndex != 12 &&
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO4_COMBO_FUNCT_AHU].SelectedIndex != 12 &&
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO5_COMBO_FUNCT_AHU].SelectedIndex != 12)
+                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_TYPE_DAMPER_FOR_FREEHC].SelectedIndex == 0 &&
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC].SelectedIndex != 12 &&
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex != 12 &&
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex != 12 &&
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC].SelectedIndex != 12 &&
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex != 12)
                 {
                     Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { Class1.fm_AHU_ventilatore.groupBox3.Enabled = false; }));
                     Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { Class1.fm_AHU_ventilatore.groupBox5.Enabled = false; }));
@@ -148,11 +148,11 @@ namespace Evolution_Tool
                 }
                 
 
-                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI1_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU ||
-                  Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI2_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU ||
-                  Glob_var.Analog_input1_func_AHU == Cts.AI_COMBO_TEMP_INT ||
-                  Glob_var.Analog_input2_func_AHU == Cts.AI_COMBO_TEMP_INT ||
-                  Glob_var.Analog_input3_func_AHU == Cts.AI_COMBO_TEMP_AMB_0_10_V)
+                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC].SelectedIndex == Cts_AHU.REM_CONTACT_CHANGE_OVER ||
+                  Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC].SelectedIndex == Cts_AHU.REM_CONTACT_CHANGE_OVER ||
+                  Glob_var.Analog_input1_func_AHU == Cts_AHU.AI_REM_CONTACT_CHANGE_OVER ||
+                  Glob_var.Analog_input2_func_AHU == Cts_AHU.AI_REM_CONTACT_CHANGE_OVER ||
+                  Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_REM_CONTACT_CHANGE_OVER)
                 {
                     Class1.fm_AHU_altri.Invoke(new MethodInvoker(delegate { Fc_AHU.Combo_conf_AHU[33].SelectedIndex = 1; }));
                     Class1.fm_AHU_altri.Invoke(new MethodInvoker(delegate { Fc_AHU.Combo_conf_AHU[35].Enabled = false; }));
@@ -161,14 +161,14 @@ namespace Evolution_Tool
                 {
                     Class1.fm_AHU_altri.Invoke(new MethodInvoker(delegate { Fc_AHU.Combo_conf_AHU[35].Enabled = true; }));
                 }
-                if ((Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO1_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.PROG_DUPLEX) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO2_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.PROG_DUPLEX)
-                    || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.PROG_DUPLEX) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO4_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.PROG_DUPLEX)
-                    || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO5_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.PROG_DUPLEX))
+                if ((Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC].SelectedIndex == Cts_AHU.DO_REG_HEATING_Y1_COOLING_Y3) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex == Cts_AHU.DO_REG_HEATING_Y1_COOLING_Y3)
+                    || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex == Cts_AHU.DO_REG_HEATING_Y1_COOLING_Y3) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC].SelectedIndex == Cts_AHU.DO_REG_HEATING_Y1_COOLING_Y3)
+                    || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex == Cts_AHU.DO_REG_HEATING_Y1_COOLING_Y3))
                 {
                     Class1.fm_AHU_tipo_regolazione.Invoke(new MethodInvoker(delegate { Class1.fm_AHU_tipo_regolazione.comboBoxEx_valve_type_2_pipe.SelectedIndex = 2; }));
                 }
-                else if ((Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO1_COMBO_FUNCT_AHU].SelectedIndex == 5) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO2_COMBO_FUNCT_AHU].SelectedIndex == 5)
-                        || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO3_COMBO_FUNCT_AHU].SelectedIndex == 5))
+                else if ((Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT1_FUNC].SelectedIndex == 5) || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT2_FUNC].SelectedIndex == 5)
+                        || (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT3_FUNC].SelectedIndex == 5))
                 {
                     Class1.fm_AHU_tipo_regolazione.Invoke(new MethodInvoker(delegate { Class1.fm_AHU_tipo_regolazione.comboBoxEx_valve_type_2_pipe.SelectedIndex = 1; }));
                 }
@@ -181,7 +181,7 @@ namespace Evolution_Tool
             }
             catch { }
             tooltip_input_output();
-            if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         public void tooltip_input_output()
@@ -209,57 +209,57 @@ namespace Evolution_Tool
         /// <param name="e">Argomenti evento</param>
         private void Logic_contact_conf_AHU_Click(object sender, EventArgs e)
         {
-            DevComponents.DotNetBar.CheckBoxItem ctrl_sender = sender as DevComponents.DotNetBar.CheckBoxItem;
+            DevComponents.DotNetBar.Controls.CheckBoxX ctrl_sender = sender as DevComponents.DotNetBar.Controls.CheckBoxX;
             int index_ctrl = Array.IndexOf(Fc_AHU.Logic_contact_conf_AHU, ctrl_sender);
-            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI1_CONTACT_NC_AHU].Checked == true)
+            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_DI1].Checked == true)
             {
-                Glob_var.Dig_input1_logic_AHU = Cts.NORMAL_CLOSED_DIG_INPUT_AHU;
+                Glob_var.Dig_input1_logic_AHU = Cts_AHU.NORMALLY_CLOSED;
             }
-            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI1_CONTACT_NA_AHU].Checked == true)
+            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_DI1].Checked == true)
             {
-                Glob_var.Dig_input1_logic_AHU = Cts.NORMAL_OPEN_DIG_INPUT_AHU;
+                Glob_var.Dig_input1_logic_AHU = Cts_AHU.NORMALLY_OPEN;
             }
-            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI2_CONTACT_NC_AHU].Checked == true)
+            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_DI2].Checked == true)
             {
-                Glob_var.Dig_input2_logic_AHU = Cts.NORMAL_CLOSED_DIG_INPUT_AHU;
+                Glob_var.Dig_input2_logic_AHU = Cts_AHU.NORMALLY_CLOSED;
             }
-            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI2_CONTACT_NA_AHU].Checked == true)
+            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_DI2].Checked == true)
             {
-                Glob_var.Dig_input2_logic_AHU = Cts.NORMAL_OPEN_DIG_INPUT_AHU;
+                Glob_var.Dig_input2_logic_AHU = Cts_AHU.NORMALLY_OPEN;
             }
 
 
-            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI1_0_10V_AHU].Checked == true)
+            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI1].Checked == true)
             {
-                Glob_var.Ana_input1_logic_AHU = Cts.ANALOG_INPUT_0_10;
+                Glob_var.Ana_input1_logic_AHU = Cts_AHU.NORMALLY_OPEN;
             }
-            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI1_10_0V_AHU].Checked == true)
+            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_AI1].Checked == true)
             {
-                Glob_var.Ana_input1_logic_AHU = Cts.ANALOG_INPUT_10_0;
+                Glob_var.Ana_input1_logic_AHU = Cts_AHU.NORMALLY_CLOSED;
             }
-            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI2_0_10V_AHU].Checked == true)
+            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI2].Checked == true)
             {
-                Glob_var.Ana_input2_logic_AHU = Cts.ANALOG_INPUT_0_10;
+                Glob_var.Ana_input2_logic_AHU = Cts_AHU.NORMALLY_OPEN;
             }
-            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI2_10_0V_AHU].Checked == true)
+            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_AI2].Checked == true)
             {
-                Glob_var.Ana_input2_logic_AHU = Cts.ANALOG_INPUT_10_0;
+                Glob_var.Ana_input2_logic_AHU = Cts_AHU.NORMALLY_CLOSED;
             }
-            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI3_0_10V_AHU].Checked == true)
+            if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI3].Checked == true)
             {
-                Glob_var.Ana_input3_logic_AHU = Cts.ANALOG_INPUT_0_10;
+                Glob_var.Ana_input3_logic_AHU = Cts_AHU.NORMALLY_OPEN;
             }
-            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI3_10_0V_AHU].Checked == true)
+            else if (Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_AI3].Checked == true)
             {
-                Glob_var.Ana_input3_logic_AHU = Cts.ANALOG_INPUT_10_0;
+                Glob_var.Ana_input3_logic_AHU = Cts_AHU.NORMALLY_CLOSED;
             }
-            if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         private void select_remote_sensor()
         {
             tableLayoutPanel3.Height = 260;
-            if (comboBox_AI1.SelectedIndex == Cts.REM_AIR_TEMP_AHU || comboBox_AI2.SelectedIndex == Cts.REM_AIR_TEMP_AHU || comboBox_AI3.SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (comboBox_AI1.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP || comboBox_AI2.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP || comboBox_AI3.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
             {
                 tableLayoutPanel3.SetRow(panel_AIx, 3);
             }
@@ -268,17 +268,17 @@ namespace Evolution_Tool
                 tableLayoutPanel3.SetRow(panel_AIx, 6);
             }
             
-            if (comboBox_AI3.SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (comboBox_AI3.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
             {
                 tableLayoutPanel3.SetRow(panel_AIx, 3);
                 tableLayoutPanel3.SetColumn(panel_AIx, 5);
             }
-            if (comboBox_AI2.SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (comboBox_AI2.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
             {
                 tableLayoutPanel3.SetRow(panel_AIx, 3);
                 tableLayoutPanel3.SetColumn(panel_AIx, 3);
             }
-            if (comboBox_AI1.SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (comboBox_AI1.SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
             {
                 tableLayoutPanel3.SetRow(panel_AIx, 3);
                 tableLayoutPanel3.SetColumn(panel_AIx, 1);
@@ -310,13 +310,13 @@ namespace Evolution_Tool
         /// <param name="e">Argomenti evento</param>
         private void trackBar_AI1_Scroll(object sender, EventArgs e)
         {
-            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI1_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU ||
-                Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI2_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU ||
-                Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts.REM_AIR_TEMP_AHU)
+            if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP ||
+                Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP ||
+                Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_INT_REM_TEMP)
                 Glob_var.Weight_rem_air_sensor_AHU = Convert.ToByte(trackBar_AIx.Value);
             label_sonda_interna.Text = Convert.ToString(100 - trackBar_AIx.Value) + "%";
             label_sonda_esterna.Text = Convert.ToString(trackBar_AIx.Value) + "%";
-            if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         /// <summary>
@@ -329,27 +329,27 @@ namespace Evolution_Tool
             NumericUpDown ctrl_sender = sender as NumericUpDown;
             int index_ctrl = Array.IndexOf(Fc_AHU.Ctrl_form_Set_AHU, ctrl_sender);
             short voltage_temp = 0, resto = 0, voltage = 0;
-            Glob_var.Scale_min_volt_input_AHU = (short)Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value;
-            Glob_var.Scale_max_volt_input_AHU = (short)Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value;
-            voltage = (short)(Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value * 10);
-            if (index_ctrl == Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU)
+            Glob_var.Scale_min_volt_input_AHU = (short)Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value;
+            Glob_var.Scale_max_volt_input_AHU = (short)Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value;
+            voltage = (short)(Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value * 10);
+            if (index_ctrl == Cts_AHU.INDEX_NUM_RANGE_MIN_0_10)
             {
-                if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value > Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value)
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value;
-                if (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_COMBO_HUM_ZERO || (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_COMBO_T_EST_0_10_V))
+                if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value > Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value)
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value;
+                if (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_0_10V_HUM || (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_0_10V_PRE))
                 {
-                    if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value < 0)
-                        Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = 0;
+                    if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value < 0)
+                        Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = 0;
                 }
             }
-            else if (index_ctrl == Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU)
+            else if (index_ctrl == Cts_AHU.INDEX_NUM_RANGE_MAX_0_10)
             {
-                if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value < Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value)
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value;
-                if (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_COMBO_HUM_ZERO)
+                if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value < Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value)
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value;
+                if (Glob_var.Analog_input3_func_AHU == Cts_AHU.AI_0_10V_HUM)
                 {
-                    if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value > 100)
-                        Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = 100;
+                    if (Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value > 100)
+                        Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = 100;
                 }
             }
 
@@ -358,8 +358,8 @@ namespace Evolution_Tool
             if ((Glob_var.Scale_max_volt_input_AHU - Glob_var.Scale_min_volt_input_AHU) < Cts_AHU.MIN_SCALE_CTRL_NUM_UP_DOWN)
             {
                 Glob_var.step_voltage_input_AHU = Cts_AHU.ONE_UNIT;
-                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Increment = 0.1M;
-                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].DecimalPlaces = 1;
+                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Increment = 0.1M;
+                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].DecimalPlaces = 1;
             }
             else
             {
@@ -372,12 +372,12 @@ namespace Evolution_Tool
                     voltage_temp = (short)(voltage_temp - resto);
                 }
                 Glob_var.step_voltage_input_AHU = Cts_AHU.TEN_UNIT;
-                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Increment = 1;
-                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].DecimalPlaces = 1;
+                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Increment = 1;
+                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].DecimalPlaces = 1;
                 Glob_var.Cor_AI3_voltage_AHU = (short)((voltage_temp) / 10);
-                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = ((decimal)voltage_temp * 0.1M);
+                Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = ((decimal)voltage_temp * 0.1M);
             }
-            if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
 
         }
@@ -388,17 +388,17 @@ namespace Evolution_Tool
         {
             ComboBox ctrl_sender = sender as ComboBox;
             string name_combo = ctrl_sender.Name;
-            if (Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].Name == name_combo)
+            if (Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].Name == name_combo)
             {
-                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex != Cts.UNIT_VOLT_COMBO_PERC && Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_HUM_ZERO)
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Cts.UNIT_VOLT_COMBO_PERC;
-                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex != Cts.UNIT_VOLT_COMBO_TEMP && Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_T_EST_0_10_V)
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Cts.UNIT_VOLT_COMBO_TEMP;
-                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex == Cts_AHU.AI_COMBO_CO2_MIN_MAX)
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Cts_AHU.UNIT_VOLT_COMBO_PPM;
+                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex != Cts.RH_SCALE && Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_HUM)
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts.RH_SCALE;
+                if (Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex != Cts.NO_UNIT_SCALE && Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_PRE)
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts.NO_UNIT_SCALE;
+                if (Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex == Cts_AHU.AI_0_10V_IAQ)
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts.PPM_SCALE;
 
-                Glob_var.Unit_volt_input_AHU = (byte)Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex;
-                if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+                Glob_var.Unit_volt_input_AHU = (byte)Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex;
+                if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                     Class1.fm_confronto_stellina.update_all_dataGridView();
             }
         }
@@ -424,76 +424,76 @@ namespace Evolution_Tool
             int index_ctrl_num_form = Array.IndexOf(Fc_AHU.Ctrl_form_Set_AHU, ctrl_sender);
             if (item != null && owner != null)
             {
-                if (index_ctrl_combo == Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE)
+                if (index_ctrl_combo == Cts_AHU.INDEX_COMBO_UNIT_0_10)
                 {
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Cts_AHU.DEF_UNIT_VOLT_INPUT;
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts_AHU.DEF_UNIT_VOLT_INPUT;
                 }
-                if (index_ctrl_num_form == Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU)
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
-                else if (index_ctrl_num_form == Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU)
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
-                else if (index_ctrl_num_form == Cts_AHU.H2_0V_CTRL_INPUT_AHU)
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = 0; ;
+                if (index_ctrl_num_form == Cts_AHU.INDEX_NUM_RANGE_MIN_0_10)
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
+                else if (index_ctrl_num_form == Cts_AHU.INDEX_NUM_RANGE_MAX_0_10)
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
+                else if (index_ctrl_num_form == Cts_AHU.INDEX_NUM_COR_0_10)
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = 0; ;
                 if (ctrl_sender == trackBar_AIx)
                 {
                     Class1.fm_AHU_ingressi_uscite.trackBar_AIx.Value = 0;
                     Class1.fm_AHU_ingressi_uscite.label_sonda_interna.Text = Convert.ToString(100 - Class1.fm_AHU_ingressi_uscite.trackBar_AIx.Value) + "%";
                     Class1.fm_AHU_ingressi_uscite.label_sonda_esterna.Text = Convert.ToString(Class1.fm_AHU_ingressi_uscite.trackBar_AIx.Value) + "%";
                 }
-                if (index_ctrl_logical == Cts_AHU.CHKBOX_DI1_CONTACT_NC_AHU || index_ctrl_logical == Cts_AHU.CHKBOX_DI1_CONTACT_NA_AHU)
+                if (index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NC_DI1 || index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NA_DI1)
                 {
-                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI1_CONTACT_NC_AHU].Checked = true;
+                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_DI1].Checked = true;
                 }
-                else if (index_ctrl_logical == Cts_AHU.CHKBOX_DI2_CONTACT_NC_AHU || index_ctrl_logical == Cts_AHU.CHKBOX_DI2_CONTACT_NA_AHU)
+                else if (index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NC_DI2 || index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NA_DI2)
                 {
-                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_DI2_CONTACT_NC_AHU].Checked = true;
+                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NC_DI2].Checked = true;
                 }
-                else if (index_ctrl_logical == Cts_AHU.CHKBOX_AI1_0_10V_AHU || index_ctrl_logical == Cts_AHU.CHKBOX_AI1_10_0V_AHU)
+                else if (index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NA_AI1 || index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NC_AI1)
                 {
-                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI1_0_10V_AHU].Checked = true;
+                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI1].Checked = true;
                 }
-                if (index_ctrl_logical == Cts_AHU.CHKBOX_AI2_0_10V_AHU || index_ctrl_logical == Cts_AHU.CHKBOX_AI2_10_0V_AHU)
+                if (index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NA_AI2 || index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NC_AI2)
                 {
-                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI2_0_10V_AHU].Checked = true;
+                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI2].Checked = true;
                 }
-                else if (index_ctrl_logical == Cts_AHU.CHKBOX_AI3_0_10V_AHU || index_ctrl_logical == Cts_AHU.CHKBOX_AI3_10_0V_AHU)
+                else if (index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NA_AI3 || index_ctrl_logical == Cts_AHU.INDEX_CHECKBOX_NC_AI3)
                 {
-                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.CHKBOX_AI3_0_10V_AHU].Checked = true;
+                    Fc_AHU.Logic_contact_conf_AHU[Cts_AHU.INDEX_CHECKBOX_NA_AI3].Checked = true;
                 }
-                if (index_ctrl_combo_tree == Cts_AHU.DI1_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI1_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DIGITAL_INPUTS;
-                else if (index_ctrl_combo_tree == Cts_AHU.DI2_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DI2_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DIGITAL_INPUTS;
-                else if (index_ctrl_combo_tree == Cts_AHU.AI1_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI1_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_INPUTS;
-                else if (index_ctrl_combo_tree == Cts_AHU.AI2_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI2_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_INPUTS;
-                else if (index_ctrl_combo_tree == Cts_AHU.AI3_COMBO_FUNCT_AHU)
+                if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT1_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_INPUT1_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIG_INPUT2_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_INPUT2_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT1_FUNC].SelectedIndex = Cts_AHU.DEF_AI1_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT2_FUNC].SelectedIndex = Cts_AHU.DEF_AI2_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC)
                 {
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AI3_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_INPUTS;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MIN_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.MAX_SCALE_CTRL_INPUT_AHU].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
-                    Fc_AHU.Combo_conf_AHU[Cts_AHU.UNIT_VOLT_AHU_COMBO_INPUT_VOLTAGE].SelectedIndex = Cts_AHU.DEF_UNIT_VOLT_INPUT;
-                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.H2_0V_CTRL_INPUT_AHU].Value = 0;
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex = Cts_AHU.DEF_AI3_FUNC;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_AHU.DEF_SCALE_MIN_VOLT_INPUT;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_AHU.DEF_SCALE_MAX_VOLT_INPUT;
+                    Fc_AHU.Combo_conf_AHU[Cts_AHU.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts_AHU.DEF_UNIT_VOLT_INPUT;
+                    Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_COR_0_10].Value = 0;
                 }
-                else if (index_ctrl_combo_tree == Cts_AHU.DO1_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO1_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DEV;
-                else if (index_ctrl_combo_tree == Cts_AHU.DO2_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO2_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DEV;
-                else if (index_ctrl_combo_tree == Cts_AHU.DO3_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO3_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DEV;
-                else if (index_ctrl_combo_tree == Cts_AHU.DO4_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO4_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DEV;
-                else if (index_ctrl_combo_tree == Cts_AHU.DO5_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.DO5_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_DEV;
-                else if (index_ctrl_combo_tree == Cts_AHU.AO1_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO1_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_OUT;
-                else if (index_ctrl_combo_tree == Cts_AHU.AO2_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO2_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_OUT;
-                else if (index_ctrl_combo_tree == Cts_AHU.AO3_COMBO_FUNCT_AHU)
-                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.AO3_COMBO_FUNCT_AHU].SelectedIndex = Cts_AHU.DEF_SELECT_ANALOG_OUT;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_OUTPUT1_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_OUTPUT2_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_OUTPUT3_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_OUTPUT4_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_AHU.DEF_DIG_OUTPUT5_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT1_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT1_FUNC].SelectedIndex = Cts_AHU.DEF_ANA_OUTPUT1_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT2_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT2_FUNC].SelectedIndex = Cts_AHU.DEF_ANA_OUTPUT2_FUNC;
+                else if (index_ctrl_combo_tree == Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT3_FUNC)
+                    Fc_AHU.Combo_tree_conf_AHU[Cts_AHU.INDEX_COMBO_ANALOG_OUTPUT3_FUNC].SelectedIndex = Cts_AHU.DEF_ANA_OUTPUT3_FUNC;
             }
-            if (Glob_var.app_evolution_tool_corrente != Cts.EVOLUTION_TOOL_2_NUOVO)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

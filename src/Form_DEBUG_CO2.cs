@@ -5,12 +5,8 @@ using DevComponents.Editors;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Keyboard;
 using DevComponents.Editors.DateTimeAdv;
-using Evolution_Tool.Utility;
-using Evolution_Tool.Utility.Properties;
 using DevComponents.AdvTree;
 using System.Data;
-using Evolution_Tool.Utility.Classi;
-using Evolution_Tool.Utility.Services;
 using System.IO.Ports;
 
 namespace Evolution_Tool

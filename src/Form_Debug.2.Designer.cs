@@ -7,11 +7,6 @@ namespace Evolution_Tool
 {
     partial class Form_Debug
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        public LanguageDataSet languageDataSet;
-
 
         public void Init_array_text_tabella_debug_AHU()
         {

@@ -11,15 +11,6 @@ namespace Evolution_Tool
 {
     public partial class Form_Debug : OfficeForm
     {
-        public static RadioButton[] radiobutton_simul;
-        public static DevComponents.DotNetBar.Controls.ComboTree[] Combo_tree_simul_FH;
-
-        private static byte simul_DI1;
-        private static byte simul_DI2;
-        private static byte simul_AI1_as_DI3;
-        private static byte simul_AI2_as_DI4;
-        private static byte simul_AI3_as_DI5;
-
         /// <summary>
         /// Sets range, step and starting value of every simulated input from the unit's holding
         /// registers. It only acts while Glob_var.Already_in_debugging is 0, and it leaves that

@@ -16,19 +16,12 @@ using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.Ribbon;
 using DevComponents.DotNetBar.Rendering;
 using Evolution_Tool;
-using Evolution_Tool.Controls.BanBuilder;
 using Evolution_Tool.Properties;
 
 namespace Evolution_Tool
 {
     public partial class Form_Debug : OfficeForm
     {
-        /// <summary>
-        /// These arrays hold references to controls of the form and are shared by every instance
-        /// because they are static.
-        /// </summary>
-        public static TextBox[] textbox_outputs = new TextBox[8];
-        public static RadioButton[] radiobutton_simul = new RadioButton[10];
         #region DEBUG
         public void Update_config_debug_TH()
         {

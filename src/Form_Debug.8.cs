@@ -38,10 +38,10 @@ namespace Evolution_Tool
                     dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = Color.LightCoral;
                     // Rows.IndexOf(dr) looks up dr's own row, so the value written is dr[lingua].
                     // If the key appears more than once, the last matching row wins.
-                    foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+                    foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
                     {
                         if (dr[0].ToString() == "short_circuit")
-                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                     }
                 }
                 else if (Modbus.usRegHoldingBuf_read[16] == -200)
@@ -49,10 +49,10 @@ namespace Evolution_Tool
                     // As in the other branch, the colour is set even if the "circuit_open" label
                     // is missing from the language table.
                     dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = Color.LightBlue;
-                    foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+                    foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
                     {
                         if (dr[0].ToString() == "circuit_open")
-                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                     }
                 }
                 else dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Chartreuse;
@@ -64,19 +64,19 @@ namespace Evolution_Tool
                 if (Modbus.usRegHoldingBuf_read[16] == 2066)
                 {
                     dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = Color.LightCoral;
-                    foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+                    foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
                     {
                         if (dr[0].ToString() == "short_circuit")
-                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                     }
                 }
                 else if (Modbus.usRegHoldingBuf_read[16] == -40)
                 {
                     dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = Color.LightBlue;
-                    foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+                    foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
                     {
                         if (dr[0].ToString() == "circuit_open")
-                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                            dataGridViewX1.Rows[0].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                     }
                 }
                 else dataGridViewX1.Rows[0].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Chartreuse;
@@ -108,7 +108,7 @@ namespace Evolution_Tool
             // Each of the lookup loops below follows one pattern. The register value indexes a
             // Cts_debug key array, and that key is matched against column 0 of the language table.
             // A register value outside the array's range throws and stops the rest of the refresh.
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // When no language row matches the key, neither the colour nor the value of row 11
                 // is touched. The cell then keeps whatever the previous refresh left there.
@@ -128,10 +128,10 @@ namespace Evolution_Tool
                     // The text is read from the column named by
                     // Properties.Settings.Default.lingua. That setting must name an existing
                     // column of Form_debug, or the indexer throws.
-                    dataGridViewX1.Rows[11].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[11].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // Row 12 follows the same index, lookup and colour pattern as row 11, with its own
                 // key array.
@@ -143,11 +143,11 @@ namespace Evolution_Tool
                     else if (Modbus.usRegHoldingBuf_read[36] == 2) dataGridViewX1.Rows[12].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Wheat;
                     else if (Modbus.usRegHoldingBuf_read[36] == 3) dataGridViewX1.Rows[12].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.PowderBlue;
                     else dataGridViewX1.Rows[12].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.DarkTurquoise;
-                    dataGridViewX1.Rows[12].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[12].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
 
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // In row 13, 0 and 1 have their own colours, and every higher valid index is
                 // LightBlue.
@@ -156,10 +156,10 @@ namespace Evolution_Tool
                     if (Modbus.usRegHoldingBuf_read[37] == 0) dataGridViewX1.Rows[13].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.SandyBrown;
                     else if (Modbus.usRegHoldingBuf_read[37] == 1) dataGridViewX1.Rows[13].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGreen;
                     else dataGridViewX1.Rows[13].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightBlue;
-                    dataGridViewX1.Rows[13].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[13].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // The on_off rows (14, 15, 16, 19, 20, 24, 25, 27) highlight only a value of
                 // exactly 1. Every other valid index is shown grey, except in row 27, which uses
@@ -168,28 +168,28 @@ namespace Evolution_Tool
                 {
                     if (Modbus.usRegHoldingBuf_read[38] == 1) dataGridViewX1.Rows[14].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Coral;
                     else dataGridViewX1.Rows[14].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[14].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[14].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[39]])
                 {
                     if (Modbus.usRegHoldingBuf_read[39] == 1) dataGridViewX1.Rows[15].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Tomato;
                     else dataGridViewX1.Rows[15].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[15].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[15].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[40]])
                 {
                     if (Modbus.usRegHoldingBuf_read[40] == 1) dataGridViewX1.Rows[16].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.PaleGreen;
                     else dataGridViewX1.Rows[16].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[16].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[16].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // In row 17, values 1 and 2 share the same active colour.
                 if (dr[0].ToString() == Cts_debug.post_heat[Modbus.usRegHoldingBuf_read[41]])
@@ -197,10 +197,10 @@ namespace Evolution_Tool
                     if (Modbus.usRegHoldingBuf_read[41] == 1) dataGridViewX1.Rows[17].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Tomato;
                     else if (Modbus.usRegHoldingBuf_read[41] == 2) dataGridViewX1.Rows[17].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Tomato;
                     else dataGridViewX1.Rows[17].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[17].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[17].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // Rows 18 and 28 use the frost_alarm keys, with 1 as LightSeaGreen and anything
                 // else as Aquamarine.
@@ -208,29 +208,29 @@ namespace Evolution_Tool
                 {
                     if (Modbus.usRegHoldingBuf_read[42] == 1) dataGridViewX1.Rows[18].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightSeaGreen;
                     else dataGridViewX1.Rows[18].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Aquamarine;
-                    dataGridViewX1.Rows[18].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[18].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
 
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[43]])
                 {
                     if (Modbus.usRegHoldingBuf_read[43] == 1) dataGridViewX1.Rows[19].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.PaleGreen;
                     else dataGridViewX1.Rows[19].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[19].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[19].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[44]])
                 {
                     if (Modbus.usRegHoldingBuf_read[44] == 1) dataGridViewX1.Rows[20].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Coral;
                     else dataGridViewX1.Rows[20].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[20].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[20].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // Rows 21 and 22 read two registers through the same current_speed key array, so
                 // both need values inside that array's range.
@@ -240,10 +240,10 @@ namespace Evolution_Tool
                     else if (Modbus.usRegHoldingBuf_read[45] == 1) dataGridViewX1.Rows[21].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.YellowGreen;
                     else if (Modbus.usRegHoldingBuf_read[45] == 2) dataGridViewX1.Rows[21].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGreen;
                     else dataGridViewX1.Rows[21].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.GreenYellow;
-                    dataGridViewX1.Rows[21].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[21].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.current_speed[Modbus.usRegHoldingBuf_read[46]])
                 {
@@ -251,10 +251,10 @@ namespace Evolution_Tool
                     else if (Modbus.usRegHoldingBuf_read[46] == 1) dataGridViewX1.Rows[22].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.YellowGreen;
                     else if (Modbus.usRegHoldingBuf_read[46] == 2) dataGridViewX1.Rows[22].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGreen;
                     else dataGridViewX1.Rows[22].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.GreenYellow;
-                    dataGridViewX1.Rows[22].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[22].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // In row 23, 0 and 1 have separate colours, and any higher valid index is Violet.
                 if (dr[0].ToString() == Cts_debug.lim_alarm[Modbus.usRegHoldingBuf_read[47]])
@@ -264,28 +264,28 @@ namespace Evolution_Tool
                     else if (Modbus.usRegHoldingBuf_read[47] == 1) dataGridViewX1.Rows[23].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Honeydew;
                     else dataGridViewX1.Rows[23].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
 
-                    dataGridViewX1.Rows[23].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[23].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[48]])
                 {
                     if (Modbus.usRegHoldingBuf_read[48] == 1) dataGridViewX1.Rows[24].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.PaleGreen;
                     else dataGridViewX1.Rows[24].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[24].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[24].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[49]])
                 {
                     if (Modbus.usRegHoldingBuf_read[49] == 1) dataGridViewX1.Rows[25].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.PaleGreen;
                     else dataGridViewX1.Rows[25].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGray;
-                    dataGridViewX1.Rows[25].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[25].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // Rows 26 and 30 to 36 treat only 0 as normal (Thistle). Any other valid index is
                 // Violet.
@@ -293,28 +293,28 @@ namespace Evolution_Tool
                 {
                     if (Modbus.usRegHoldingBuf_read[50] == 0) dataGridViewX1.Rows[26].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[26].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[26].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[26].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.on_off[Modbus.usRegHoldingBuf_read[51]])
                 {
                     if (Modbus.usRegHoldingBuf_read[51] == 1) dataGridViewX1.Rows[27].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightSeaGreen;
                     else dataGridViewX1.Rows[27].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Aquamarine;
-                    dataGridViewX1.Rows[27].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[27].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.frost_alarm[Modbus.usRegHoldingBuf_read[52]])
                 {
                     if (Modbus.usRegHoldingBuf_read[52] == 1) dataGridViewX1.Rows[28].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightSeaGreen;
                     else dataGridViewX1.Rows[28].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Aquamarine;
-                    dataGridViewX1.Rows[28].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[28].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 // In row 29, values 1 to 3 share YellowGreen, 4 is LightGreen, and higher valid
                 // indices are Violet.
@@ -326,70 +326,70 @@ namespace Evolution_Tool
                     else if (Modbus.usRegHoldingBuf_read[53] == 3) dataGridViewX1.Rows[29].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.YellowGreen;
                     else if (Modbus.usRegHoldingBuf_read[53] == 4) dataGridViewX1.Rows[29].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.LightGreen;
                     else dataGridViewX1.Rows[29].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[29].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[29].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[54]])
                 {
                     if (Modbus.usRegHoldingBuf_read[54] == 0) dataGridViewX1.Rows[30].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[30].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[30].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[30].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[55]])
                 {
                     if (Modbus.usRegHoldingBuf_read[55] == 0) dataGridViewX1.Rows[31].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[31].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[31].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[31].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[56]])
                 {
                     if (Modbus.usRegHoldingBuf_read[56] == 0) dataGridViewX1.Rows[32].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[32].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[32].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[32].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[57]])
                 {
                     if (Modbus.usRegHoldingBuf_read[57] == 0) dataGridViewX1.Rows[33].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[33].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[33].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[33].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[58]])
                 {
                     if (Modbus.usRegHoldingBuf_read[58] == 0) dataGridViewX1.Rows[34].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[34].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[34].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[34].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[59]])
                 {
                     if (Modbus.usRegHoldingBuf_read[59] == 0) dataGridViewX1.Rows[35].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[35].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[35].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[35].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
-            foreach (DataRow dr in Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows)
+            foreach (DataRow dr in Class1.fm_DEBUG.languageDataSet.Form_debug.Rows)
             {
                 if (dr[0].ToString() == Cts_debug.alarm[Modbus.usRegHoldingBuf_read[60]])
                 {
                     if (Modbus.usRegHoldingBuf_read[60] == 0) dataGridViewX1.Rows[36].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Thistle;
                     else dataGridViewX1.Rows[36].Cells[COL_STATUS].Style.BackColor = System.Drawing.Color.Violet;
-                    dataGridViewX1.Rows[36].Cells[COL_STATUS].Value = Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows[Glob_forms.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
+                    dataGridViewX1.Rows[36].Cells[COL_STATUS].Value = Class1.fm_DEBUG.languageDataSet.Form_debug.Rows[Class1.fm_DEBUG.languageDataSet.Form_debug.Rows.IndexOf(dr)][Properties.Settings.Default.lingua].ToString();
                 }
             }
             // Commutazione modalità manual/auto AHU

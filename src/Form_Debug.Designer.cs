@@ -10,7 +10,6 @@ namespace Evolution_Tool
 
     public partial class Form_Debug : OfficeForm
     {
-        public static System.Windows.Forms.RichTextBox[] richTextBox_out;
         
         public void Update_debug_variables_TH()
         {

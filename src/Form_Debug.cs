@@ -48,10 +48,6 @@ namespace Evolution_Tool
         public TextBox textBox22;
         public TextBox textBox20;
         public TextBox textBox15;
-          public static TextBox[] textbox_outputs;
-        public static RichTextBox[] richTextBox_out;
-        public static RadioButton[] radiobutton_simul;
-        public static DevComponents.DotNetBar.Controls.ComboTree[] Combo_tree_simul_FH;
         public NumericUpDown[] numericUpDown_simul=new NumericUpDown[7];
         public NumericUpDown[] numericUpDown_simul_user = new NumericUpDown[7];
 

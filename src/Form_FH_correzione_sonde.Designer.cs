@@ -519,6 +519,7 @@ namespace Evolution_Tool
             0,
             0,
             0});
+            this.numericUpDown_ritardo_att_allarme_limite.ValueChanged += new System.EventHandler(this.Ctrl_form_Set_FH_ValueChanged);
             // 
             // label11
             // 
@@ -561,6 +562,7 @@ namespace Evolution_Tool
             0,
             0,
             0});
+            this.numericUpDown_temp_max_pavimento.ValueChanged += new System.EventHandler(this.Ctrl_form_Set_FH_ValueChanged);
             // 
             // label9
             // 
@@ -603,6 +605,7 @@ namespace Evolution_Tool
             0,
             0,
             0});
+            this.numericUpDown_temp_min_pavimento.ValueChanged += new System.EventHandler(this.Ctrl_form_Set_FH_ValueChanged);
             // 
             // label6
             // 

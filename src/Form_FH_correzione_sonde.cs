@@ -148,7 +148,7 @@ namespace Evolution_Tool
             // app_evolution_tool_corrente is 3.
             if (3 != Glob_var.app_evolution_tool_corrente)
             {
-                Form_casa.fm_confronto_stellina.update_all_dataGridView();
+                Class1.fm_confronto_stellina.update_all_dataGridView();
             }
 
         }
@@ -456,7 +456,7 @@ namespace Evolution_Tool
             // Same grid refresh rule as in the combo handler.
             if (3 != Glob_var.app_evolution_tool_corrente)
             {
-                Form_casa.fm_confronto_stellina.update_all_dataGridView();
+                Class1.fm_confronto_stellina.update_all_dataGridView();
             }
 
         }
@@ -792,7 +792,7 @@ namespace Evolution_Tool
             // Runs even when the clicked control matched no branch.
             if (3 != Glob_var.app_evolution_tool_corrente)
             {
-                Form_casa.fm_confronto_stellina.update_all_dataGridView();
+                Class1.fm_confronto_stellina.update_all_dataGridView();
             }
         }
     }

@@ -92,7 +92,7 @@ namespace Evolution_Tool
             superTabControl1.BackColor = Class1.fm_MDI.BackColor;
         }
         //=========
-        private void Button_action_modbus_FH_Click(Object sender, EventArgs e)
+        internal void Button_action_modbus_FH_Click(Object sender, EventArgs e)
         {
             // Only ButtonX senders are handled. Any other sender leaves button null.
             DevComponents.DotNetBar.ButtonX button = sender as DevComponents.DotNetBar.ButtonX;
@@ -110,7 +110,9 @@ namespace Evolution_Tool
                 Class1.fm_MDI.Panel_wait(true);
                 // Buttons are matched by Name against the Fc_FH.Button_action_modbus_FH order, so
                 // that array's order fixes the exchange code. Indices 4/5 map to 10/9 and 6/7 to
-                // 12/11. Broadcast is 1 only for indices 2, 3, 6, 7, 10 and 11.
+                // 12/11; 8/9 (fan hours reset) map to 17/18 and 10/11 (clock) to 19/20, the FH
+                // codes of Modbus.Write_action_to_perform. Broadcast is 1 only for indices 2, 3,
+                // 6, 7, 9 and 11 (the "rete" buttons).
                 if (Fc_FH.Button_action_modbus_FH[0].Name == name)
                 {
                     Modbus.write_broadcast_yes_no = 0;
@@ -154,22 +156,22 @@ namespace Evolution_Tool
                 else if (Fc_FH.Button_action_modbus_FH[8].Name == name)
                 {
                     Modbus.write_broadcast_yes_no = 0;
-                    Modbus.MODBUS_tipo_scambio = 13;
+                    Modbus.MODBUS_tipo_scambio = 17;
                 }
                 else if (Fc_FH.Button_action_modbus_FH[9].Name == name)
                 {
-                    Modbus.write_broadcast_yes_no = 0;
-                    Modbus.MODBUS_tipo_scambio = 14;
+                    Modbus.write_broadcast_yes_no = 1;
+                    Modbus.MODBUS_tipo_scambio = 18;
                 }
                 else if (Fc_FH.Button_action_modbus_FH[10].Name == name)
                 {
-                    Modbus.write_broadcast_yes_no = 1;
-                    Modbus.MODBUS_tipo_scambio = 15;
+                    Modbus.write_broadcast_yes_no = 0;
+                    Modbus.MODBUS_tipo_scambio = 19;
                 }
                 else if (Fc_FH.Button_action_modbus_FH[11].Name == name)
                 {
                     Modbus.write_broadcast_yes_no = 1;
-                    Modbus.MODBUS_tipo_scambio = 16;
+                    Modbus.MODBUS_tipo_scambio = 20;
                 }
                 // When no name matches, both Modbus fields keep their previous values and polling
                 // still restarts.

@@ -7,16 +7,6 @@ namespace Evolution_Tool
 
     public partial class Form_FH_tipo_reg_ingressi_uscite : Form
     {
-        public System.Windows.Forms.Panel itemPanel_DI1;
-        public System.Windows.Forms.Panel itemPanel_DI2;
-        public TableLayoutPanel tableLayoutPanel3;
-        public ComboTree comboBox_AI3;
-        public Panel itemPanel_AI2;
-        public Panel itemPanel_AI3;
-        public Panel itemPanel_AI1;
-        public Panel panel_AI3_0_10V;
-
-
         public void Combo_tree_conf_FH_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The handler is shared by every ComboTree on the form. It picks its branch by

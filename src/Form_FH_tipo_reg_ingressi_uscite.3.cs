@@ -15,88 +15,88 @@ namespace Evolution_Tool
         /// </summary>
         private void Set_outputs_based_on_config(byte conf_req)
         {
-            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE1].SelectedIndex       = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE1];
+            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC].SelectedIndex       = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE1];
             // For plant CONF_INV_PDC_ACS_FW, RELE2 takes the table value only while CONF_MOD_RIS
             // is at index 0. Any other mode forces index 10 regardless of the table.
-            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == Cts_FH.CONF_INV_PDC_ACS_FW)
+            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == Cts_FH.CONF_O13_IND)
             {
-                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_MOD_RIS].SelectedIndex == 0)
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE2].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE2];
+                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_RELAY_DEUM_OR_VALV].SelectedIndex == 0)
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE2];
                 else
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE2].SelectedIndex = 10;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex = 10;
             }
             else
-                Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE2].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE2];
+                Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE2];
 
             // RELE3 keeps a table or user value only for unit type 2 or 4. Every other unit type
             // always gets SET_RELE_INVALIDO.
-            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_TIPO_UNI].SelectedIndex == 2)//pompa di calore
+            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_HARDWARE].SelectedIndex == 2)//pompa di calore
             {
-                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 1 || Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 7)  // pompa di calore reversibile o riscaldamento ad acqua
+                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 1 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 7)  // pompa di calore reversibile o riscaldamento ad acqua
                 {
                     // Indexes below 13 count as visible and are cleared. An index of 13 or more is
                     // left as it was, so a previous choice in that range survives the plant
                     // change.
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex < 13)  //se visibile
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;                   //lo setta invalido
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex < 13)  //se visibile
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;                   //lo setta invalido
                 }
-                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == Cts_FH.CONF_INV_PDC_ACS_FW)   // petrarca
+                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == Cts_FH.CONF_O13_IND)   // petrarca
                 {
                     // Only indexes 13 and 14 survive here. Every other value, including those
                     // above 14, becomes invalid. The result depends on the selection already
                     // present when this runs, so calling it twice can give a different RELE3 than
                     // a single call would.
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex != 13 && Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex != 14)
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;                   //lo setta invalido
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex != 13 && Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex != 14)
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;                   //lo setta invalido
                 }
                 else
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE3];
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE3];
             }
-            else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_TIPO_UNI].SelectedIndex == 4) //caldassa
-                Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE3];
+            else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_HARDWARE].SelectedIndex == 4) //caldassa
+                Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE3];
             else
-                Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;
+                Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
             //RELE4
-            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE4].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE4];
+            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE4];
             //RELE5
-            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_TIPO_UNI].SelectedIndex == 4)  //se caldassa
+            if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_HARDWARE].SelectedIndex == 4)  //se caldassa
             {
                 // Plants 0, 2, 6 and 8 clear RELE5 only when its index is below 13, the same rule
                 // as RELE3.
-                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 0 ||      // fancoil
-                     Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 2 ||
-                     Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 8 || Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 6)//sonder  antigelo ACS FW
+                if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 0 ||      // fancoil
+                     Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 2 ||
+                     Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 8 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 6)//sonder  antigelo ACS FW
                 {
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex < 13)  //se visibile
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;                   //lo setta invalido
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex < 13)  //se visibile
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;                   //lo setta invalido
                 }
-                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 9 || Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 10 ||
-                       Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 11 || Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 13 ||   //riscaldamento a pavimento o radiatori o antigelo radiatori
-                       Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 20 || Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 21)     //ANTIGELO RAFFR A PAVIMENTO E SOFFITTO
+                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 9 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 10 ||
+                       Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 11 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 13 ||   //riscaldamento a pavimento o radiatori o antigelo radiatori
+                       Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 20 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 21)     //ANTIGELO RAFFR A PAVIMENTO E SOFFITTO
                 {
                     // This is the same two-value rule as RELE3 for CONF_INV_PDC_ACS_FW. A
                     // selection of 13 or 14 is kept, and everything else is reset.
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex != 13 && Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex != 14) // se non e' pompa ACS o pompa ricircolo
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;                   //lo setta invalido
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex != 13 && Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex != 14) // se non e' pompa ACS o pompa ricircolo
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;                   //lo setta invalido
                 }
-                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex == 16)    //ACS FW
+                else if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex == 16)    //ACS FW
                 {
                     // Plant 16 follows the same rule as RELE2 above: the table value at
                     // CONF_MOD_RIS 0, and a fixed 10 otherwise.
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_MOD_RIS].SelectedIndex == 0)
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE5];
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_RELAY_DEUM_OR_VALV].SelectedIndex == 0)
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE5];
                     else
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = 10;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = 10;
                 }
                 else
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE5];
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.RELE5];
             }
             else
-                Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.SET_RELE_INVALIDO;
+                Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
             //YA (analogiche)
-            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YA].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YA];
-            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YB].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YB];
-            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YC];
+            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT1_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YA];
+            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT2_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YB];
+            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT3_FUNC].SelectedIndex = Cts_FH.conf_out_FH[Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex, (int)Glob_var.Type_hard_unit, Cts_FH.YC];
 
 
             //////CONTROLLO impostazioni scaricabili 17.05.2013
@@ -110,7 +110,7 @@ namespace Evolution_Tool
                     // groupBox2 and the hover combo are enabled for every conf_req in range, even
                     // with the fan off.
                     Class1.fm_FH_ventilatore_deumidificazione.groupBox2.Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_FANCOIL_HOVER_T].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_FAN].Enabled = true;
                     // When Abil_fan_FH is 0, only the five group boxes are disabled. The speed,
                     // pump-valve and Modbus fan controls keep whatever Enabled state they had
                     // before.
@@ -120,53 +120,53 @@ namespace Evolution_Tool
                         Class1.fm_FH_ventilatore_deumidificazione.groupBox11.Enabled = true;
                         Class1.fm_FH_ventilatore_deumidificazione.groupBox45.Enabled = true;
                         Class1.fm_FH_ventilatore_deumidificazione.groupBox5.Enabled = true;
-                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.FAN_CENTR_MODBUS_FH].Enabled = true;
-                        Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_FAN_CENTR_MODBUS_FH].Enabled = true;
+                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_1].Enabled = true;
+                        Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_1].Enabled = true;
 
                         if ((conf_req == 14) || (conf_req == 23))
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.SPEED_FAN_FH].Enabled = true;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_SPEED_FH].Enabled = true;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_2].Enabled = true;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_2].Enabled = true;
                         }
                         else
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.SPEED_FAN_FH].Enabled = false;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_SPEED_FH].Enabled = false;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_2].Enabled = false;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_2].Enabled = false;
                         }
                         Class1.fm_FH_ventilatore_deumidificazione.groupBox2.Enabled = true;
                         if (conf_req == 16)
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.DIFFERENZIALE_SPEED_POMPA].Enabled = true;
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_READ_FREQ_VALVOLA_FH].Enabled = true;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_READ_FREQ_VALVOLA_FH].Enabled = true;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_DIFFERENZIALE_SPEED_POMPA].Enabled = true;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_VEL_1_2].Enabled = true;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_VEL_2_3].Enabled = true;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_VEL_2_3].Enabled = true;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_VEL_1_2].Enabled = true;
                         }
                         else
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.DIFFERENZIALE_SPEED_POMPA].Enabled = false;
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_READ_FREQ_VALVOLA_FH].Enabled = false;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_READ_FREQ_VALVOLA_FH].Enabled = false;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_DIFFERENZIALE_SPEED_POMPA].Enabled = false;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_VEL_1_2].Enabled = false;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_VEL_2_3].Enabled = false;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_VEL_2_3].Enabled = false;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_VEL_1_2].Enabled = false;
                             // Only 13, 14, 15, 23 and 24 reach this check. Conf 16 takes the other
                             // branch, and 17–19, 25 and 26 skip it, so COND_SUS_UM at 1 or 2 stays
                             // there for those values.
                             if (conf_req == 13 || conf_req == 14 || conf_req == 15 || conf_req == 23 || conf_req == 24)
                             {
-                                if (Fc_FH.Combo_conf_FH[Cts_FH.COND_SUS_UM].SelectedIndex == 1 || Fc_FH.Combo_conf_FH[Cts_FH.COND_SUS_UM].SelectedIndex == 2)
-                                    Fc_FH.Combo_conf_FH[Cts_FH.COND_SUS_UM].SelectedIndex = 0;    //in caso di uno dei fancoil se c'e' sonda di ripetizione condensa non puo' essere sonda riscaldamento o raffrescamento
+                                if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SPEED].SelectedIndex == 1 || Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SPEED].SelectedIndex == 2)
+                                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SPEED].SelectedIndex = 0;    //in caso di uno dei fancoil se c'e' sonda di ripetizione condensa non puo' essere sonda riscaldamento o raffrescamento
                             }
                         }
                         // This uses the same condition as the speed controls above, 14 or 23, so
                         // both groups switch together.
                         if (conf_req == 14 || conf_req == 23)
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.STOP_MIN_PUMPVALVE_SPEED].Enabled = true;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_STOP_MIN_PUMPVALVE_SPEED].Enabled = true;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Enabled = true;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_STAGE_2].Enabled = true;
                         }
                         else
                         {
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.STOP_MIN_PUMPVALVE_SPEED].Enabled = false;
-                            Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_STOP_MIN_PUMPVALVE_SPEED].Enabled = false;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Enabled = false;
+                            Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_DIFF_STAGE_2].Enabled = false;
                         }
                         // The ECC fan box is the tail of each range: 17–19 and 25–26.
                         if ((conf_req >= 17 && conf_req<=19) || (conf_req  >= 25 && conf_req <= 26))
@@ -191,11 +191,11 @@ namespace Evolution_Tool
                 {
                     // Each entry is tested for null so that one missing control does not throw
                     // into the catch and leave the later controls untouched.
-                    if(Fc_FH.Ctrl_form_Set_FH[Cts_FH.FAN_CENTR_MODBUS_FH]!=null)            Fc_FH.Ctrl_form_Set_FH[Cts_FH.FAN_CENTR_MODBUS_FH].Enabled = false;
-                    if (Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_FAN_CENTR_MODBUS_FH] != null) Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_FAN_CENTR_MODBUS_FH].Enabled = false;
-                    if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.SPEED_FAN_FH] != null)                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.SPEED_FAN_FH].Enabled = false;
-                    if (Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_SPEED_FH] != null) Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_SPEED_FH].Enabled = false;
-                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_FANCOIL_HOVER_T] != null) Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_FANCOIL_HOVER_T].Enabled = false;
+                    if(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_1]!=null)            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_1].Enabled = false;
+                    if (Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_1] != null) Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_1].Enabled = false;
+                    if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_2] != null)                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_VENT_2].Enabled = false;
+                    if (Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_2] != null) Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_VENT_2].Enabled = false;
+                    if (Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_FAN] != null) Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_FAN].Enabled = false;
 
                     if (Class1.fm_FH_ventilatore_deumidificazione != null)
                     {
@@ -218,15 +218,15 @@ namespace Evolution_Tool
                 // enables them.
                 if ((0<=conf_req && conf_req <=3) || (10<=conf_req && conf_req <=12) || conf_req==14 || conf_req ==15 || conf_req>=18  && conf_req <=27)       //setto visibile a seconda del tipo di impianto in configuarzione
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MIN_FH].Enabled = true;       //spostato dalla rete zone
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MAX_FH].Enabled = true;       //spostato dalla rete zone
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_ANTIGE_RADIANTE_FH].Enabled = true;       //spostato dalla rete zone
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MIN_FH].Enabled = true;//minima
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MAX_FH].Enabled = true;//massima
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_ANTIGE_RADIANTE_FH].Enabled = true;       //spostato dalla rete zone//antigelo radiante
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_CORREZ_LEGNA_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_DIFF_SOGLIA_FIXED_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_FIXED_FH].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T2].Enabled = true;       //spostato dalla rete zone
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T2].Enabled = true;       //spostato dalla rete zone
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Enabled = true;       //spostato dalla rete zone
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T2].Enabled = true;//minima
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T2].Enabled = true;//massima
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T2].Enabled = true;       //spostato dalla rete zone//antigelo radiante
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_2].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_2].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_2].Enabled = true;
 
                 }
                 else
@@ -235,19 +235,19 @@ namespace Evolution_Tool
                     // these controls keep their previous Enabled state.
                     if (Class1.fm_FH_parametri_regolazione != null)       //spostato dalla rete zone
                     {
-                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MIN_FH].Enabled = false;
-                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MAX_FH].Enabled = false;
-                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_ANTIGE_RADIANTE_FH].Enabled = false;
-                        Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MIN_FH].Enabled = false;
-                        Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MAX_FH].Enabled = false;
-                        Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_ANTIGE_RADIANTE_FH].Enabled = false;
+                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T2].Enabled = false;
+                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T2].Enabled = false;
+                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Enabled = false;
+                        Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T2].Enabled = false;
+                        Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T2].Enabled = false;
+                        Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T2].Enabled = false;
                     }
 
                     if (Class1.fm_FH_parametri_zone != null)
                     {
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_CORREZ_LEGNA_FH].Enabled = false;
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_DIFF_SOGLIA_FIXED_FH].Enabled = false;
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_FIXED_FH].Enabled = false;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_2].Enabled = false;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_2].Enabled = false;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_2].Enabled = false;
                     }
                 }
 
@@ -258,39 +258,39 @@ namespace Evolution_Tool
                 if ((0 <= conf_req && conf_req <= 8 && conf_req != 4) || conf_req >= 9)  //setto visibile a seconda del tipo di impianto in configuarzione
                 {
                     //raffrescamento
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_IMP_RAF_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_SBRINAM_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_RAFFREDD_RADIANTE_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_ALTA_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_IMP_RAF_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_SBRINAM_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_RAFFREDD_RADIANTE_FH].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T1].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T1].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_1].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T1].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T1].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T1].Enabled = true;
 
                     // Medium and low cooling autumn thresholds are enabled only from conf_req 9
                     // up. The high one is enabled for the whole branch.
                     if (conf_req >= 9)
                     {
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_MEDIA_FH].Enabled = true;
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_BASSA_FH].Enabled = true;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_1].Enabled = true;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_1].Enabled = true;
                     }
                     else
                     {
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_MEDIA_FH].Enabled = false;
-                        Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_BASSA_FH].Enabled = false;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_1].Enabled = false;
+                        Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_1].Enabled = false;
                     }
                 }
                 else
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_IMP_RAF_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_SBRINAM_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_RAFFREDD_RADIANTE_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_ALTA_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_IMP_RAF_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_SBRINAM_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_RAFFREDD_RADIANTE_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_MEDIA_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_BASSA_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_ALTA_FH].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T1].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T1].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_1].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T1].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T1].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T1].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_1].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_1].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_1].Enabled = false;
                 }
 
 
@@ -298,53 +298,53 @@ namespace Evolution_Tool
                 // Cold-plant parameters are enabled for 11, 12, 15, 19, 21, 22, 24, 26 and 27.
                 if ((11 <= conf_req && conf_req <= 12) || (21 <= conf_req && conf_req <= 22) || conf_req==15 || conf_req==19 || conf_req==24 || conf_req==26 || conf_req==27) //setto visibile a seconda del tipo di impianto in configuarzione
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_IMPIAN_FREDDO_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_COMPENSAZIONE_PRO_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_UMID_RAFFR_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_IMPIAN_FREDDO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_COMPENSAZIONE_PRO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_UMID_RAFFR_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_STD_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_RAFFR_STD_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_RAFFR_FIXED_FH].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T3].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T3].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T3].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T3].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T3].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_3].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_3].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_3].Enabled = true;
                 }
                 else
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_IMPIAN_FREDDO_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_COMPENSAZIONE_PRO_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_UMID_RAFFR_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_IMPIAN_FREDDO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_COMPENSAZIONE_PRO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_UMID_RAFFR_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_STD_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_RAFFR_STD_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_RAFFR_FIXED_FH].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T3].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T3].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T3].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T3].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T3].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_3].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_3].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_3].Enabled = false;
                 }
 
                 // Recirculation and boiler parameters are enabled only for conf_req 12, 22 and 27.
                 if (conf_req == 12 || conf_req == 22 || conf_req == 27) //ricircolo di acqua calda (comune nei moduli in cascata)
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.DIFFERENZIALE_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MIN_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_SET_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_DIFFERENZIALE_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MIN_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_SET_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_SET_ACC_BOILER_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_ISTER_RICIRCOLO_FH].Enabled = true;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_MIN_ON_RICIRCOLO_FH].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T4].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T4].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T4].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T4].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T4].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_4].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_4].Enabled = true;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_4].Enabled = true;
                 }
                 else
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.DIFFERENZIALE_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_MIN_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_SET_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_DIFFERENZIALE_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_MIN_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_SET_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_SET_ACC_BOILER_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_ISTER_RICIRCOLO_FH].Enabled = false;
-                    Fc_FH.Combo_tree_conf_FH[Cts_FH.T_MIN_ON_RICIRCOLO_FH].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T4].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T4].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_HEAT_SET_T4].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_COOL_SET_T4].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_T4].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_THERMAL_4].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_4].Enabled = false;
+                    Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_PROLUNG_ZONE_4].Enabled = false;
                 } 
 
                 // groupBox8 is on for 2, 3, 5, 6, 9–18, 20–25 and 27, and off for 0, 1, 4, 7, 8,
@@ -358,24 +358,24 @@ namespace Evolution_Tool
                 // These four combos are tested by their current SelectedIndex, not by conf_req or
                 // their Enabled state. A combo that was just disabled above but still holds a
                 // non-zero selection keeps the cold-loop parameters enabled.
-                if(Fc_FH.Combo_tree_conf_FH[Cts_FH.T_AUTUN_RAFFR_BASSA_FH].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.T_DIFF_SOGLIA_FIXED_FH].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.T_OFFSET_RAFFR_STD_FH].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.T_ISTER_RICIRCOLO_FH].SelectedIndex != 0)
+                if(Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_1].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_2].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_3].SelectedIndex != 0 || Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_SENS_FLOOR_4].SelectedIndex != 0)
                 {
                     //anello impianto fredddo
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_RIT_SPENGNIMENTO_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_RIT_SPENGNIMENTO_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.I_IMP_RAF_FH].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.I_UMID_RAFFR_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_I_IMP_RAF_FH].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_I_UMID_RAFFR_FH].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_MIN_FLOOR_TEMP].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_MIN_FLOOR_TEMP].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_MAX_FLOOR_TEMP].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_MAX_FLOOR_TEMP].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_FLOOR].Enabled = true;
                 }
                 else
                 {
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.T_RIT_SPENGNIMENTO_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_T_RIT_SPENGNIMENTO_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.I_IMP_RAF_FH].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.I_UMID_RAFFR_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_I_IMP_RAF_FH].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[Cts_FH.INDECE_ATTIVO_I_UMID_RAFFR_FH].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_MIN_FLOOR_TEMP].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_MIN_FLOOR_TEMP].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_MAX_FLOOR_TEMP].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_NUM_MAX_FLOOR_TEMP].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_HYST_FLOOR].Enabled = false;
                 }
 
 
@@ -420,29 +420,29 @@ namespace Evolution_Tool
         private void Logic_contact_conf_FH_Click(object sender, EventArgs e)
         {
             if (Fc_FH.Logic_contact_conf_FH[0].Checked)
-                Glob_var.Dig_input1_logic_FH = Cts_FH.CNT_NO;
+                Glob_var.Dig_input1_logic_FH = Cts_FH.NORMALLY_OPEN;
             else if (Fc_FH.Logic_contact_conf_FH[1].Checked)
-                Glob_var.Dig_input1_logic_FH = Cts_FH.CNT_NC;
+                Glob_var.Dig_input1_logic_FH = Cts_FH.NORMALLY_CLOSED;
 
             if (Fc_FH.Logic_contact_conf_FH[2].Checked)
-                Glob_var.Dig_input2_logic_FH = Cts_FH.CNT_NO;
+                Glob_var.Dig_input2_logic_FH = Cts_FH.NORMALLY_OPEN;
             else if (Fc_FH.Logic_contact_conf_FH[3].Checked)
-                Glob_var.Dig_input2_logic_FH = Cts_FH.CNT_NC;
+                Glob_var.Dig_input2_logic_FH = Cts_FH.NORMALLY_CLOSED;
 
             if (Fc_FH.Logic_contact_conf_FH[4].Checked)
-                Glob_var.Ana_input1_logic_FH = Cts_FH.CNT_NO;
+                Glob_var.Ana_input1_logic_FH = Cts_FH.NORMALLY_OPEN;
             else if (Fc_FH.Logic_contact_conf_FH[5].Checked)
-                Glob_var.Ana_input1_logic_FH = Cts_FH.CNT_NC;
+                Glob_var.Ana_input1_logic_FH = Cts_FH.NORMALLY_CLOSED;
 
             if (Fc_FH.Logic_contact_conf_FH[6].Checked)
-                Glob_var.Ana_input2_logic_FH = Cts_FH.CNT_NO;
+                Glob_var.Ana_input2_logic_FH = Cts_FH.NORMALLY_OPEN;
             else if (Fc_FH.Logic_contact_conf_FH[7].Checked)
-                Glob_var.Ana_input2_logic_FH = Cts_FH.CNT_NC;
+                Glob_var.Ana_input2_logic_FH = Cts_FH.NORMALLY_CLOSED;
 
             if (Fc_FH.Logic_contact_conf_FH[8].Checked)
-                Glob_var.Ana_input3_logic_FH = Cts_FH.CNT_NO;
+                Glob_var.Ana_input3_logic_FH = Cts_FH.NORMALLY_OPEN;
             else if (Fc_FH.Logic_contact_conf_FH[9].Checked)
-                Glob_var.Ana_input3_logic_FH = Cts_FH.CNT_NC;
+                Glob_var.Ana_input3_logic_FH = Cts_FH.NORMALLY_CLOSED;
 
 
             // The comparison grid is refreshed for every application except STELLINA.
@@ -488,44 +488,44 @@ namespace Evolution_Tool
                     {
                         // This runs independently of the configuration chain below. A reset on
                         // CONF_SONDA_ESTER sets only this value.
-                        if (ind_Cct == Cts_FH.CONF_SONDA_ESTER) Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_SONDA_ESTER].SelectedIndex = Cts_FH.DEF_UNIT_VOLT_INPUT;
+                        if (ind_Cct == Cts_FH.INDEX_COMBO_UNIT_0_10) Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts_FH.DEF_UNIT_VOLT_INPUT;
                         //scala analogiche
-                        if (ind_Ccsf == Cts_FH.MIN_SCAL_FH)
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.MIN_SCAL_FH].Value = Cts_FH.DEF_SCALE_MIN_VOLT_INPUT;
-                        else if (ind_Ccsf == Cts_FH.MAX_SCAL_FH)
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.MAX_SCAL_FH].Value = Cts_FH.DEF_SCALE_MAX_VOLT_INPUT;
-                        else if (ind_Ccsf == Cts_FH.CORREZ_INPUT_AN_FH)
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.CORREZ_INPUT_AN_FH].Value = 0;
+                        if (ind_Ccsf == Cts_FH.INDEX_NUM_RANGE_MIN_0_10)
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_FH.DEF_SCALE_MIN_VOLT_INPUT;
+                        else if (ind_Ccsf == Cts_FH.INDEX_NUM_RANGE_MAX_0_10)
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_FH.DEF_SCALE_MAX_VOLT_INPUT;
+                        else if (ind_Ccsf == Cts_FH.INDEX_NUM_COR_0_10)
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COR_0_10].Value = 0;
                         //contatti logici
-                        if (ind_Lci == Cts_FH.NO_DIG1_INPUT_FH || ind_Lci == Cts_FH.NC_DIG1_INPUT_FH)
+                        if (ind_Lci == Cts_FH.INDEX_CHECKBOX_NA_DI1 || ind_Lci == Cts_FH.INDEX_CHECKBOX_NC_DI1)
                         {
                             // Resetting either button of a pair checks the NO button, so
                             // normally-open is the default logic for every input.
-                            Fc_FH.Logic_contact_conf_FH[Cts_FH.NO_DIG1_INPUT_FH].Checked = true;
+                            Fc_FH.Logic_contact_conf_FH[Cts_FH.INDEX_CHECKBOX_NA_DI1].Checked = true;
                         }
-                        else if (ind_Lci == Cts_FH.NO_DIG2_INPUT_FH || ind_Lci == Cts_FH.NC_DIG2_INPUT_FH)
+                        else if (ind_Lci == Cts_FH.INDEX_CHECKBOX_NA_DI2 || ind_Lci == Cts_FH.INDEX_CHECKBOX_NC_DI2)
                         {
-                            Fc_FH.Logic_contact_conf_FH[Cts_FH.NO_DIG2_INPUT_FH].Checked = true;
+                            Fc_FH.Logic_contact_conf_FH[Cts_FH.INDEX_CHECKBOX_NA_DI2].Checked = true;
                         }
-                        else if (ind_Lci == Cts_FH.NO_AI1_INPUT_FH || ind_Lci == Cts_FH.NC_AI1_INPUT_FH)
+                        else if (ind_Lci == Cts_FH.INDEX_CHECKBOX_NA_AI1 || ind_Lci == Cts_FH.INDEX_CHECKBOX_NC_AI1)
                         {
-                            Fc_FH.Logic_contact_conf_FH[Cts_FH.NO_AI1_INPUT_FH].Checked = true;
+                            Fc_FH.Logic_contact_conf_FH[Cts_FH.INDEX_CHECKBOX_NA_AI1].Checked = true;
                         }
-                        if (ind_Lci == Cts_FH.NO_AI2_INPUT_FH || ind_Lci == Cts_FH.NC_AI2_INPUT_FH)
+                        if (ind_Lci == Cts_FH.INDEX_CHECKBOX_NA_AI2 || ind_Lci == Cts_FH.INDEX_CHECKBOX_NC_AI2)
                         {
-                            Fc_FH.Logic_contact_conf_FH[Cts_FH.NO_AI2_INPUT_FH].Checked = true;
+                            Fc_FH.Logic_contact_conf_FH[Cts_FH.INDEX_CHECKBOX_NA_AI2].Checked = true;
                         }
-                        else if (ind_Lci == Cts_FH.NO_AI3_INPUT_FH || ind_Lci == Cts_FH.NC_AI3_INPUT_FH)
+                        else if (ind_Lci == Cts_FH.INDEX_CHECKBOX_NA_AI3 || ind_Lci == Cts_FH.INDEX_CHECKBOX_NC_AI3)
                         {
-                            Fc_FH.Logic_contact_conf_FH[Cts_FH.NO_AI3_INPUT_FH].Checked = true;
+                            Fc_FH.Logic_contact_conf_FH[Cts_FH.INDEX_CHECKBOX_NA_AI3].Checked = true;
                         }
                         //configurazione
                         if (ind_Cct == 1)
                             Fc_FH.Combo_tree_conf_FH[1].SelectedIndex = 0;
-                        else if (ind_Cct == Cts_FH.CONF_CON)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_CON].SelectedIndex = 4;
-                        else if (ind_Cct == Cts_FH.CONF_MOD_RIS)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_MOD_RIS].SelectedIndex = 0;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_TYPE_CONFIGURATION].SelectedIndex = 4;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_RELAY_DEUM_OR_VALV)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_RELAY_DEUM_OR_VALV].SelectedIndex = 0;
                         else if (ind_Cct == 4)
                             Fc_FH.Combo_tree_conf_FH[4].SelectedIndex = 0;
                         else if (ind_Cct == 5)
@@ -538,33 +538,33 @@ namespace Evolution_Tool
                             Fc_FH.Combo_tree_conf_FH[8].SelectedIndex = 15;
                         else if (ind_Cct == 9)
                             Fc_FH.Combo_tree_conf_FH[9].SelectedIndex = 15;
-                        else if (ind_Cct == Cts_FH.CONF_TM_PUMP_VALVE_SPEED)
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_ANALOG_INPUT3_FUNC)
                         {
                             // Resetting this combo also brings back the analog scale, the probe
                             // unit and the input correction, the same values the individual resets
                             // above use.
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_TM_PUMP_VALVE_SPEED].SelectedIndex = 15;
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.MIN_SCAL_FH].Value = Cts_FH.DEF_SCALE_MIN_VOLT_INPUT;
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.MAX_SCAL_FH].Value = Cts_FH.DEF_SCALE_MAX_VOLT_INPUT;
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_SONDA_ESTER].SelectedIndex = Cts_FH.DEF_UNIT_VOLT_INPUT;
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.CORREZ_INPUT_AN_FH].Value = 0;
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_INPUT3_FUNC].SelectedIndex = 15;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_RANGE_MIN_0_10].Value = Cts_FH.DEF_SCALE_MIN_VOLT_INPUT;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_RANGE_MAX_0_10].Value = Cts_FH.DEF_SCALE_MAX_VOLT_INPUT;
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_UNIT_0_10].SelectedIndex = Cts_FH.DEF_UNIT_VOLT_INPUT;
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COR_0_10].Value = 0;
                         }
-                        else if (ind_Cct == Cts_FH.CONF_RELE1)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE1].SelectedIndex = Cts_FH.CONF_RELE_INVALIDO;
-                        else if (ind_Cct == Cts_FH.CONF_RELE2)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE2].SelectedIndex = Cts_FH.CONF_RELE_INVALIDO;
-                        else if (ind_Cct == Cts_FH.CONF_RELE3)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE3].SelectedIndex = Cts_FH.CONF_RELE_INVALIDO;
-                        else if (ind_Cct == Cts_FH.CONF_RELE4)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE4].SelectedIndex = Cts_FH.CONF_RELE_INVALIDO;
-                        else if (ind_Cct == Cts_FH.CONF_RELE5)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_RELE5].SelectedIndex = Cts_FH.CONF_RELE_INVALIDO;
-                        else if (ind_Cct == Cts_FH.CONF_YA)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YA].SelectedIndex = Cts_FH.CONF_COMA_DA;
-                        else if (ind_Cct == Cts_FH.CONF_YB)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YB].SelectedIndex = Cts_FH.CONF_COMA_DA;
-                        else if (ind_Cct == Cts_FH.CONF_YC)
-                            Fc_FH.Combo_tree_conf_FH[Cts_FH.CONF_YC].SelectedIndex = Cts_FH.CONF_COMA_DA;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT1_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT2_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT3_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT4_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_DIGITAL_OUTPUT5_FUNC].SelectedIndex = Cts_FH.DO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_ANALOG_OUTPUT1_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT1_FUNC].SelectedIndex = Cts_FH.AO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_ANALOG_OUTPUT2_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT2_FUNC].SelectedIndex = Cts_FH.AO_NOT_USED;
+                        else if (ind_Cct == Cts_FH.INDEX_COMBO_ANALOG_OUTPUT3_FUNC)
+                            Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ANALOG_OUTPUT3_FUNC].SelectedIndex = Cts_FH.AO_NOT_USED;
                     }
 
                     // Same rule as the click handler: refresh the comparison grid unless the

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Evolution_Tool.Classi;
 using System.Resources;
 
 namespace Evolution_Tool

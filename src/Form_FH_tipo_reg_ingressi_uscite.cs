@@ -380,6 +380,40 @@ namespace Evolution_Tool
 		}
 
 		/// <summary>
+		/// Shows in the output configuration list (comboTree4, Combo_tree_conf_FH[2]) only the
+		/// configurations that fit the regulator type and the hardware: configurations -4..4
+		/// (MASTER) for a master regulator, 5..23 (SLAVE) for a slave, and only those whose
+		/// conf_out_FH row for the selected hardware drives at least one output. Configuration 0
+		/// drives none and is the default (DEF_CONF_IND), so it stays available in every case.
+		/// Hidden nodes keep their place, so the index sent to the unit does not move.
+		/// </summary>
+		public void define_which_config_is_visible()
+		{
+			bool master = comboTree1.SelectedIndex == Cts_FH.UNIT_MASTER;
+			int hardware = Glob_var.Type_hard_unit;
+
+			for (int conf = 0; conf < Cts_FH.MAX_CONF_IND && conf < comboTree4.Nodes.Count; conf++)
+			{
+				bool fits_type = master ? conf <= Cts_FH.CONF_O4_IND : conf >= Cts_FH.CONF_O5_IND;
+				bool fits_hardware = false;
+				if (hardware < Cts_FH.conf_out_FH.GetLength(1))
+				{
+					for (int output = Cts_FH.RELE1; output <= Cts_FH.YC; output++)
+					{
+						byte func = Cts_FH.conf_out_FH[conf, hardware, output];
+						if ((output <= Cts_FH.RELE5 && func != Cts_FH.DO_NOT_USED) || (output >= Cts_FH.YA && func != Cts_FH.AO_NOT_USED))
+							fits_hardware = true;
+					}
+				}
+				bool visible = conf == Cts_FH.CONF_OO_IND || (fits_type && fits_hardware);
+
+				comboTree4.Nodes[conf].Visible = visible;
+				comboTree4.Nodes[conf].Enabled = visible;
+				comboTree4.Nodes[conf].Selectable = visible;
+			}
+		}
+
+		/// <summary>
 		/// Keeps the 0–10 V humidity probe settings consistent whenever one of the numeric boxes in
 		/// Fc_FH.Ctrl_form_Set_FH changes. Slot 0 is the scale minimum, slot 1 the scale maximum,
 		/// and slot 2 the offset. The boxes are found by their position in that array, so the array

@@ -16,7 +16,7 @@ namespace Evolution_Tool
             
         }
 
-        private void Ctrl_form_altri_TH_ValueChanged(object sender, EventArgs e)
+        internal void Ctrl_form_altri_TH_ValueChanged(object sender, EventArgs e)
         {
             short temp_input, temp_input0;
             short pos_volt;
@@ -67,11 +67,11 @@ namespace Evolution_Tool
             }
 
             // The comparison view is refreshed unless it is the active view.
-            if (Glob_var.app_evolution_tool_corrente != (short)Evolution_tool_TH.Form_confronto_stellina)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
-        private void Combo_conf_TH_altri_SelectedIndexChanged(object sender, EventArgs e)
+        internal void Combo_conf_TH_altri_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Controls are matched by Name, and only the first matching branch of the chain runs.
             ComboBox box = sender as ComboBox;
@@ -138,7 +138,7 @@ namespace Evolution_Tool
                                 }
                             }
 
-            if (Glob_var.app_evolution_tool_corrente != (short)Evolution_tool_TH.Form_confronto_stellina)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -192,7 +192,7 @@ namespace Evolution_Tool
                 }
             }
             
-            if (Glob_var.app_evolution_tool_corrente != (short)Evolution_tool_TH.Form_confronto_stellina)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
     

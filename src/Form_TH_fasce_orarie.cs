@@ -5,6 +5,27 @@ namespace Evolution_Tool
 {
     public partial class Form_TH_fasce_orarie : Form
     {
+        public Form_TH_fasce_orarie()
+        {
+            InitializeComponent();
+        }
+
+        private void Form_TH_fasce_orarie_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void button_grafico_fasce_Click(object sender, EventArgs e)
+        {
+            // The graph takes this form's place in the menu tab, as on the AHU and FH screens;
+            // its back button restores this form.
+            Class1.fm_TH_fasce_orarie.Hide();
+            Class1.fm_TH_grafico_fasce.TopLevel = false;
+            Class1.fm_TH_menu.superTabControlPanel_fasce_orarie.Controls.Add(Class1.fm_TH_grafico_fasce);
+            Class1.fm_TH_grafico_fasce.Dock = DockStyle.Fill;
+            Class1.fm_TH_grafico_fasce.Update_picturebox_fasce_orarie();
+            Class1.fm_TH_grafico_fasce.Show();
+        }
+
         #region
         private void Time_bands_TH_ValueChanged(object sender, EventArgs e)
         {

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Evolution_Tool.LanguageDataSetTableAdapters;
-using Evolution_Tool.Model;
-using Evolution_Tool.utils;
 
 namespace Evolution_Tool
 {

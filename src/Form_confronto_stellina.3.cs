@@ -52,28 +52,28 @@ namespace Evolution_Tool
 				// position is selected. Array slots do not map to rows in order: slot 2 goes to
 				// row 185 and slot 6 to row 195. Slot 14 is written further down, at row 180, and
 				// slot 15 at row 198.
-				this.dataGridViewX1.Rows[117 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[0].SelectedIndex;
-				this.dataGridViewX1.Rows[118 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[1].SelectedIndex;
-				this.dataGridViewX1.Rows[185 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[2].SelectedIndex;
-				this.dataGridViewX1.Rows[187 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[3].SelectedIndex;
-				this.dataGridViewX1.Rows[194 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[4].SelectedIndex;
-				this.dataGridViewX1.Rows[131 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[5].SelectedIndex;
+				this.dataGridViewX1.Rows[117 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[0].SelectedIndex;
+				this.dataGridViewX1.Rows[118 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[1].SelectedIndex;
+				this.dataGridViewX1.Rows[185 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[2].SelectedIndex;
+				this.dataGridViewX1.Rows[187 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[3].SelectedIndex;
+				this.dataGridViewX1.Rows[194 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[4].SelectedIndex;
+				this.dataGridViewX1.Rows[131 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[5].SelectedIndex;
 				// The tree combos fill every other row from 119 to 127. The logic flags in
 				// between, rows 120 to 128, come from Glob_var further down.
-				this.dataGridViewX1.Rows[119 + 0].Cells[column].Value = this.Fc_TH.Combo_tree_conf_TH[0].SelectedIndex;
-				this.dataGridViewX1.Rows[121 + 0].Cells[column].Value = this.Fc_TH.Combo_tree_conf_TH[1].SelectedIndex;
-				this.dataGridViewX1.Rows[123 + 0].Cells[column].Value = this.Fc_TH.Combo_tree_conf_TH[2].SelectedIndex;
-				this.dataGridViewX1.Rows[125 + 0].Cells[column].Value = this.Fc_TH.Combo_tree_conf_TH[3].SelectedIndex;
-				this.dataGridViewX1.Rows[127 + 0].Cells[column].Value = this.Fc_TH.Combo_tree_conf_TH[4].SelectedIndex;
-				this.dataGridViewX1.Rows[195 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[6].SelectedIndex;
-				this.dataGridViewX1.Rows[200 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[7].SelectedIndex;
-				this.dataGridViewX1.Rows[129 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[8].SelectedIndex;
-				this.dataGridViewX1.Rows[130 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[9].SelectedIndex;
-				this.dataGridViewX1.Rows[188 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[10].SelectedIndex;
-				this.dataGridViewX1.Rows[159 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[11].SelectedIndex;
-				this.dataGridViewX1.Rows[169 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[12].SelectedIndex;
-				this.dataGridViewX1.Rows[168 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[13].SelectedIndex;
-				this.dataGridViewX1.Rows[198 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[15].SelectedIndex;
+				this.dataGridViewX1.Rows[119 + 0].Cells[column].Value = Fc_TH.Combo_tree_conf_TH[0].SelectedIndex;
+				this.dataGridViewX1.Rows[121 + 0].Cells[column].Value = Fc_TH.Combo_tree_conf_TH[1].SelectedIndex;
+				this.dataGridViewX1.Rows[123 + 0].Cells[column].Value = Fc_TH.Combo_tree_conf_TH[2].SelectedIndex;
+				this.dataGridViewX1.Rows[125 + 0].Cells[column].Value = Fc_TH.Combo_tree_conf_TH[3].SelectedIndex;
+				this.dataGridViewX1.Rows[127 + 0].Cells[column].Value = Fc_TH.Combo_tree_conf_TH[4].SelectedIndex;
+				this.dataGridViewX1.Rows[195 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[6].SelectedIndex;
+				this.dataGridViewX1.Rows[200 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[7].SelectedIndex;
+				this.dataGridViewX1.Rows[129 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[8].SelectedIndex;
+				this.dataGridViewX1.Rows[130 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[9].SelectedIndex;
+				this.dataGridViewX1.Rows[188 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[10].SelectedIndex;
+				this.dataGridViewX1.Rows[159 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[11].SelectedIndex;
+				this.dataGridViewX1.Rows[169 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[12].SelectedIndex;
+				this.dataGridViewX1.Rows[168 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[13].SelectedIndex;
+				this.dataGridViewX1.Rows[198 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[15].SelectedIndex;
 				// Row 179 reflects only the protocol chosen on the connection form. When the
 				// Modbus radio button is checked it shows the Modbus tree's index, otherwise the
 				// BACnet tree's. The index of the unchosen tree is never shown.
@@ -81,11 +81,11 @@ namespace Evolution_Tool
 					this.dataGridViewX1.Rows[179 + 0].Cells[column].Value = Class1.fm_TH_conn.comboTree_modbus.SelectedIndex;
 				else
 					this.dataGridViewX1.Rows[179 + 0].Cells[column].Value = Class1.fm_TH_conn.comboTree_bacnet.SelectedIndex;
-				this.dataGridViewX1.Rows[180 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[14].SelectedIndex;
-				this.dataGridViewX1.Rows[183 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[16].SelectedIndex;
-				this.dataGridViewX1.Rows[173 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[17].SelectedIndex;
-				this.dataGridViewX1.Rows[174 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[18].SelectedIndex;
-				this.dataGridViewX1.Rows[175 + 0].Cells[column].Value = this.Fc_TH.Combo_conf_TH[19].SelectedIndex;
+				this.dataGridViewX1.Rows[180 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[14].SelectedIndex;
+				this.dataGridViewX1.Rows[183 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[16].SelectedIndex;
+				this.dataGridViewX1.Rows[173 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[17].SelectedIndex;
+				this.dataGridViewX1.Rows[174 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[18].SelectedIndex;
+				this.dataGridViewX1.Rows[175 + 0].Cells[column].Value = Fc_TH.Combo_conf_TH[19].SelectedIndex;
 				// The even rows 120 to 128 pair each input's tree combo selection (odd row above)
 				// with its logic flag.
 				this.dataGridViewX1.Rows[120 + 0].Cells[column].Value = Glob_var.Dig_input1_logic;
@@ -99,53 +99,53 @@ namespace Evolution_Tool
 				// 140, and slots 3 and 4 to rows 141 and 142. Slots 33 and 34 swap, to rows 167
 				// and 166. Keep this mapping when editing, because the row decides which parameter
 				// name is shown next to the value.
-				this.dataGridViewX1.Rows[141 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[3].Value;
-				this.dataGridViewX1.Rows[142 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[4].Value;
-				this.dataGridViewX1.Rows[138 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[0].Value;
-				this.dataGridViewX1.Rows[139 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[1].Value;
-				this.dataGridViewX1.Rows[140 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[2].Value;
-				this.dataGridViewX1.Rows[143 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[5].Value;
-				this.dataGridViewX1.Rows[144 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[6].Value;
-				this.dataGridViewX1.Rows[184 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[11].Value;
-				this.dataGridViewX1.Rows[133 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[13].Value;
-				this.dataGridViewX1.Rows[145 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[7].Value;
-				this.dataGridViewX1.Rows[146 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[8].Value;
-				this.dataGridViewX1.Rows[147 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[9].Value;
-				this.dataGridViewX1.Rows[148 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[10].Value;
-				this.dataGridViewX1.Rows[132 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[12].Value;
-				this.dataGridViewX1.Rows[134 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[14].Value;
-				this.dataGridViewX1.Rows[135 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[15].Value;
-				this.dataGridViewX1.Rows[136 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[16].Value;
-				this.dataGridViewX1.Rows[153 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[17].Value;
-				this.dataGridViewX1.Rows[154 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[18].Value;
-				this.dataGridViewX1.Rows[155 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[19].Value;
-				this.dataGridViewX1.Rows[149 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[20].Value;
-				this.dataGridViewX1.Rows[150 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[21].Value;
-				this.dataGridViewX1.Rows[151 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[22].Value;
-				this.dataGridViewX1.Rows[152 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[23].Value;
-				this.dataGridViewX1.Rows[156 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[24].Value;
-				this.dataGridViewX1.Rows[157 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[25].Value;
-				this.dataGridViewX1.Rows[158 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[26].Value;
-				this.dataGridViewX1.Rows[160 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[27].Value;
-				this.dataGridViewX1.Rows[161 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[28].Value;
-				this.dataGridViewX1.Rows[162 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[29].Value;
-				this.dataGridViewX1.Rows[163 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[30].Value;
-				this.dataGridViewX1.Rows[164 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[31].Value;
-				this.dataGridViewX1.Rows[165 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[32].Value;
-				this.dataGridViewX1.Rows[166 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[34].Value;
-				this.dataGridViewX1.Rows[167 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[33].Value;
-				this.dataGridViewX1.Rows[170 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[35].Value;
-				this.dataGridViewX1.Rows[171 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[36].Value;
-				this.dataGridViewX1.Rows[172 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[37].Value;
-				this.dataGridViewX1.Rows[181 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[38].Value;
-				this.dataGridViewX1.Rows[201 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[39].Value;
-				this.dataGridViewX1.Rows[202 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[40].Value;
-				this.dataGridViewX1.Rows[203 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[41].Value;
-				this.dataGridViewX1.Rows[204 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[42].Value;
-				this.dataGridViewX1.Rows[196 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[43].Value;
-				this.dataGridViewX1.Rows[197 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[44].Value;
-				this.dataGridViewX1.Rows[199 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[45].Value;
-				this.dataGridViewX1.Rows[178 + 0].Cells[column].Value = this.Fc_TH.Ctrl_form_Set_TH[46].Value;
+				this.dataGridViewX1.Rows[141 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[3].Value;
+				this.dataGridViewX1.Rows[142 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[4].Value;
+				this.dataGridViewX1.Rows[138 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[0].Value;
+				this.dataGridViewX1.Rows[139 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[1].Value;
+				this.dataGridViewX1.Rows[140 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[2].Value;
+				this.dataGridViewX1.Rows[143 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[5].Value;
+				this.dataGridViewX1.Rows[144 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[6].Value;
+				this.dataGridViewX1.Rows[184 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[11].Value;
+				this.dataGridViewX1.Rows[133 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[13].Value;
+				this.dataGridViewX1.Rows[145 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[7].Value;
+				this.dataGridViewX1.Rows[146 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[8].Value;
+				this.dataGridViewX1.Rows[147 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[9].Value;
+				this.dataGridViewX1.Rows[148 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[10].Value;
+				this.dataGridViewX1.Rows[132 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[12].Value;
+				this.dataGridViewX1.Rows[134 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[14].Value;
+				this.dataGridViewX1.Rows[135 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[15].Value;
+				this.dataGridViewX1.Rows[136 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[16].Value;
+				this.dataGridViewX1.Rows[153 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[17].Value;
+				this.dataGridViewX1.Rows[154 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[18].Value;
+				this.dataGridViewX1.Rows[155 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[19].Value;
+				this.dataGridViewX1.Rows[149 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[20].Value;
+				this.dataGridViewX1.Rows[150 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[21].Value;
+				this.dataGridViewX1.Rows[151 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[22].Value;
+				this.dataGridViewX1.Rows[152 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[23].Value;
+				this.dataGridViewX1.Rows[156 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[24].Value;
+				this.dataGridViewX1.Rows[157 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[25].Value;
+				this.dataGridViewX1.Rows[158 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[26].Value;
+				this.dataGridViewX1.Rows[160 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[27].Value;
+				this.dataGridViewX1.Rows[161 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[28].Value;
+				this.dataGridViewX1.Rows[162 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[29].Value;
+				this.dataGridViewX1.Rows[163 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[30].Value;
+				this.dataGridViewX1.Rows[164 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[31].Value;
+				this.dataGridViewX1.Rows[165 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[32].Value;
+				this.dataGridViewX1.Rows[166 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[34].Value;
+				this.dataGridViewX1.Rows[167 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[33].Value;
+				this.dataGridViewX1.Rows[170 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[35].Value;
+				this.dataGridViewX1.Rows[171 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[36].Value;
+				this.dataGridViewX1.Rows[172 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[37].Value;
+				this.dataGridViewX1.Rows[181 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[38].Value;
+				this.dataGridViewX1.Rows[201 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[39].Value;
+				this.dataGridViewX1.Rows[202 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[40].Value;
+				this.dataGridViewX1.Rows[203 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[41].Value;
+				this.dataGridViewX1.Rows[204 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[42].Value;
+				this.dataGridViewX1.Rows[196 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[43].Value;
+				this.dataGridViewX1.Rows[197 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[44].Value;
+				this.dataGridViewX1.Rows[199 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[45].Value;
+				this.dataGridViewX1.Rows[178 + 0].Cells[column].Value = Fc_TH.Ctrl_form_Set_TH[46].Value;
 
 				// Row 137 reads the track bar on the shared configuration form. That form object
 				// must exist when this runs.
@@ -191,28 +191,28 @@ namespace Evolution_Tool
 				this.dataGridViewX1.Rows[116 + 0].Cells[column].Value = Glob_var.Modbus_present_yes_no;
 				// Combo slots 2 to 14 map straight to rows 117 to 129. Slot 1 comes after them, at
 				// row 130, and slot 0 is not shown.
-				this.dataGridViewX1.Rows[117 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[2].SelectedIndex;
-				this.dataGridViewX1.Rows[118 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[3].SelectedIndex;
-				this.dataGridViewX1.Rows[119 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[4].SelectedIndex;
-				this.dataGridViewX1.Rows[120 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[5].SelectedIndex;
-				this.dataGridViewX1.Rows[121 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[6].SelectedIndex;
-				this.dataGridViewX1.Rows[122 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[7].SelectedIndex;
-				this.dataGridViewX1.Rows[123 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[8].SelectedIndex;
-				this.dataGridViewX1.Rows[124 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[9].SelectedIndex;
-				this.dataGridViewX1.Rows[125 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[10].SelectedIndex;
-				this.dataGridViewX1.Rows[126 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[11].SelectedIndex;
-				this.dataGridViewX1.Rows[127 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[12].SelectedIndex;
-				this.dataGridViewX1.Rows[128 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[13].SelectedIndex;
-				this.dataGridViewX1.Rows[129 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[14].SelectedIndex;
-				this.dataGridViewX1.Rows[130 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[1].SelectedIndex;
+				this.dataGridViewX1.Rows[117 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[2].SelectedIndex;
+				this.dataGridViewX1.Rows[118 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[3].SelectedIndex;
+				this.dataGridViewX1.Rows[119 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[4].SelectedIndex;
+				this.dataGridViewX1.Rows[120 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[5].SelectedIndex;
+				this.dataGridViewX1.Rows[121 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[6].SelectedIndex;
+				this.dataGridViewX1.Rows[122 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[7].SelectedIndex;
+				this.dataGridViewX1.Rows[123 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[8].SelectedIndex;
+				this.dataGridViewX1.Rows[124 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[9].SelectedIndex;
+				this.dataGridViewX1.Rows[125 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[10].SelectedIndex;
+				this.dataGridViewX1.Rows[126 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[11].SelectedIndex;
+				this.dataGridViewX1.Rows[127 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[12].SelectedIndex;
+				this.dataGridViewX1.Rows[128 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[13].SelectedIndex;
+				this.dataGridViewX1.Rows[129 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[14].SelectedIndex;
+				this.dataGridViewX1.Rows[130 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[1].SelectedIndex;
 				// Tree combo slot 14 sits far from the rest, at row 248. Slots 1 to 5 take the odd
 				// rows 131 to 139.
-				this.dataGridViewX1.Rows[248 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[14].SelectedIndex;
-				this.dataGridViewX1.Rows[131 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[1].SelectedIndex;
-				this.dataGridViewX1.Rows[133 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[2].SelectedIndex;
-				this.dataGridViewX1.Rows[135 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[3].SelectedIndex;
-				this.dataGridViewX1.Rows[137 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[4].SelectedIndex;
-				this.dataGridViewX1.Rows[139 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[5].SelectedIndex;
+				this.dataGridViewX1.Rows[248 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[14].SelectedIndex;
+				this.dataGridViewX1.Rows[131 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[1].SelectedIndex;
+				this.dataGridViewX1.Rows[133 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[2].SelectedIndex;
+				this.dataGridViewX1.Rows[135 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[3].SelectedIndex;
+				this.dataGridViewX1.Rows[137 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[4].SelectedIndex;
+				this.dataGridViewX1.Rows[139 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[5].SelectedIndex;
 				// Logic flags take the even rows 132 to 140. Each one follows its input's tree
 				// combo on the row above.
 				this.dataGridViewX1.Rows[132 + 0].Cells[column].Value = Glob_var.Dig_input1_logic_AHU;
@@ -220,64 +220,64 @@ namespace Evolution_Tool
 				this.dataGridViewX1.Rows[136 + 0].Cells[column].Value = Glob_var.Ana_input1_logic_AHU;
 				this.dataGridViewX1.Rows[138 + 0].Cells[column].Value = Glob_var.Ana_input2_logic_AHU;
 				this.dataGridViewX1.Rows[140 + 0].Cells[column].Value = Glob_var.Ana_input3_logic_AHU;
-				this.dataGridViewX1.Rows[141 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[6].SelectedIndex;
-				this.dataGridViewX1.Rows[142 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[7].SelectedIndex;
-				this.dataGridViewX1.Rows[143 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[8].SelectedIndex;
-				this.dataGridViewX1.Rows[144 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[9].SelectedIndex;
-				this.dataGridViewX1.Rows[145 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[10].SelectedIndex;
-				this.dataGridViewX1.Rows[146 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[11].SelectedIndex;
-				this.dataGridViewX1.Rows[147 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[12].SelectedIndex;
-				this.dataGridViewX1.Rows[148 + 0].Cells[column].Value = this.Fc_AHU.Combo_tree_conf_AHU[13].SelectedIndex;
+				this.dataGridViewX1.Rows[141 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[6].SelectedIndex;
+				this.dataGridViewX1.Rows[142 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[7].SelectedIndex;
+				this.dataGridViewX1.Rows[143 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[8].SelectedIndex;
+				this.dataGridViewX1.Rows[144 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[9].SelectedIndex;
+				this.dataGridViewX1.Rows[145 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[10].SelectedIndex;
+				this.dataGridViewX1.Rows[146 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[11].SelectedIndex;
+				this.dataGridViewX1.Rows[147 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[12].SelectedIndex;
+				this.dataGridViewX1.Rows[148 + 0].Cells[column].Value = Fc_AHU.Combo_tree_conf_AHU[13].SelectedIndex;
 				// These configuration combos fill rows spread between 173 and 260, in slot order
 				// rather than row order.
-				this.dataGridViewX1.Rows[256 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[15].SelectedIndex;
-				this.dataGridViewX1.Rows[173 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[16].SelectedIndex;
-				this.dataGridViewX1.Rows[175 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[17].SelectedIndex;
-				this.dataGridViewX1.Rows[260 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[18].SelectedIndex;
-				this.dataGridViewX1.Rows[247 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[19].SelectedIndex;
-				this.dataGridViewX1.Rows[258 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[20].SelectedIndex;
-				this.dataGridViewX1.Rows[178 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[21].SelectedIndex;
-				this.dataGridViewX1.Rows[236 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[22].SelectedIndex;
-				this.dataGridViewX1.Rows[252 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[23].SelectedIndex;
-				this.dataGridViewX1.Rows[234 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[24].SelectedIndex;
-				this.dataGridViewX1.Rows[187 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[25].SelectedIndex;
-				this.dataGridViewX1.Rows[188 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[26].SelectedIndex;
-				this.dataGridViewX1.Rows[193 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[27].SelectedIndex;
-				this.dataGridViewX1.Rows[195 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[28].SelectedIndex;
-				this.dataGridViewX1.Rows[218 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[29].SelectedIndex;
-				this.dataGridViewX1.Rows[249 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[30].SelectedIndex;
-				this.dataGridViewX1.Rows[241 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[31].SelectedIndex;
-				this.dataGridViewX1.Rows[242 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[32].SelectedIndex;
-				this.dataGridViewX1.Rows[243 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[33].SelectedIndex;
+				this.dataGridViewX1.Rows[256 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[15].SelectedIndex;
+				this.dataGridViewX1.Rows[173 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[16].SelectedIndex;
+				this.dataGridViewX1.Rows[175 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[17].SelectedIndex;
+				this.dataGridViewX1.Rows[260 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[18].SelectedIndex;
+				this.dataGridViewX1.Rows[247 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[19].SelectedIndex;
+				this.dataGridViewX1.Rows[258 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[20].SelectedIndex;
+				this.dataGridViewX1.Rows[178 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[21].SelectedIndex;
+				this.dataGridViewX1.Rows[236 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[22].SelectedIndex;
+				this.dataGridViewX1.Rows[252 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[23].SelectedIndex;
+				this.dataGridViewX1.Rows[234 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[24].SelectedIndex;
+				this.dataGridViewX1.Rows[187 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[25].SelectedIndex;
+				this.dataGridViewX1.Rows[188 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[26].SelectedIndex;
+				this.dataGridViewX1.Rows[193 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[27].SelectedIndex;
+				this.dataGridViewX1.Rows[195 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[28].SelectedIndex;
+				this.dataGridViewX1.Rows[218 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[29].SelectedIndex;
+				this.dataGridViewX1.Rows[249 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[30].SelectedIndex;
+				this.dataGridViewX1.Rows[241 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[31].SelectedIndex;
+				this.dataGridViewX1.Rows[242 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[32].SelectedIndex;
+				this.dataGridViewX1.Rows[243 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[33].SelectedIndex;
 
 				// Setpoint slots 0 to 2 go to rows 254, 255 and 257. Slot 3 onward starts back at
 				// row 149, so the row cannot be worked out from the slot.
-				this.dataGridViewX1.Rows[254 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[0].Value;
-				this.dataGridViewX1.Rows[255 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[1].Value;
-				this.dataGridViewX1.Rows[257 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[2].Value;
-				this.dataGridViewX1.Rows[158 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[3].Value;
-				this.dataGridViewX1.Rows[159 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[4].Value;
-				this.dataGridViewX1.Rows[160 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[5].Value;
-				this.dataGridViewX1.Rows[161 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[6].Value;
-				this.dataGridViewX1.Rows[149 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[7].Value;
-				this.dataGridViewX1.Rows[150 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[8].Value;
-				this.dataGridViewX1.Rows[151 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[9].Value;
-				this.dataGridViewX1.Rows[152 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[10].Value;
-				this.dataGridViewX1.Rows[153 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[11].Value;
-				this.dataGridViewX1.Rows[174 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[12].Value;
-				this.dataGridViewX1.Rows[176 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[13].Value;
-				this.dataGridViewX1.Rows[177 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[14].Value;
+				this.dataGridViewX1.Rows[254 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[0].Value;
+				this.dataGridViewX1.Rows[255 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[1].Value;
+				this.dataGridViewX1.Rows[257 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[2].Value;
+				this.dataGridViewX1.Rows[158 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[3].Value;
+				this.dataGridViewX1.Rows[159 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[4].Value;
+				this.dataGridViewX1.Rows[160 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[5].Value;
+				this.dataGridViewX1.Rows[161 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[6].Value;
+				this.dataGridViewX1.Rows[149 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[7].Value;
+				this.dataGridViewX1.Rows[150 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[8].Value;
+				this.dataGridViewX1.Rows[151 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[9].Value;
+				this.dataGridViewX1.Rows[152 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[10].Value;
+				this.dataGridViewX1.Rows[153 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[11].Value;
+				this.dataGridViewX1.Rows[174 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[12].Value;
+				this.dataGridViewX1.Rows[176 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[13].Value;
+				this.dataGridViewX1.Rows[177 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[14].Value;
 				// These rows take the text box content as a string, unlike the neighbouring rows,
 				// which take numeric values. A comparison against this column deals with mixed
 				// cell types.
-				this.dataGridViewX1.Rows[179 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[0].Text;
-				this.dataGridViewX1.Rows[180 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[1].Text;
-				this.dataGridViewX1.Rows[181 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[2].Text;
-				this.dataGridViewX1.Rows[182 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[3].Text;
-				this.dataGridViewX1.Rows[183 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[4].Text;
-				this.dataGridViewX1.Rows[184 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[5].Text;
-				this.dataGridViewX1.Rows[185 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[6].Text;
-				this.dataGridViewX1.Rows[186 + 0].Cells[column].Value = this.Fc_AHU.Textbox_comp_AHU[7].Text;
+				this.dataGridViewX1.Rows[179 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[0].Text;
+				this.dataGridViewX1.Rows[180 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[1].Text;
+				this.dataGridViewX1.Rows[181 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[2].Text;
+				this.dataGridViewX1.Rows[182 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[3].Text;
+				this.dataGridViewX1.Rows[183 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[4].Text;
+				this.dataGridViewX1.Rows[184 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[5].Text;
+				this.dataGridViewX1.Rows[185 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[6].Text;
+				this.dataGridViewX1.Rows[186 + 0].Cells[column].Value = Fc_AHU.Textbox_comp_AHU[7].Text;
 
 
 				// The min and max labels below must go to the limit columns that match the value
@@ -342,88 +342,88 @@ namespace Evolution_Tool
 				// These value writes touch only the value column, and the references above touch
 				// only the limit columns. The two groups therefore do not overwrite each other,
 				// whichever runs first.
-				this.dataGridViewX1.Rows[155 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[15].Value;
-				this.dataGridViewX1.Rows[156 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[16].Value;
-				this.dataGridViewX1.Rows[157 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[17].Value;
+				this.dataGridViewX1.Rows[155 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[15].Value;
+				this.dataGridViewX1.Rows[156 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[16].Value;
+				this.dataGridViewX1.Rows[157 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[17].Value;
 
-				this.dataGridViewX1.Rows[162 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[18].Value;
-				this.dataGridViewX1.Rows[163 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[19].Value;
-				this.dataGridViewX1.Rows[164 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[20].Value;
-				this.dataGridViewX1.Rows[261 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[21].Value;
+				this.dataGridViewX1.Rows[162 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[18].Value;
+				this.dataGridViewX1.Rows[163 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[19].Value;
+				this.dataGridViewX1.Rows[164 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[20].Value;
+				this.dataGridViewX1.Rows[261 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[21].Value;
 
-				this.dataGridViewX1.Rows[165 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[22].Value;
+				this.dataGridViewX1.Rows[165 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[22].Value;
 
-				this.dataGridViewX1.Rows[227 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[23].Value;
-				this.dataGridViewX1.Rows[228 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[24].Value;
+				this.dataGridViewX1.Rows[227 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[23].Value;
+				this.dataGridViewX1.Rows[228 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[24].Value;
 
-				this.dataGridViewX1.Rows[168 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[25].Value;
-				this.dataGridViewX1.Rows[169 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[26].Value;
-				this.dataGridViewX1.Rows[170 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[27].Value;
-				this.dataGridViewX1.Rows[171 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[28].Value;
-				this.dataGridViewX1.Rows[172 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[29].Value;
+				this.dataGridViewX1.Rows[168 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[25].Value;
+				this.dataGridViewX1.Rows[169 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[26].Value;
+				this.dataGridViewX1.Rows[170 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[27].Value;
+				this.dataGridViewX1.Rows[171 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[28].Value;
+				this.dataGridViewX1.Rows[172 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[29].Value;
 
-				this.dataGridViewX1.Rows[246 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[30].Value;
+				this.dataGridViewX1.Rows[246 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[30].Value;
 
-				this.dataGridViewX1.Rows[209 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[31].Value;
-				this.dataGridViewX1.Rows[210 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[32].Value;
-				this.dataGridViewX1.Rows[211 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[33].Value;
+				this.dataGridViewX1.Rows[209 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[31].Value;
+				this.dataGridViewX1.Rows[210 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[32].Value;
+				this.dataGridViewX1.Rows[211 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[33].Value;
 
 				// Slot 81 appears here, out of sequence, and fills row 271, the highest row used
 				// in the UTA layout.
-				this.dataGridViewX1.Rows[271 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[81].Value;
+				this.dataGridViewX1.Rows[271 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[81].Value;
 
-				this.dataGridViewX1.Rows[237 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[34].Value;
-				this.dataGridViewX1.Rows[238 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[35].Value;
-				this.dataGridViewX1.Rows[239 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[36].Value;
+				this.dataGridViewX1.Rows[237 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[34].Value;
+				this.dataGridViewX1.Rows[238 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[35].Value;
+				this.dataGridViewX1.Rows[239 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[36].Value;
 
-				this.dataGridViewX1.Rows[166 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[37].Value;
-				this.dataGridViewX1.Rows[167 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[38].Value;
-				this.dataGridViewX1.Rows[253 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[39].Value;
+				this.dataGridViewX1.Rows[166 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[37].Value;
+				this.dataGridViewX1.Rows[167 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[38].Value;
+				this.dataGridViewX1.Rows[253 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[39].Value;
 
-				this.dataGridViewX1.Rows[198 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[40].Value;
-				this.dataGridViewX1.Rows[199 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[41].Value;
-				this.dataGridViewX1.Rows[200 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[42].Value;
-				this.dataGridViewX1.Rows[201 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[43].Value;
-				this.dataGridViewX1.Rows[202 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[44].Value;
-				this.dataGridViewX1.Rows[203 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[45].Value;
-				this.dataGridViewX1.Rows[204 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[46].Value;
+				this.dataGridViewX1.Rows[198 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[40].Value;
+				this.dataGridViewX1.Rows[199 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[41].Value;
+				this.dataGridViewX1.Rows[200 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[42].Value;
+				this.dataGridViewX1.Rows[201 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[43].Value;
+				this.dataGridViewX1.Rows[202 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[44].Value;
+				this.dataGridViewX1.Rows[203 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[45].Value;
+				this.dataGridViewX1.Rows[204 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[46].Value;
 
-				this.dataGridViewX1.Rows[207 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[47].Value;
-				this.dataGridViewX1.Rows[208 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[48].Value;
+				this.dataGridViewX1.Rows[207 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[47].Value;
+				this.dataGridViewX1.Rows[208 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[48].Value;
 
-				this.dataGridViewX1.Rows[259 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[49].Value;
-				this.dataGridViewX1.Rows[205 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[50].Value;
-				this.dataGridViewX1.Rows[206 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[51].Value;
+				this.dataGridViewX1.Rows[259 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[49].Value;
+				this.dataGridViewX1.Rows[205 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[50].Value;
+				this.dataGridViewX1.Rows[206 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[51].Value;
 
-				this.dataGridViewX1.Rows[240 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[52].Value;
-				this.dataGridViewX1.Rows[229 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[53].Value;
-				this.dataGridViewX1.Rows[230 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[54].Value;
-				this.dataGridViewX1.Rows[231 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[55].Value;
-				this.dataGridViewX1.Rows[232 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[56].Value;
-				this.dataGridViewX1.Rows[233 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[57].Value;
-				this.dataGridViewX1.Rows[235 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[58].Value;
-				this.dataGridViewX1.Rows[212 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[59].Value;
-				this.dataGridViewX1.Rows[213 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[60].Value;
-				this.dataGridViewX1.Rows[214 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[61].Value;
-				this.dataGridViewX1.Rows[215 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[62].Value;
-				this.dataGridViewX1.Rows[216 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[63].Value;
-				this.dataGridViewX1.Rows[217 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[64].Value;
-				this.dataGridViewX1.Rows[189 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[65].Value;
-				this.dataGridViewX1.Rows[190 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[66].Value;
-				this.dataGridViewX1.Rows[191 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[67].Value;
-				this.dataGridViewX1.Rows[192 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[68].Value;
-				this.dataGridViewX1.Rows[194 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[69].Value;
-				this.dataGridViewX1.Rows[196 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[70].Value;
-				this.dataGridViewX1.Rows[197 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[71].Value;
-				this.dataGridViewX1.Rows[219 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[72].Value;
-				this.dataGridViewX1.Rows[220 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[73].Value;
-				this.dataGridViewX1.Rows[221 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[74].Value;
-				this.dataGridViewX1.Rows[226 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[75].Value;
-				this.dataGridViewX1.Rows[222 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[76].Value;
-				this.dataGridViewX1.Rows[223 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[77].Value;
-				this.dataGridViewX1.Rows[224 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[78].Value;
-				this.dataGridViewX1.Rows[225 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[79].Value;
-				this.dataGridViewX1.Rows[250 + 0].Cells[column].Value = this.Fc_AHU.Ctrl_form_Set_AHU[80].Value;
+				this.dataGridViewX1.Rows[240 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[52].Value;
+				this.dataGridViewX1.Rows[229 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[53].Value;
+				this.dataGridViewX1.Rows[230 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[54].Value;
+				this.dataGridViewX1.Rows[231 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[55].Value;
+				this.dataGridViewX1.Rows[232 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[56].Value;
+				this.dataGridViewX1.Rows[233 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[57].Value;
+				this.dataGridViewX1.Rows[235 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[58].Value;
+				this.dataGridViewX1.Rows[212 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[59].Value;
+				this.dataGridViewX1.Rows[213 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[60].Value;
+				this.dataGridViewX1.Rows[214 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[61].Value;
+				this.dataGridViewX1.Rows[215 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[62].Value;
+				this.dataGridViewX1.Rows[216 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[63].Value;
+				this.dataGridViewX1.Rows[217 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[64].Value;
+				this.dataGridViewX1.Rows[189 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[65].Value;
+				this.dataGridViewX1.Rows[190 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[66].Value;
+				this.dataGridViewX1.Rows[191 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[67].Value;
+				this.dataGridViewX1.Rows[192 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[68].Value;
+				this.dataGridViewX1.Rows[194 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[69].Value;
+				this.dataGridViewX1.Rows[196 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[70].Value;
+				this.dataGridViewX1.Rows[197 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[71].Value;
+				this.dataGridViewX1.Rows[219 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[72].Value;
+				this.dataGridViewX1.Rows[220 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[73].Value;
+				this.dataGridViewX1.Rows[221 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[74].Value;
+				this.dataGridViewX1.Rows[226 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[75].Value;
+				this.dataGridViewX1.Rows[222 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[76].Value;
+				this.dataGridViewX1.Rows[223 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[77].Value;
+				this.dataGridViewX1.Rows[224 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[78].Value;
+				this.dataGridViewX1.Rows[225 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[79].Value;
+				this.dataGridViewX1.Rows[250 + 0].Cells[column].Value = Fc_AHU.Ctrl_form_Set_AHU[80].Value;
 
 
 				// Row 154 reads the track bar on the UTA inputs and outputs form. That form object
@@ -440,9 +440,9 @@ namespace Evolution_Tool
 
 				// Rows 262, 264 and 265 take combo slots 34 to 36. They sit between the occupancy
 				// and on/off rows written just above.
-				this.dataGridViewX1.Rows[262 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[34].SelectedIndex;
-				this.dataGridViewX1.Rows[264 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[35].SelectedIndex;
-				this.dataGridViewX1.Rows[265 + 0].Cells[column].Value = this.Fc_AHU.Combo_conf_AHU[36].SelectedIndex;
+				this.dataGridViewX1.Rows[262 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[34].SelectedIndex;
+				this.dataGridViewX1.Rows[264 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[35].SelectedIndex;
+				this.dataGridViewX1.Rows[265 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[36].SelectedIndex;
 			}
 			else if (Glob_var.app_evolution_tool_corrente == 2)//Fan Heater
 			{
@@ -643,97 +643,97 @@ namespace Evolution_Tool
 				this.dataGridViewX1.Rows[463 + 0].Cells[column].Value = Glob_var.Ana_input2_logic_FH;
 				this.dataGridViewX1.Rows[465 + 0].Cells[column].Value = Glob_var.Ana_input3_logic_FH;
 
-				this.dataGridViewX1.Rows[560 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[0].Value;
-				this.dataGridViewX1.Rows[561 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[1].Value;
-				this.dataGridViewX1.Rows[563 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[2].Value;
+				this.dataGridViewX1.Rows[560 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[0].Value;
+				this.dataGridViewX1.Rows[561 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[1].Value;
+				this.dataGridViewX1.Rows[563 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[2].Value;
 
-				this.dataGridViewX1.Rows[488 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[3].Value;
-				this.dataGridViewX1.Rows[489 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[4].Value;
-				this.dataGridViewX1.Rows[490 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[5].Value;
-				this.dataGridViewX1.Rows[491 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[6].Value;
+				this.dataGridViewX1.Rows[488 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[3].Value;
+				this.dataGridViewX1.Rows[489 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[4].Value;
+				this.dataGridViewX1.Rows[490 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[5].Value;
+				this.dataGridViewX1.Rows[491 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[6].Value;
 
-				this.dataGridViewX1.Rows[475 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[7].Value;
-				this.dataGridViewX1.Rows[476 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[8].Value;
-				this.dataGridViewX1.Rows[477 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[9].Value;
-				this.dataGridViewX1.Rows[478 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[10].Value;
-				this.dataGridViewX1.Rows[479 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[11].Value;
+				this.dataGridViewX1.Rows[475 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[7].Value;
+				this.dataGridViewX1.Rows[476 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[8].Value;
+				this.dataGridViewX1.Rows[477 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[9].Value;
+				this.dataGridViewX1.Rows[478 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[10].Value;
+				this.dataGridViewX1.Rows[479 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[11].Value;
 
-				this.dataGridViewX1.Rows[507 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[12].Value;
-				this.dataGridViewX1.Rows[509 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[13].Value;
-				this.dataGridViewX1.Rows[510 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[14].Value;
+				this.dataGridViewX1.Rows[507 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[12].Value;
+				this.dataGridViewX1.Rows[509 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[13].Value;
+				this.dataGridViewX1.Rows[510 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[14].Value;
 
-				this.dataGridViewX1.Rows[515 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[15].Value;
-				this.dataGridViewX1.Rows[516 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[16].Value;
+				this.dataGridViewX1.Rows[515 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[15].Value;
+				this.dataGridViewX1.Rows[516 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[16].Value;
 
-				this.dataGridViewX1.Rows[569 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[17].Value;
+				this.dataGridViewX1.Rows[569 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[17].Value;
 
-				this.dataGridViewX1.Rows[480 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[18].Value;
-				this.dataGridViewX1.Rows[482 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[19].Value;
-				this.dataGridViewX1.Rows[484 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[20].Value;
-				this.dataGridViewX1.Rows[486 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[21].Value;
+				this.dataGridViewX1.Rows[480 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[18].Value;
+				this.dataGridViewX1.Rows[482 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[19].Value;
+				this.dataGridViewX1.Rows[484 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[20].Value;
+				this.dataGridViewX1.Rows[486 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[21].Value;
 
 				// Slots 25 to 28 fill the odd rows 481 to 487, between the even rows 480 to 486
 				// taken by slots 18 to 21 above. Slots 22 to 24 come after them, at rows 492 to
 				// 494.
-				this.dataGridViewX1.Rows[481 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[25].Value;
-				this.dataGridViewX1.Rows[483 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[26].Value;
-				this.dataGridViewX1.Rows[485 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[27].Value;
-				this.dataGridViewX1.Rows[487 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[28].Value;
+				this.dataGridViewX1.Rows[481 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[25].Value;
+				this.dataGridViewX1.Rows[483 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[26].Value;
+				this.dataGridViewX1.Rows[485 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[27].Value;
+				this.dataGridViewX1.Rows[487 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[28].Value;
 
-				this.dataGridViewX1.Rows[492 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[22].Value;
-				this.dataGridViewX1.Rows[493 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[23].Value;
-				this.dataGridViewX1.Rows[494 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[24].Value;
-				this.dataGridViewX1.Rows[495 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[29].Value;
-				this.dataGridViewX1.Rows[496 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[30].Value;
-				this.dataGridViewX1.Rows[497 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[31].Value;
-				this.dataGridViewX1.Rows[498 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[32].Value;
-				this.dataGridViewX1.Rows[499 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[33].Value;
-				this.dataGridViewX1.Rows[500 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[34].Value;
-				this.dataGridViewX1.Rows[501 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[35].Value;
+				this.dataGridViewX1.Rows[492 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[22].Value;
+				this.dataGridViewX1.Rows[493 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[23].Value;
+				this.dataGridViewX1.Rows[494 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[24].Value;
+				this.dataGridViewX1.Rows[495 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[29].Value;
+				this.dataGridViewX1.Rows[496 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[30].Value;
+				this.dataGridViewX1.Rows[497 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[31].Value;
+				this.dataGridViewX1.Rows[498 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[32].Value;
+				this.dataGridViewX1.Rows[499 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[33].Value;
+				this.dataGridViewX1.Rows[500 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[34].Value;
+				this.dataGridViewX1.Rows[501 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[35].Value;
 
-				this.dataGridViewX1.Rows[517 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[36].Value;
-				this.dataGridViewX1.Rows[502 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[37].Value;
-				this.dataGridViewX1.Rows[503 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[38].Value;
-				this.dataGridViewX1.Rows[571 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[39].Value;
-				this.dataGridViewX1.Rows[504 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[40].Value;
-				this.dataGridViewX1.Rows[505 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[41].Value;
-				this.dataGridViewX1.Rows[551 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[42].Value;
-				this.dataGridViewX1.Rows[570 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[43].Value;
-				this.dataGridViewX1.Rows[558 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[44].Value;
-				this.dataGridViewX1.Rows[519 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[45].Value;
+				this.dataGridViewX1.Rows[517 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[36].Value;
+				this.dataGridViewX1.Rows[502 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[37].Value;
+				this.dataGridViewX1.Rows[503 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[38].Value;
+				this.dataGridViewX1.Rows[571 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[39].Value;
+				this.dataGridViewX1.Rows[504 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[40].Value;
+				this.dataGridViewX1.Rows[505 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[41].Value;
+				this.dataGridViewX1.Rows[551 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[42].Value;
+				this.dataGridViewX1.Rows[570 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[43].Value;
+				this.dataGridViewX1.Rows[558 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[44].Value;
+				this.dataGridViewX1.Rows[519 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[45].Value;
 
 				// These rows take the text box content as a string, as in the UTA branch.
-				this.dataGridViewX1.Rows[521 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[0].Text;
-				this.dataGridViewX1.Rows[522 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[1].Text;
-				this.dataGridViewX1.Rows[523 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[2].Text;
-				this.dataGridViewX1.Rows[524 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[3].Text;
-				this.dataGridViewX1.Rows[525 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[4].Text;
-				this.dataGridViewX1.Rows[526 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[5].Text;
-				this.dataGridViewX1.Rows[527 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[6].Text;
-				this.dataGridViewX1.Rows[528 + 0].Cells[column].Value = this.Fc_FH.Textbox_comp_FH[7].Text;
+				this.dataGridViewX1.Rows[521 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[0].Text;
+				this.dataGridViewX1.Rows[522 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[1].Text;
+				this.dataGridViewX1.Rows[523 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[2].Text;
+				this.dataGridViewX1.Rows[524 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[3].Text;
+				this.dataGridViewX1.Rows[525 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[4].Text;
+				this.dataGridViewX1.Rows[526 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[5].Text;
+				this.dataGridViewX1.Rows[527 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[6].Text;
+				this.dataGridViewX1.Rows[528 + 0].Cells[column].Value = Fc_FH.Textbox_comp_FH[7].Text;
 
 				// These four rows take the control's Text, not its Value. The cells here hold
 				// strings, while the rows next to them hold numeric values.
-				this.dataGridViewX1.Rows[532 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[46].Text;
-				this.dataGridViewX1.Rows[533 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[47].Text;
-				this.dataGridViewX1.Rows[534 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[48].Text;
-				this.dataGridViewX1.Rows[535 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[49].Text;
+				this.dataGridViewX1.Rows[532 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[46].Text;
+				this.dataGridViewX1.Rows[533 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[47].Text;
+				this.dataGridViewX1.Rows[534 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[48].Text;
+				this.dataGridViewX1.Rows[535 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[49].Text;
 
-				this.dataGridViewX1.Rows[536 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[50].Value;
-				this.dataGridViewX1.Rows[537 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[51].Value;
-				this.dataGridViewX1.Rows[538 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[52].Value;
-				this.dataGridViewX1.Rows[539 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[53].Value;
-				this.dataGridViewX1.Rows[540 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[54].Value;
+				this.dataGridViewX1.Rows[536 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[50].Value;
+				this.dataGridViewX1.Rows[537 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[51].Value;
+				this.dataGridViewX1.Rows[538 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[52].Value;
+				this.dataGridViewX1.Rows[539 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[53].Value;
+				this.dataGridViewX1.Rows[540 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[54].Value;
 
-				this.dataGridViewX1.Rows[530 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[55].Value;
-				this.dataGridViewX1.Rows[531 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[56].Value;
+				this.dataGridViewX1.Rows[530 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[55].Value;
+				this.dataGridViewX1.Rows[531 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[56].Value;
 
-				this.dataGridViewX1.Rows[543 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[57].Value;
-				this.dataGridViewX1.Rows[544 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[58].Value;
-				this.dataGridViewX1.Rows[545 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[59].Value;
+				this.dataGridViewX1.Rows[543 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[57].Value;
+				this.dataGridViewX1.Rows[544 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[58].Value;
+				this.dataGridViewX1.Rows[545 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[59].Value;
 
-				this.dataGridViewX1.Rows[555 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[60].Value;
-				this.dataGridViewX1.Rows[559 + 0].Cells[column].Value = this.Fc_FH.Ctrl_form_Set_FH[61].Value;
+				this.dataGridViewX1.Rows[555 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[60].Value;
+				this.dataGridViewX1.Rows[559 + 0].Cells[column].Value = Fc_FH.Ctrl_form_Set_FH[61].Value;
 
 
 				// Fan Heater has no manual occupancy row, only on/off and lock.

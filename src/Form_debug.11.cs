@@ -9,8 +9,6 @@ namespace Evolution_Tool
 {
     public partial class Form_Debug : DevComponents.DotNetBar.OfficeForm
     {
-        public static ComboTree[] Combo_tree_simul_FH;
-
         /// <summary>
         /// Sets the unit labels of the simulated temperature, humidity and analog inputs
         /// according to the unit configuration and the input types in the Modbus buffer

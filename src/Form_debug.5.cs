@@ -404,16 +404,5 @@ namespace Evolution_Tool
             Class1.fm_MDI.simulatoreToolStripMenuItem.Enabled = true; Class1.fm_MDI.toolStripButton_simulator.Enabled = true;
             if (Modbus.find_serial == 1) Modbus.MODBUS_tipo_scambio = 21;
         }
-
-        private static byte simul_DI1;
-        private static byte simul_DI2;
-        private static byte simul_AI1_as_DI3;
-        private static byte simul_AI2_as_DI4;
-        private static byte simul_AI3_as_DI5;
-        /// <summary>
-        /// This flag chooses which half of the family 2 transfer goes next. Because it is static,
-        /// it is shared by every instance of this form.
-        /// </summary>
-        private static bool ciclo_write_simul_FH = false;
     }
 }

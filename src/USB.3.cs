@@ -19,11 +19,6 @@ namespace Evolution_Tool
         //VARIABILI PUBBLICHE
         public static byte all_data_valid = 0;
         /// <summary>
-        /// Must be allocated with at least 130 entries before the call, because the read loop below
-        /// stores lines at indices 0 to 129 without allocating the array.
-        /// </summary>
-        public static String[] Line_eeprom;
-        /// <summary>
         /// Function that reads the parameters from a file .hex
         /// </summary>
         public static byte Read_parameters_from_file_hex(String path_file_to_load, byte what_to_do)

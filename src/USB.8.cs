@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using USB_library;
 using System.Security.Cryptography;
 using System.IO.Ports;
 using System.Timers;
 using System.Xml.Serialization;
-using Crypton;
 
 namespace Evolution_Tool
 {

@@ -31,7 +31,6 @@ namespace Evolution_Tool
         #endregion
 
         #region Variables
-        public static byte all_data_valid;
         /// <summary>
         /// The worker reads this flag when it runs, so it must be set before Do_connection is
         /// called.

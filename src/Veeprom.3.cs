@@ -19,10 +19,10 @@ namespace Evolution_Tool
             {
                 // Eight bands fill one row, so the 112 bands take rows 1 to 14. For example, band
                 // 13 gives 1 + 13 / 8 = 2, which is row 2.
-                pos_hex_Time_bands_AHU[band, 0] = 1 + band / 8;
+                pos_hex_Time_bands_AHU[band, 0] = (byte)(1 + band / 8);
                 // Band 13 gives 9 + 4 * (13 % 8) = 29. Band 7 gives 37, the last slot of its row,
                 // and band 8 wraps back to column 9 on the next row.
-                pos_hex_Time_bands_AHU[band, 1] = 9 + 4 * (band % 8);
+                pos_hex_Time_bands_AHU[band, 1] = (byte)(9 + 4 * (band % 8));
             }
 
 

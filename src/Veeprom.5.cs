@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Evolution_Tool
 {
-    class Veeprom
+    partial class Veeprom
     {
         /// <summary>
         /// Builds the unit code from the global hardware options and returns it with 1 when the

@@ -4,6 +4,57 @@ namespace Evolution_Tool
 {
     partial class Veeprom
     {        
+
+        /// <summary>
+        /// Position of each parameter in the 130-line EEPROM image: [index, 0] is the line and
+        /// [index, 1] the column of its first hex digit (filled by Init_pos_hex_TH/AHU/FH).
+        /// </summary>
+        public static byte[,] pos_hex_Time_bands_TH = new byte[112, 2];
+        public static byte[,] pos_hex_Combo_conf_TH = new byte[20, 2];
+        public static byte[,] pos_hex_Combo_tree_TH = new byte[1, 2];
+        public static byte[,] pos_hex_Combo_tree_conf_TH = new byte[5, 2];
+        public static byte[,] pos_hex_Logic_contact_conf_TH = new byte[5, 2];
+        public static byte[,] pos_hex_Ctrl_form_Set_TH = new byte[47, 2];
+        public static byte[,] pos_hex_Other_TH = new byte[14, 2];
+        public static byte[,] pos_hex_sign_var = new byte[11, 2];
+        public static byte[,] pos_hex_Time_bands_AHU = new byte[112, 2];
+        public static byte[,] pos_hex_Combo_conf_AHU = new byte[37, 2];
+        public static byte[,] pos_hex_Combo_tree_conf_AHU = new byte[15, 2];
+        public static byte[,] pos_hex_Logic_contact_conf_AHU = new byte[5, 2];
+        public static byte[,] pos_hex_Ctrl_form_Set_AHU = new byte[82, 2];
+        public static byte[,] pos_hex_Other_AHU = new byte[14, 2];
+        public static byte[,] pos_hex_Textbox_comp_AHU = new byte[8, 2];
+        public static byte[,] pos_hex_Time_bands_FH_z1 = new byte[112, 2];
+        public static byte[,] pos_hex_Time_bands_FH_z2 = new byte[112, 2];
+        public static byte[,] pos_hex_Time_bands_FH_z3 = new byte[112, 2];
+        public static byte[,] pos_hex_Time_bands_FH_z4 = new byte[112, 2];
+        public static byte[,] pos_hex_Combo_conf_FH = new byte[13, 2];
+        public static byte[,] pos_hex_Combo_tree_conf_FH = new byte[38, 2];
+        public static byte[,] pos_hex_Logic_contact_conf_FH = new byte[5, 2];
+        public static byte[,] pos_hex_Ctrl_form_Set_FH = new byte[62, 2];
+        public static byte[,] pos_hex_Other_FH = new byte[12, 2];
+        public static byte[,] pos_hex_Textbox_comp_FH = new byte[8, 2];
+
+        /// <summary>
+        /// The 130-line images (extended address record, 128 data lines of 16 bytes, end record)
+        /// that the save fills with the parameters of each unit family; unwritten bytes stay FF.
+        /// </summary>
+        public static string[] Line_eeprom_TH = Blank_image();
+        public static string[] Line_eeprom_AHU = Blank_image();
+        public static string[] Line_eeprom_FH = Blank_image();
+
+        static string[] Blank_image()
+        {
+            string[] lines = new string[130];
+            lines[0] = ":020000040000FA";
+            for (int i = 1; i <= 128; i++)
+            {
+                string line = ":10" + ((i - 1) * 16).ToString("X4") + "00" + new string('F', 32) + "00";
+                lines[i] = line.Substring(0, 41) + Calc_checksum_line(line).ToString("X2");
+            }
+            lines[129] = ":00000001FF";
+            return lines;
+        }
         /// <summary>
         /// END_OF_FILE_REACHED and ERROR_CHECKSUM_VERSION share the value 2, so a comparison
         /// against either constant also matches the other. Result codes are bytes in the range 0 to
