@@ -285,24 +285,22 @@ namespace Evolution_Tool
             /******************CORREZ_SONDE********************/
             if (Glob_var.Unit_CF == 0)//converto i valori Set o visualizz. da gradi F a gradi C inoltre cambio la risoluzione dei letti
             {
-                // Absolute set values use Conv_to_gradiC and are stored as whole numbers through
-                // UInt16. An explicit decimal to UInt16 conversion throws OverflowException on a
-                // negative result.
+                // Absolute set values use Conv_to_gradiC and keep its 0.5 C steps.
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[3].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[3].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[3].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[4].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[4].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[4].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[5].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[5].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[5].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[6].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[6].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[6].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[15].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[15].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[15].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[16].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[16].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[16].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[17].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[17].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[17].Value = temp;
 
                 // Difference parameters use the delta conversion so that the 32 offset is not
                 // applied. Their step sets the resolution they keep in the new unit.
@@ -316,9 +314,9 @@ namespace Evolution_Tool
                 Fc_AHU.Ctrl_form_Set_AHU[11].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[12].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[12].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[12].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[13].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[13].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[13].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[14].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[14].Value = temp;
 
@@ -356,13 +354,13 @@ namespace Evolution_Tool
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[21].Value, STEP_05);
                 Fc_AHU.Ctrl_form_Set_AHU[21].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[23].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[23].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[23].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[24].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[24].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[25].Value, STEP_05);
-                Fc_AHU.Ctrl_form_Set_AHU[25].Value = (Int16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[25].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[26].Value, STEP_05);
-                Fc_AHU.Ctrl_form_Set_AHU[26].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[26].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[27].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[27].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[28].Value, STEP_01);
@@ -370,13 +368,13 @@ namespace Evolution_Tool
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[29].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[29].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[34].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[34].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[34].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[35].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[35].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[37].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[37].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[39].Value, STEP_05);
-                Fc_AHU.Ctrl_form_Set_AHU[39].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[39].Value = temp;
 
                 /**********************************VENTILATORI*****************************************/
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[50].Value, STEP_01);
@@ -386,7 +384,7 @@ namespace Evolution_Tool
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[54].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[54].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[57].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[57].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[57].Value = temp;
 
                 /*****************************UMIDIFICATORE****************************************/
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[72].Value, STEP_01);
@@ -398,13 +396,13 @@ namespace Evolution_Tool
                 temp = Conv_to_gradiC_deltaT(Fc_AHU.Ctrl_form_Set_AHU[75].Value, STEP_01);
                 Fc_AHU.Ctrl_form_Set_AHU[75].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[76].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[76].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[76].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[77].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[77].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[77].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[78].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[78].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[78].Value = temp;
                 temp = Conv_to_gradiC(Fc_AHU.Ctrl_form_Set_AHU[79].Value);
-                Fc_AHU.Ctrl_form_Set_AHU[79].Value = (UInt16)temp;
+                Fc_AHU.Ctrl_form_Set_AHU[79].Value = temp;
 
                 // The controls are refreshed once, after every value in this branch has been
                 // written.
@@ -562,29 +560,29 @@ namespace Evolution_Tool
             if (Glob_var.Unit_CF == 0)  //converto i valori Set o visualizz. da gradi F a gradi C
             {                           //inoltre cambio la risoluzione dei letti
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[3].Value);
-                Fc_TH.Ctrl_form_Set_TH[3].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[3].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[4].Value);
-                Fc_TH.Ctrl_form_Set_TH[4].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[4].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[0].Value);
-                Fc_TH.Ctrl_form_Set_TH[0].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[0].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[1].Value);
-                Fc_TH.Ctrl_form_Set_TH[1].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[1].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[2].Value);
-                Fc_TH.Ctrl_form_Set_TH[2].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[2].Value = temp;
 
                 temp = Conv_to_gradiC_deltaT(Fc_TH.Ctrl_form_Set_TH[5].Value, STEP_05);
-                Fc_TH.Ctrl_form_Set_TH[5].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[5].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_TH.Ctrl_form_Set_TH[6].Value, STEP_05);
-                Fc_TH.Ctrl_form_Set_TH[6].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[6].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[7].Value);
-                Fc_TH.Ctrl_form_Set_TH[7].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[7].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[8].Value);
-                Fc_TH.Ctrl_form_Set_TH[8].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[8].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[9].Value);
-                Fc_TH.Ctrl_form_Set_TH[9].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[9].Value = temp;
                 temp = Conv_to_gradiC(Fc_TH.Ctrl_form_Set_TH[10].Value);
-                Fc_TH.Ctrl_form_Set_TH[10].Value = (UInt16)temp;
+                Fc_TH.Ctrl_form_Set_TH[10].Value = temp;
 
                 temp = Conv_to_gradiC_deltaT(Fc_TH.Ctrl_form_Set_TH[11].Value, STEP_05);
                 Fc_TH.Ctrl_form_Set_TH[11].Value = temp;
@@ -754,31 +752,31 @@ namespace Evolution_Tool
             if (Glob_var.Unit_CF == 0)  //converto i valori Set o visualizz. da gradi F a gradi C
             {                           //inoltre cambio la risoluzione dei letti
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[3].Value);
-                Fc_FH.Ctrl_form_Set_FH[3].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[3].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[4].Value);
-                Fc_FH.Ctrl_form_Set_FH[4].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[4].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[5].Value);
-                Fc_FH.Ctrl_form_Set_FH[5].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[5].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[6].Value);
-                Fc_FH.Ctrl_form_Set_FH[6].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[6].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[18].Value);
-                Fc_FH.Ctrl_form_Set_FH[18].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[18].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[19].Value);
-                Fc_FH.Ctrl_form_Set_FH[19].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[19].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[20].Value);
-                Fc_FH.Ctrl_form_Set_FH[20].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[20].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[21].Value);
-                Fc_FH.Ctrl_form_Set_FH[21].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[21].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[25].Value);
-                Fc_FH.Ctrl_form_Set_FH[25].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[25].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[26].Value);
-                Fc_FH.Ctrl_form_Set_FH[26].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[26].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[27].Value);
-                Fc_FH.Ctrl_form_Set_FH[27].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[27].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[28].Value);
-                Fc_FH.Ctrl_form_Set_FH[28].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[28].Value = temp;
 
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[22].Value, STEP_01);
                 Fc_FH.Ctrl_form_Set_FH[22].Value = temp;
@@ -804,14 +802,14 @@ namespace Evolution_Tool
                 /****************************PARAM_REGOLAZIONE***************************************/
                 Class1.fm_options.progressBarX1.Value = 82;
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[40].Value, STEP_05);
-                Fc_FH.Ctrl_form_Set_FH[40].Value = (Int16)temp;
+                Fc_FH.Ctrl_form_Set_FH[40].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[41].Value, STEP_05);
-                Fc_FH.Ctrl_form_Set_FH[41].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[41].Value = temp;
 
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[44].Value, STEP_05);
-                Fc_FH.Ctrl_form_Set_FH[44].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[44].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[45].Value, STEP_05);
-                Fc_FH.Ctrl_form_Set_FH[45].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[45].Value = temp;
 
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[46].Value, STEP_01);
                 Fc_FH.Ctrl_form_Set_FH[46].Value = temp;
@@ -832,15 +830,15 @@ namespace Evolution_Tool
                 Fc_FH.Ctrl_form_Set_FH[11].Value = temp;
 
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[12].Value);
-                Fc_FH.Ctrl_form_Set_FH[12].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[12].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[13].Value);
-                Fc_FH.Ctrl_form_Set_FH[13].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[13].Value = temp;
                 temp = Conv_to_gradiC_deltaT(Fc_FH.Ctrl_form_Set_FH[14].Value, STEP_01);
                 Fc_FH.Ctrl_form_Set_FH[14].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[15].Value);
-                Fc_FH.Ctrl_form_Set_FH[15].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[15].Value = temp;
                 temp = Conv_to_gradiC(Fc_FH.Ctrl_form_Set_FH[16].Value);
-                Fc_FH.Ctrl_form_Set_FH[16].Value = (UInt16)temp;
+                Fc_FH.Ctrl_form_Set_FH[16].Value = temp;
 
                 /*********************************ore visualizz (COMP) & Set manuale***********************************************/
                 temp = Conv_to_gradiC(Glob_var.Text_min_comp_FH);

@@ -118,6 +118,19 @@ namespace Evolution_Tool
             }
         }
 
+        /// <summary>
+        /// Hands a document or a mailto link to the desktop. Mono's shell execute on Linux fails
+        /// before it reaches the desktop's opener, so elsewhere than on Windows the start goes to
+        /// xdg-open, with a document path's backslashes turned.
+        /// </summary>
+        public static void Desktop_open(System.Diagnostics.ProcessStartInfo start_info)
+        {
+            if (System.IO.Path.DirectorySeparatorChar != '/') return;
+            string target = start_info.FileName.StartsWith("mailto:") ? start_info.FileName : start_info.FileName.Replace('\\', '/');
+            start_info.Arguments = "'" + target.Replace("'", "'\\''") + "'";
+            start_info.FileName = "xdg-open";
+        }
+
         static void set_text(System.Windows.Forms.Form fm, string name, string text)
         {
             System.Reflection.FieldInfo field = fm.GetType().GetField(name, FORM_MEMBERS | System.Reflection.BindingFlags.Static);

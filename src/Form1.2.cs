@@ -100,7 +100,9 @@ namespace Evolution_Tool
                 {
                     //Execute FLIP setup
                     System.Diagnostics.ProcessStartInfo startinfo = new System.Diagnostics.ProcessStartInfo();
-                    startinfo.FileName = Application.StartupPath + @"\Flip3_4_7_112.exe";
+                    startinfo.FileName = System.IO.Path.Combine(Application.StartupPath, "Flip3_4_7_112.exe");
+                    // The installer runs where it is shipped beside the program.
+                    if (System.IO.File.Exists(startinfo.FileName))
                     using (Process proc = Process.Start(startinfo))
                     {
                         // Blocks the UI thread until setup exits, so the re-check below sees the
@@ -128,9 +130,13 @@ namespace Evolution_Tool
         /// <summary>
         /// True when an installed program has this display name under the uninstall keys of the
         /// registry (64 and 32 bit views). Where the keys do not exist the answer is false.
+        /// Elsewhere than on Windows the programmer counts as installed when its command line
+        /// (batchisp) is found in a folder of the PATH.
         /// </summary>
         private bool IsApplictionInstalled(string p_name)
         {
+            if (System.IO.Path.DirectorySeparatorChar == '/')
+                return (Environment.GetEnvironmentVariable("PATH") ?? "").Split(System.IO.Path.PathSeparator).Any(dir => System.IO.File.Exists(System.IO.Path.Combine(dir, "batchisp")));
             string[] uninstall_keys = new string[] {
                 @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall",
                 @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall" };
@@ -154,8 +160,9 @@ namespace Evolution_Tool
         private void add_PATH_variable()
         {
             RegistryKey ApplicationPath = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\flip.exe");
-            // This expects the App Paths key for flip.exe to exist. It is only called after
-            // IsApplictionInstalled reported the utility as present.
+            // Without the App Paths key for flip.exe (not Windows) there is no folder to add: the
+            // programmer was found on the PATH.
+            if (ApplicationPath == null) return;
             String root_flip = (string)ApplicationPath.GetValue("path");
             // add PATH variable
             Environment.SetEnvironmentVariable("PATH", root_flip + ";" + root_flip + @"\bin", EnvironmentVariableTarget.User);
@@ -300,6 +307,7 @@ namespace Evolution_Tool
             chiudiConfigurazioneToolStripMenuItem.Enabled = false;
             Class1.fm_MDI.toolStripButton_close.Enabled = false;
             Class1.fm_selection.Focus();
+            Class1.fm_selection.Activate();
 
             if (Application.OpenForms.OfType<Form_USB>().Any())
                 Class1.fm_USB.Hide();
@@ -332,6 +340,10 @@ namespace Evolution_Tool
             Class1.fm_MDI.toolStripButton_USB_read.Enabled = false;
             Class1.fm_MDI.scritturaParametriToolStripMenuItemUSB.Enabled = false;
             Class1.fm_MDI.toolStripButton_USB_write.Enabled = false;
+            // The screen is hidden once the device type is chosen; under Mono only Activate brings an
+            // MDI child to the front.
+            Class1.fm_USB.Show();
+            Class1.fm_USB.Activate();
             Class1.fm_USB.Focus();
         }
 
@@ -386,7 +398,13 @@ namespace Evolution_Tool
                 // connection form's timer is enabled.
                 Modbus.num_port = 0;
                 Class1.fm_MODBUS.timer1.Enabled = true;
-                Class1.fm_MODBUS.Focus();
+                // The screen is hidden once a connection is made or the device type is chosen.
+                // Under Mono an MDI child shown again stays behind the others until restacked, and
+                // only Activate (not Focus) makes it the active one.
+                Class1.fm_MODBUS.Show();
+                Class1.fm_MODBUS.SendToBack();
+                Class1.fm_MODBUS.BringToFront();
+                Class1.fm_MODBUS.Activate();
             }
             else
             {
@@ -552,6 +570,12 @@ namespace Evolution_Tool
 
         public void Execute_instructions_for_debugging()
         {
+            // The screen is hidden by Close and by the device selection; Focus alone leaves it so,
+            // and under Mono an MDI child shown again stays behind the others until brought up.
+            Class1.fm_DEBUG.Show();
+            Class1.fm_DEBUG.SendToBack();
+            Class1.fm_DEBUG.BringToFront();
+            Class1.fm_DEBUG.Activate();
             Class1.fm_DEBUG.Focus();
             Class1.fm_DEBUG.tableLayoutPanel2.Enabled = false;
 

@@ -80,6 +80,8 @@ namespace Evolution_Tool
             // The parameter table is focused and both tables are refreshed, so what is printed
             // reflects the current values.
             Class1.fm_tabell_par.Focus();
+            // Under Mono Focus leaves an MDI child behind the others; Activate brings it to the front.
+            Class1.fm_tabell_par.Activate();
             (Class1.fm_tabell_par.Button_aggiorna as DevComponents.DotNetBar.PopupItemControl).PerformClick();
             (Class1.fm_confronto_stellina.Button_aggiorna as DevComponents.DotNetBar.PopupItemControl).PerformClick();
         }
@@ -87,17 +89,19 @@ namespace Evolution_Tool
         private void tabellaConfrontoStellinaToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             Class1.fm_confronto_stellina.Focus();
+            Class1.fm_confronto_stellina.Activate();
             (Class1.fm_confronto_stellina.Button_aggiorna as DevComponents.DotNetBar.PopupItemControl).PerformClick();
         }
 
         private void installazioneFlipToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             System.Diagnostics.ProcessStartInfo processStartInfo = new System.Diagnostics.ProcessStartInfo();
-            processStartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\Flip3_4_7_112.exe";
+            processStartInfo.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Flip3_4_7_112.exe");
             processStartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
             processStartInfo.CreateNoWindow = true;
             // WaitForExit blocks the UI thread until the installer closes. Only then can the
-            // installed check give a meaningful result.
+            // installed check give a meaningful result. The installer runs where it is shipped.
+            if (System.IO.File.Exists(processStartInfo.FileName))
             using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(processStartInfo))
             {
                 p.WaitForExit();
@@ -130,6 +134,7 @@ namespace Evolution_Tool
 
                 // The empty catch ignores a missing file or a missing PDF viewer, so nothing opens
                 // and no error appears.
+                Class1.Desktop_open(p.StartInfo);
                 p.Start();
             }
             catch
@@ -166,6 +171,7 @@ namespace Evolution_Tool
                         p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\PDF manual\Evolution_TH___User’s_manual___EN.pdf";
                 }
 
+                Class1.Desktop_open(p.StartInfo);
                 p.Start();
             }
             catch
@@ -183,6 +189,7 @@ namespace Evolution_Tool
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\PDF manual\Evolution_AHU___Manuale_d'uso___IT.pdf";
                 else
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\PDF manual\Evolution_AHU___User’s_manual___EN.pdf";
+                Class1.Desktop_open(p.StartInfo);
                 p.Start();
             }
             catch
@@ -200,6 +207,7 @@ namespace Evolution_Tool
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\PDF manual\Evolution_FH___Manuale_d'uso___IT.pdf";
                 else
                     p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\PDF manual\Evolution_FH___User’s_manual___EN.pdf";
+                Class1.Desktop_open(p.StartInfo);
                 p.Start();
             }
             catch
@@ -320,6 +328,8 @@ namespace Evolution_Tool
             // is marked as disconnected (Modbus_or_USB 0).
             this.timer_usb.Stop();
             Glob_var.Modbus_or_USB = 0;
+            // Offline again: the hardware model may be chosen by hand (Form_TH_menu, Form_AHU_tipo_regolazione).
+            Glob_var.USB_connect = false;
             Class1.fm_MDI.letturaParametriToolStripMenuItemUSB.Enabled = false;
             Class1.fm_MDI.toolStripButton_USB_read.Enabled = false;
             Class1.fm_MDI.scritturaParametriToolStripMenuItemUSB.Enabled = false;

@@ -426,6 +426,8 @@ namespace Evolution_Tool
                     // Closing the writer also closes the FileStream underneath and flushes the
                     // data before the file is loaded again below.
                     NwStreamWriter.Close();
+                    // Later reads go to a copy, so a file refused on opening leaves the family's image whole.
+                    USB.Line_eeprom = (string[])USB.Line_eeprom.Clone();
                                                             
                     //******************************************************************************
                     if (Glob_var.app_evolution_tool_corrente == (int)Glob_var.Which_Tool.TH_select)
@@ -523,6 +525,7 @@ namespace Evolution_Tool
                     i++;
                 }
                 NwStreamWriter.Close();
+                USB.Line_eeprom = (string[])USB.Line_eeprom.Clone();
 
                 //******************************************************************************
                 if (Glob_var.app_evolution_tool_corrente == (int)Glob_var.Which_Tool.TH_select)

@@ -312,7 +312,7 @@ namespace Evolution_Tool
 
         /// <summary>
         /// Shows the USB link state in the menu bar: the text as given ("USB connected" or "USB
-        /// not connected"), green when connected, red otherwise. Callable from worker threads.
+        /// not connected"). Callable from worker threads.
         /// </summary>
         public void Text_to_toolStripTextBox_indic_usb(string text_to_see)
         {
@@ -322,13 +322,11 @@ namespace Evolution_Tool
                 return;
             }
             toolStripTextBox_indic_usb.Text = text_to_see;
-            toolStripTextBox_indic_usb.BackColor = (text_to_see == "USB connected") ? System.Drawing.Color.Green : System.Drawing.Color.Red;
         }
 
         /// <summary>
         /// Shows the Modbus link state in the menu bar: the text as given ("Modbus connected" or
-        /// "Modbus not connected"), green when connected, red otherwise. Callable from worker
-        /// threads.
+        /// "Modbus not connected"). Callable from worker threads.
         /// </summary>
         public void Text_to_toolStripTextBox_indic_modbus(string text_to_see)
         {
@@ -338,7 +336,6 @@ namespace Evolution_Tool
                 return;
             }
             toolStripTextBox_indic.Text = text_to_see;
-            toolStripTextBox_indic.BackColor = (text_to_see == "Modbus connected") ? System.Drawing.Color.Green : System.Drawing.Color.Red;
         }
 
         private void opzioniToolStripMenuItem_Click(object sender, EventArgs e)

@@ -150,8 +150,5 @@ namespace Evolution_Tool
         public Evolution_Tool.LanguageDataSet languageDataSet;
         public Evolution_Tool.LanguageDataSetTableAdapters.GeneralTableAdapter generalTableAdapter;
         public Evolution_Tool.LanguageDataSetTableAdapters.TableAdapterManager tableAdapterManager;
-        public System.Drawing.SizeF AutoScaleDimensions;
-        public System.Drawing.Size ClientSize;
-        public System.Drawing.Size MinimumSize;
     }
 }

@@ -504,10 +504,13 @@ namespace Evolution_Tool
             {
                 Text_toolStripStatusLabel_low_corner("Mess_no_tool");
                 Class1.fm_selection.Focus();
+                // Under Mono Focus leaves an MDI child behind the others; Activate brings it to the front.
+                Class1.fm_selection.Activate();
             }
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 0)
             {
                 Class1.fm_TH_menu.Focus();
+                Class1.fm_TH_menu.Activate();
                 Class1.fm_selection.checkBox_TH.Checked = true;
                 this.Text = Class1.fm_selection.label_TH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
@@ -517,6 +520,7 @@ namespace Evolution_Tool
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 1)
             {
                 Class1.fm_AHU_menu.Focus();
+                Class1.fm_AHU_menu.Activate();
                 Class1.fm_selection.checkBox_AH.Checked = true;
                 this.Text = Class1.fm_selection.label_AH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
@@ -526,6 +530,7 @@ namespace Evolution_Tool
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 2)
             {
                 Class1.fm_FH_menu.Focus();
+                Class1.fm_FH_menu.Activate();
                 Class1.fm_selection.checkBox_FH.Checked = true;
                 this.Text = Class1.fm_selection.label_FH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
@@ -745,6 +750,8 @@ namespace Evolution_Tool
                 Class1.fm_MDI.toolStripButton_modbus_write.Enabled = true;
                 Class1.fm_MDI.scritturaParametriBroadcastToolStripMenuItem.Enabled = true;
                 Class1.fm_MDI.toolStripButton_modbus_broadcast.Enabled = true;
+                Class1.fm_MDI.disconnettiToolStripMenuItem.Enabled = true;
+                Class1.fm_MDI.toolStripButton_modbus_disconn.Enabled = true;
             }
             else
             {
@@ -754,6 +761,8 @@ namespace Evolution_Tool
                 Class1.fm_MDI.toolStripButton_modbus_write.Enabled = false;
                 Class1.fm_MDI.scritturaParametriBroadcastToolStripMenuItem.Enabled = false;
                 Class1.fm_MDI.toolStripButton_modbus_broadcast.Enabled = false;
+                Class1.fm_MDI.disconnettiToolStripMenuItem.Enabled = false;
+                Class1.fm_MDI.toolStripButton_modbus_disconn.Enabled = false;
             }
         }
         #endregion

@@ -265,6 +265,7 @@ namespace Evolution_Tool
             this.numericUpDown1.Location = new System.Drawing.Point(320, 82);
             this.numericUpDown1.Maximum = new decimal(new int[] { 25, 0, 0, 0 });
             this.numericUpDown1.Name = "numericUpDown1";
+            this.numericUpDown1.Value = new decimal(new int[] { 6, 0, 0, 0 });
             this.numericUpDown1.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown1.TabIndex = 3;
             this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -296,6 +297,7 @@ namespace Evolution_Tool
             this.numericUpDown_Set_deum.Location = new System.Drawing.Point(320, 112);
             this.numericUpDown_Set_deum.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_Set_deum.Name = "numericUpDown_Set_deum";
+            this.numericUpDown_Set_deum.Value = new decimal(new int[] { 50, 0, 0, 0 });
             this.numericUpDown_Set_deum.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_Set_deum.TabIndex = 4;
             this.numericUpDown_Set_deum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -327,6 +329,7 @@ namespace Evolution_Tool
             this.numericUpDown_BP_deum.Location = new System.Drawing.Point(320, 142);
             this.numericUpDown_BP_deum.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_BP_deum.Name = "numericUpDown_BP_deum";
+            this.numericUpDown_BP_deum.Value = new decimal(new int[] { 5, 0, 0, 0 });
             this.numericUpDown_BP_deum.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_BP_deum.TabIndex = 5;
             this.numericUpDown_BP_deum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -421,6 +424,7 @@ namespace Evolution_Tool
             this.numericUpDown2.Location = new System.Drawing.Point(320, 232);
             this.numericUpDown2.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown2.Name = "numericUpDown2";
+            this.numericUpDown2.Value = new decimal(new int[] { 20, 0, 0, 0 });
             this.numericUpDown2.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown2.TabIndex = 8;
             this.numericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -486,6 +490,7 @@ namespace Evolution_Tool
             this.numericUpDown3.Location = new System.Drawing.Point(320, 292);
             this.numericUpDown3.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown3.Name = "numericUpDown3";
+            this.numericUpDown3.Value = new decimal(new int[] { 75, 0, 0, 0 });
             this.numericUpDown3.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown3.TabIndex = 10;
             this.numericUpDown3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -517,6 +522,7 @@ namespace Evolution_Tool
             this.numericUpDown4.Location = new System.Drawing.Point(320, 322);
             this.numericUpDown4.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown4.Name = "numericUpDown4";
+            this.numericUpDown4.Value = new decimal(new int[] { 5, 0, 0, 0 });
             this.numericUpDown4.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown4.TabIndex = 11;
             this.numericUpDown4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -262,6 +262,7 @@ namespace Evolution_Tool
             this.numericUpDown_max_volt_mandata.Location = new System.Drawing.Point(320, 52);
             this.numericUpDown_max_volt_mandata.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_max_volt_mandata.Name = "numericUpDown_max_volt_mandata";
+            this.numericUpDown_max_volt_mandata.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_max_volt_mandata.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_max_volt_mandata.TabIndex = 2;
             this.numericUpDown_max_volt_mandata.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -324,6 +325,7 @@ namespace Evolution_Tool
             this.numericUpDown_max_volt_ripresa.Location = new System.Drawing.Point(320, 112);
             this.numericUpDown_max_volt_ripresa.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_max_volt_ripresa.Name = "numericUpDown_max_volt_ripresa";
+            this.numericUpDown_max_volt_ripresa.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_max_volt_ripresa.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_max_volt_ripresa.TabIndex = 4;
             this.numericUpDown_max_volt_ripresa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -353,6 +355,7 @@ namespace Evolution_Tool
             this.numericUpDown_ECC_speed_1.Location = new System.Drawing.Point(320, 142);
             this.numericUpDown_ECC_speed_1.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_ECC_speed_1.Name = "numericUpDown_ECC_speed_1";
+            this.numericUpDown_ECC_speed_1.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_ECC_speed_1.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_ECC_speed_1.TabIndex = 5;
             this.numericUpDown_ECC_speed_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -382,6 +385,7 @@ namespace Evolution_Tool
             this.numericUpDown_ECC_speed_2.Location = new System.Drawing.Point(320, 172);
             this.numericUpDown_ECC_speed_2.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_ECC_speed_2.Name = "numericUpDown_ECC_speed_2";
+            this.numericUpDown_ECC_speed_2.Value = new decimal(new int[] { 65, 0, 0, 0 });
             this.numericUpDown_ECC_speed_2.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_ECC_speed_2.TabIndex = 6;
             this.numericUpDown_ECC_speed_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -411,6 +415,7 @@ namespace Evolution_Tool
             this.numericUpDown_ECC_speed_3.Location = new System.Drawing.Point(320, 202);
             this.numericUpDown_ECC_speed_3.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_ECC_speed_3.Name = "numericUpDown_ECC_speed_3";
+            this.numericUpDown_ECC_speed_3.Value = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_ECC_speed_3.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_ECC_speed_3.TabIndex = 7;
             this.numericUpDown_ECC_speed_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -440,6 +445,7 @@ namespace Evolution_Tool
             this.numericUpDown_lim_vel_man.Location = new System.Drawing.Point(320, 232);
             this.numericUpDown_lim_vel_man.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_lim_vel_man.Name = "numericUpDown_lim_vel_man";
+            this.numericUpDown_lim_vel_man.Value = new decimal(new int[] { 50, 0, 0, 0 });
             this.numericUpDown_lim_vel_man.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_lim_vel_man.TabIndex = 8;
             this.numericUpDown_lim_vel_man.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -469,6 +475,7 @@ namespace Evolution_Tool
             this.numericUpDown_grad_abil_vent_mod.Location = new System.Drawing.Point(320, 262);
             this.numericUpDown_grad_abil_vent_mod.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_grad_abil_vent_mod.Name = "numericUpDown_grad_abil_vent_mod";
+            this.numericUpDown_grad_abil_vent_mod.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_grad_abil_vent_mod.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_grad_abil_vent_mod.TabIndex = 9;
             this.numericUpDown_grad_abil_vent_mod.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -550,6 +557,7 @@ namespace Evolution_Tool
             this.numericUpDown_rit_fan_off.Location = new System.Drawing.Point(320, 52);
             this.numericUpDown_rit_fan_off.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             this.numericUpDown_rit_fan_off.Name = "numericUpDown_rit_fan_off";
+            this.numericUpDown_rit_fan_off.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.numericUpDown_rit_fan_off.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_rit_fan_off.TabIndex = 11;
             this.numericUpDown_rit_fan_off.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -609,8 +617,9 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_ore_max_ventil.BackColor = System.Drawing.Color.White;
             this.numericUpDown_ore_max_ventil.Location = new System.Drawing.Point(320, 112);
-            this.numericUpDown_ore_max_ventil.Maximum = new decimal(new int[] { 65000, 0, 0, 0 });
+            this.numericUpDown_ore_max_ventil.Maximum = new decimal(new int[] { 9990, 0, 0, 0 });
             this.numericUpDown_ore_max_ventil.Name = "numericUpDown_ore_max_ventil";
+            this.numericUpDown_ore_max_ventil.Value = new decimal(new int[] { 2000, 0, 0, 0 });
             this.numericUpDown_ore_max_ventil.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_ore_max_ventil.TabIndex = 13;
             this.numericUpDown_ore_max_ventil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -786,6 +795,7 @@ namespace Evolution_Tool
             this.numericUpDown2.Location = new System.Drawing.Point(320, 112);
             this.numericUpDown2.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown2.Name = "numericUpDown2";
+            this.numericUpDown2.Value = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown2.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown2.TabIndex = 19;
             this.numericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -896,6 +906,7 @@ namespace Evolution_Tool
             this.numericUpDown5.Location = new System.Drawing.Point(320, 202);
             this.numericUpDown5.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown5.Name = "numericUpDown5";
+            this.numericUpDown5.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown5.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown5.TabIndex = 22;
             this.numericUpDown5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -943,6 +954,7 @@ namespace Evolution_Tool
             this.numericUpDown_Min_serranda.Location = new System.Drawing.Point(320, 22);
             this.numericUpDown_Min_serranda.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_Min_serranda.Name = "numericUpDown_Min_serranda";
+            this.numericUpDown_Min_serranda.Value = new decimal(new int[] { 10, 0, 0, 0 });
             this.numericUpDown_Min_serranda.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_Min_serranda.TabIndex = 23;
             this.numericUpDown_Min_serranda.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -972,6 +984,7 @@ namespace Evolution_Tool
             this.numericUpDown_Max_serranda.Location = new System.Drawing.Point(320, 52);
             this.numericUpDown_Max_serranda.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_Max_serranda.Name = "numericUpDown_Max_serranda";
+            this.numericUpDown_Max_serranda.Value = new decimal(new int[] { 100, 0, 0, 0 });
             this.numericUpDown_Max_serranda.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_Max_serranda.TabIndex = 24;
             this.numericUpDown_Max_serranda.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1048,6 +1061,7 @@ namespace Evolution_Tool
             this.numericUpDown_Set_iaq.Location = new System.Drawing.Point(320, 22);
             this.numericUpDown_Set_iaq.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.numericUpDown_Set_iaq.Name = "numericUpDown_Set_iaq";
+            this.numericUpDown_Set_iaq.Value = new decimal(new int[] { 1000, 0, 0, 0 });
             this.numericUpDown_Set_iaq.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_Set_iaq.TabIndex = 26;
             this.numericUpDown_Set_iaq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1077,6 +1091,7 @@ namespace Evolution_Tool
             this.numericUpDown_BP_iaq.Location = new System.Drawing.Point(320, 52);
             this.numericUpDown_BP_iaq.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.numericUpDown_BP_iaq.Name = "numericUpDown_BP_iaq";
+            this.numericUpDown_BP_iaq.Value = new decimal(new int[] { 200, 0, 0, 0 });
             this.numericUpDown_BP_iaq.Size = new System.Drawing.Size(80, 20);
             this.numericUpDown_BP_iaq.TabIndex = 27;
             this.numericUpDown_BP_iaq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

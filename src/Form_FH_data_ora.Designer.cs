@@ -54,12 +54,9 @@ namespace Evolution_Tool
             this.numericUpDown_ore = new NumericUpDown();
             this.label14 = new Label();
             this.label15 = new Label();
-            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.languageDataSet = new LanguageDataSet();
             this.fH_data_oraBindingSource = new BindingSource(this.components);
             this.fH_data_oraTableAdapter = new Evolution_Tool.LanguageDataSetTableAdapters.FH_data_oraTableAdapter();
-            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
-            this.toolStripMenuItem_reset = new ToolStripMenuItem();
             this.tableLayoutPanel7.SuspendLayout();
             this.panel81.SuspendLayout();
             this.groupBox50.SuspendLayout();
@@ -77,7 +74,6 @@ namespace Evolution_Tool
             ((ISupportInitialize)this.numericUpDown_ore).BeginInit();
             ((ISupportInitialize)this.languageDataSet).BeginInit();
             ((ISupportInitialize)this.fH_data_oraBindingSource).BeginInit();
-            this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // tableLayoutPanel7
@@ -88,7 +84,6 @@ namespace Evolution_Tool
             this.tableLayoutPanel7.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 70F));
             this.tableLayoutPanel7.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 15F));
             this.tableLayoutPanel7.Controls.Add(this.panel81, 1, 2);
-            this.tableLayoutPanel7.Controls.Add(this.buttonX2, 2, 0);
             this.tableLayoutPanel7.Dock = DockStyle.Fill;
             this.tableLayoutPanel7.Location = new Point(0, 0);
             this.tableLayoutPanel7.Name = "tableLayoutPanel7";
@@ -165,7 +160,6 @@ namespace Evolution_Tool
             // radioButton_ora_legale_usa
             // 
             this.radioButton_ora_legale_usa.AutoSize = true;
-            this.radioButton_ora_legale_usa.ContextMenuStrip = this.contextMenuStrip1;
             this.radioButton_ora_legale_usa.ImeMode = ImeMode.NoControl;
             this.radioButton_ora_legale_usa.Location = new Point(16, 55);
             this.radioButton_ora_legale_usa.Name = "radioButton_ora_legale_usa";
@@ -179,7 +173,6 @@ namespace Evolution_Tool
             // 
             this.radioButton_ora_legale_europe.AutoSize = true;
             this.radioButton_ora_legale_europe.Checked = true;
-            this.radioButton_ora_legale_europe.ContextMenuStrip = this.contextMenuStrip1;
             this.radioButton_ora_legale_europe.ImeMode = ImeMode.NoControl;
             this.radioButton_ora_legale_europe.Location = new Point(16, 32);
             this.radioButton_ora_legale_europe.Name = "radioButton_ora_legale_europe";
@@ -193,7 +186,6 @@ namespace Evolution_Tool
             // radioButton_ora_legale_disabilitato
             // 
             this.radioButton_ora_legale_disabilitato.AutoSize = true;
-            this.radioButton_ora_legale_disabilitato.ContextMenuStrip = this.contextMenuStrip1;
             this.radioButton_ora_legale_disabilitato.ImeMode = ImeMode.NoControl;
             this.radioButton_ora_legale_disabilitato.Location = new Point(16, 9);
             this.radioButton_ora_legale_disabilitato.Name = "radioButton_ora_legale_disabilitato";
@@ -526,21 +518,6 @@ namespace Evolution_Tool
             this.label15.TabIndex = 2;
             this.label15.Text = "Ore";
             // 
-            // buttonX2
-            // 
-            this.buttonX2.AccessibleRole = AccessibleRole.PushButton;
-            this.buttonX2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.buttonX2.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX2.Image = Evolution_Tool.Properties.Resources.Reset;
-            this.buttonX2.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
-            this.buttonX2.Location = new Point(1092, 3);
-            this.buttonX2.Name = "buttonX2";
-            this.buttonX2.Size = new Size(85, 24);
-            this.buttonX2.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.buttonX2.TabIndex = 61;
-            this.buttonX2.Text = "Reset";
-            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
-            // 
             // languageDataSet
             // 
             this.languageDataSet.DataSetName = "LanguageDataSet";
@@ -554,21 +531,6 @@ namespace Evolution_Tool
             // fH_data_oraTableAdapter
             // 
             this.fH_data_oraTableAdapter.ClearBeforeFill = true;
-            // 
-            // contextMenuStrip1
-            // 
-            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem_reset });
-            this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new Size(103, 26);
-            this.contextMenuStrip1.Text = "55555";
-            // 
-            // toolStripMenuItem_reset
-            // 
-            this.toolStripMenuItem_reset.Image = Evolution_Tool.Properties.Resources.Reset;
-            this.toolStripMenuItem_reset.Name = "toolStripMenuItem_reset";
-            this.toolStripMenuItem_reset.Size = new Size(102, 22);
-            this.toolStripMenuItem_reset.Text = "Reset";
-            this.toolStripMenuItem_reset.Click += new EventHandler(this.toolStripMenuItem_reset_Click);
             // 
             // Form_FH_data_ora
             // 
@@ -605,7 +567,6 @@ namespace Evolution_Tool
             ((ISupportInitialize)this.numericUpDown_ore).EndInit();
             ((ISupportInitialize)this.languageDataSet).EndInit();
             ((ISupportInitialize)this.fH_data_oraBindingSource).EndInit();
-            this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
@@ -641,11 +602,8 @@ namespace Evolution_Tool
         public NumericUpDown numericUpDown_ore;
         public Label label14;
         public Label label15;
-        public DevComponents.DotNetBar.ButtonX buttonX2;
         public LanguageDataSet languageDataSet;
         public BindingSource fH_data_oraBindingSource;
         public Evolution_Tool.LanguageDataSetTableAdapters.FH_data_oraTableAdapter fH_data_oraTableAdapter;
-        public ContextMenuStrip contextMenuStrip1;
-        public ToolStripMenuItem toolStripMenuItem_reset;
     }
 }

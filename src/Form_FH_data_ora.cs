@@ -81,11 +81,6 @@ namespace Evolution_Tool
             this.label_ora.Text = ((int)this.numericUpDown_ore.Value).ToString("00") + ":" + ((int)this.numericUpDown_minuti.Value).ToString("00");
         }
 
-        private void buttonX2_Click(object sender, EventArgs e)
-        {
-            Fc_FH.Load_default_radioButton_ora_legale();
-        }
-
         private void radioButton_ora_legale_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton entry = sender as RadioButton;
@@ -120,20 +115,6 @@ namespace Evolution_Tool
                 Modbus.usRegHoldingBuf[Cts_FH.IND_MOD_ABI_CLOCK_SET_FROM_MODBUS + offset] = 1;
             }
             Class1.fm_FH_menu.Button_action_modbus_FH_Click(sender, e);
-        }
-
-        private void toolStripMenuItem_reset_Click(object sender, EventArgs e)
-        {
-            ToolStripItem item = sender as ToolStripItem;
-            ContextMenuStrip owner = item.Owner as ContextMenuStrip;
-            if ((item != null) && (owner != null))
-            {
-                Fc_FH.Load_default_radioButton_ora_legale();
-            }
-            if (Glob_var.app_evolution_tool_corrente != 3)
-            {
-                Class1.fm_confronto_stellina.update_all_dataGridView();
-            }
         }
     }
 }

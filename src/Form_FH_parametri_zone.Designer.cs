@@ -89,8 +89,6 @@ namespace Evolution_Tool
             this.label_offset_rugiada = new System.Windows.Forms.Label();
             this.numericUpDown_offset_set_dew_point = new System.Windows.Forms.NumericUpDown();
             this.label323 = new System.Windows.Forms.Label();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem_reset = new System.Windows.Forms.ToolStripMenuItem();
             this.languageDataSet = new Evolution_Tool.LanguageDataSet();
             this.fH_par_zoneBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fH_par_zoneTableAdapter = new Evolution_Tool.LanguageDataSetTableAdapters.FH_par_zoneTableAdapter();
@@ -99,7 +97,6 @@ namespace Evolution_Tool
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_offset_set_dew_point)).BeginInit();
-            this.contextMenuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fH_par_zoneBindingSource)).BeginInit();
             this.SuspendLayout();
@@ -236,7 +233,6 @@ namespace Evolution_Tool
             this.comboTree_abil_funz_attuatore_termico1.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_funz_attuatore_termico1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_funz_attuatore_termico1.ButtonDropDown.Visible = true;
-            this.comboTree_abil_funz_attuatore_termico1.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_funz_attuatore_termico1.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_funz_attuatore_termico1.GridRowLines = true;
             this.comboTree_abil_funz_attuatore_termico1.HotTracking = false;
@@ -282,7 +278,6 @@ namespace Evolution_Tool
             this.comboTree_funz_sonda_pavim_zona1.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_funz_sonda_pavim_zona1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_funz_sonda_pavim_zona1.ButtonDropDown.Visible = true;
-            this.comboTree_funz_sonda_pavim_zona1.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_funz_sonda_pavim_zona1.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_funz_sonda_pavim_zona1.GridRowLines = true;
             this.comboTree_funz_sonda_pavim_zona1.HotTracking = false;
@@ -314,7 +309,6 @@ namespace Evolution_Tool
             this.comboTree2.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree2.ButtonDropDown.Visible = true;
-            this.comboTree2.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree2.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree2.GridRowLines = true;
             this.comboTree2.HotTracking = false;
@@ -353,7 +347,6 @@ namespace Evolution_Tool
             this.comboTree_abil_funz_attuatore_termico2.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_funz_attuatore_termico2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_funz_attuatore_termico2.ButtonDropDown.Visible = true;
-            this.comboTree_abil_funz_attuatore_termico2.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_funz_attuatore_termico2.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_funz_attuatore_termico2.GridRowLines = true;
             this.comboTree_abil_funz_attuatore_termico2.HotTracking = false;
@@ -399,7 +392,6 @@ namespace Evolution_Tool
             this.comboTree_funz_sonda_pavim_zona2.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_funz_sonda_pavim_zona2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_funz_sonda_pavim_zona2.ButtonDropDown.Visible = true;
-            this.comboTree_funz_sonda_pavim_zona2.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_funz_sonda_pavim_zona2.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_funz_sonda_pavim_zona2.GridRowLines = true;
             this.comboTree_funz_sonda_pavim_zona2.HotTracking = false;
@@ -431,7 +423,6 @@ namespace Evolution_Tool
             this.comboTree3.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree3.ButtonDropDown.Visible = true;
-            this.comboTree3.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree3.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree3.GridRowLines = true;
             this.comboTree3.HotTracking = false;
@@ -470,7 +461,6 @@ namespace Evolution_Tool
             this.comboTree_abil_funz_attuatore_termico3.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_funz_attuatore_termico3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_funz_attuatore_termico3.ButtonDropDown.Visible = true;
-            this.comboTree_abil_funz_attuatore_termico3.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_funz_attuatore_termico3.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_funz_attuatore_termico3.GridRowLines = true;
             this.comboTree_abil_funz_attuatore_termico3.HotTracking = false;
@@ -516,7 +506,6 @@ namespace Evolution_Tool
             this.comboTree_funz_sonda_pavim_zona3.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_funz_sonda_pavim_zona3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_funz_sonda_pavim_zona3.ButtonDropDown.Visible = true;
-            this.comboTree_funz_sonda_pavim_zona3.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_funz_sonda_pavim_zona3.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_funz_sonda_pavim_zona3.GridRowLines = true;
             this.comboTree_funz_sonda_pavim_zona3.HotTracking = false;
@@ -548,7 +537,6 @@ namespace Evolution_Tool
             this.comboTree4.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree4.ButtonDropDown.Visible = true;
-            this.comboTree4.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree4.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree4.GridRowLines = true;
             this.comboTree4.HotTracking = false;
@@ -587,7 +575,6 @@ namespace Evolution_Tool
             this.comboTree_abil_funz_attuatore_termico4.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_funz_attuatore_termico4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_funz_attuatore_termico4.ButtonDropDown.Visible = true;
-            this.comboTree_abil_funz_attuatore_termico4.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_funz_attuatore_termico4.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_funz_attuatore_termico4.GridRowLines = true;
             this.comboTree_abil_funz_attuatore_termico4.HotTracking = false;
@@ -633,7 +620,6 @@ namespace Evolution_Tool
             this.comboTree_funz_sonda_pavim_zona4.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_funz_sonda_pavim_zona4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_funz_sonda_pavim_zona4.ButtonDropDown.Visible = true;
-            this.comboTree_funz_sonda_pavim_zona4.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_funz_sonda_pavim_zona4.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_funz_sonda_pavim_zona4.GridRowLines = true;
             this.comboTree_funz_sonda_pavim_zona4.HotTracking = false;
@@ -665,7 +651,6 @@ namespace Evolution_Tool
             this.comboTree5.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree5.ButtonDropDown.Visible = true;
-            this.comboTree5.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree5.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree5.GridRowLines = true;
             this.comboTree5.HotTracking = false;
@@ -727,7 +712,6 @@ namespace Evolution_Tool
             this.comboTree_abil_control_punto_rugiada.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_control_punto_rugiada.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_control_punto_rugiada.ButtonDropDown.Visible = true;
-            this.comboTree_abil_control_punto_rugiada.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_control_punto_rugiada.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_control_punto_rugiada.GridRowLines = true;
             this.comboTree_abil_control_punto_rugiada.HotTracking = false;
@@ -767,7 +751,6 @@ namespace Evolution_Tool
             this.comboTree1.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree1.ButtonDropDown.Visible = true;
-            this.comboTree1.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree1.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree1.GridRowLines = true;
             this.comboTree1.HotTracking = false;
@@ -805,7 +788,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_offset_set_dew_point.BackColor = System.Drawing.Color.White;
             this.numericUpDown_offset_set_dew_point.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_offset_set_dew_point.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_offset_set_dew_point.DecimalPlaces = 1;
             this.numericUpDown_offset_set_dew_point.Increment = new decimal(0.5);
             this.numericUpDown_offset_set_dew_point.Location = new System.Drawing.Point(250, 98);
@@ -823,21 +805,6 @@ namespace Evolution_Tool
             this.label323.Location = new System.Drawing.Point(323, 100);
             this.label323.Name = "label323";
             this.label323.Text = "Delta °C";
-            // 
-            // contextMenuStrip1
-            // 
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem_reset});
-            this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new System.Drawing.Size(103, 26);
-            // 
-            // toolStripMenuItem_reset
-            // 
-            this.toolStripMenuItem_reset.Image = global::Evolution_Tool.Properties.Resources.Reset;
-            this.toolStripMenuItem_reset.Name = "toolStripMenuItem_reset";
-            this.toolStripMenuItem_reset.Size = new System.Drawing.Size(102, 22);
-            this.toolStripMenuItem_reset.Text = "Reset";
-            this.toolStripMenuItem_reset.Click += new System.EventHandler(this.toolStripMenuItem_reset_Click);
             // 
             // languageDataSet
             // 
@@ -868,7 +835,6 @@ namespace Evolution_Tool
             this.Load += new System.EventHandler(this.Form_FH_parametri_zone_Load);
             ((System.ComponentModel.ISupportInitialize)(this.fH_par_zoneBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).EndInit();
-            this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_offset_set_dew_point)).EndInit();
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
@@ -954,8 +920,6 @@ namespace Evolution_Tool
         public System.Windows.Forms.Label label_offset_rugiada;
         public System.Windows.Forms.NumericUpDown numericUpDown_offset_set_dew_point;
         public System.Windows.Forms.Label label323;
-        public System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        public System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_reset;
         public Evolution_Tool.LanguageDataSet languageDataSet;
         public System.Windows.Forms.BindingSource fH_par_zoneBindingSource;
         public Evolution_Tool.LanguageDataSetTableAdapters.FH_par_zoneTableAdapter fH_par_zoneTableAdapter;

@@ -97,8 +97,6 @@ namespace Evolution_Tool
             this.label_azzera_ore = new System.Windows.Forms.Label();
             this.button_cancel_hour_operating_fan_single = new DevComponents.DotNetBar.ButtonX();
             this.button_cancel_hour_operating_fan_rete = new DevComponents.DotNetBar.ButtonX();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem_reset = new System.Windows.Forms.ToolStripMenuItem();
             this.languageDataSet = new Evolution_Tool.LanguageDataSet();
             this.fH_ventil_deumBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fH_ventil_deumTableAdapter = new Evolution_Tool.LanguageDataSetTableAdapters.FH_ventil_deumTableAdapter();
@@ -125,7 +123,6 @@ namespace Evolution_Tool
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_tempo_fermo_ventil)).BeginInit();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ore_max_ventil)).BeginInit();
-            this.contextMenuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fH_ventil_deumBindingSource)).BeginInit();
             this.SuspendLayout();
@@ -206,7 +203,6 @@ namespace Evolution_Tool
             this.comboTree_abil_fan.BackgroundStyle.Class = "TextBoxBorder";
             this.comboTree_abil_fan.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.comboTree_abil_fan.ButtonDropDown.Visible = true;
-            this.comboTree_abil_fan.ContextMenuStrip = this.contextMenuStrip1;
             this.comboTree_abil_fan.DisabledBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.comboTree_abil_fan.GridRowLines = true;
             this.comboTree_abil_fan.HotTracking = false;
@@ -256,7 +252,6 @@ namespace Evolution_Tool
             // 
             // comboBox_boost_ventil
             // 
-            this.comboBox_boost_ventil.ContextMenuStrip = this.contextMenuStrip1;
             this.comboBox_boost_ventil.DisplayMember = "Text";
             this.comboBox_boost_ventil.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.comboBox_boost_ventil.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -289,7 +284,6 @@ namespace Evolution_Tool
             // 
             // comboBox_speed
             // 
-            this.comboBox_speed.ContextMenuStrip = this.contextMenuStrip1;
             this.comboBox_speed.DisplayMember = "Text";
             this.comboBox_speed.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.comboBox_speed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -348,7 +342,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_hyst_vent1.BackColor = System.Drawing.Color.White;
             this.numericUpDown_hyst_vent1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_hyst_vent1.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_hyst_vent1.DecimalPlaces = 1;
             this.numericUpDown_hyst_vent1.Increment = new decimal(0.1);
             this.numericUpDown_hyst_vent1.Location = new System.Drawing.Point(270, 25);
@@ -379,7 +372,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_hyst_vent2.BackColor = System.Drawing.Color.White;
             this.numericUpDown_hyst_vent2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_hyst_vent2.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_hyst_vent2.DecimalPlaces = 1;
             this.numericUpDown_hyst_vent2.Increment = new decimal(0.1);
             this.numericUpDown_hyst_vent2.Location = new System.Drawing.Point(270, 53);
@@ -424,7 +416,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_diff_vel_1_e_2.BackColor = System.Drawing.Color.White;
             this.numericUpDown_diff_vel_1_e_2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_diff_vel_1_e_2.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_diff_vel_1_e_2.DecimalPlaces = 1;
             this.numericUpDown_diff_vel_1_e_2.Increment = new decimal(0.1);
             this.numericUpDown_diff_vel_1_e_2.Location = new System.Drawing.Point(270, 25);
@@ -455,7 +446,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_diff_vel_2_e_3.BackColor = System.Drawing.Color.White;
             this.numericUpDown_diff_vel_2_e_3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_diff_vel_2_e_3.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_diff_vel_2_e_3.DecimalPlaces = 1;
             this.numericUpDown_diff_vel_2_e_3.Increment = new decimal(0.1);
             this.numericUpDown_diff_vel_2_e_3.Location = new System.Drawing.Point(270, 53);
@@ -509,7 +499,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_min_volt.BackColor = System.Drawing.Color.White;
             this.numericUpDown_min_volt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_min_volt.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_min_volt.DecimalPlaces = 1;
             this.numericUpDown_min_volt.Increment = new decimal(0.1);
             this.numericUpDown_min_volt.Location = new System.Drawing.Point(270, 27);
@@ -540,7 +529,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_max_volt.BackColor = System.Drawing.Color.White;
             this.numericUpDown_max_volt.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_max_volt.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_max_volt.DecimalPlaces = 1;
             this.numericUpDown_max_volt.Increment = new decimal(0.1);
             this.numericUpDown_max_volt.Location = new System.Drawing.Point(270, 55);
@@ -571,7 +559,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_ECC_speed_1.BackColor = System.Drawing.Color.White;
             this.numericUpDown_ECC_speed_1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_ECC_speed_1.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_ECC_speed_1.Location = new System.Drawing.Point(270, 83);
             this.numericUpDown_ECC_speed_1.Maximum = new decimal(15);
             this.numericUpDown_ECC_speed_1.Minimum = new decimal(0);
@@ -600,7 +587,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_ECC_speed_2.BackColor = System.Drawing.Color.White;
             this.numericUpDown_ECC_speed_2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_ECC_speed_2.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_ECC_speed_2.Location = new System.Drawing.Point(270, 111);
             this.numericUpDown_ECC_speed_2.Maximum = new decimal(100);
             this.numericUpDown_ECC_speed_2.Minimum = new decimal(0);
@@ -629,7 +615,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_ECC_speed_3.BackColor = System.Drawing.Color.White;
             this.numericUpDown_ECC_speed_3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_ECC_speed_3.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_ECC_speed_3.Location = new System.Drawing.Point(270, 139);
             this.numericUpDown_ECC_speed_3.Maximum = new decimal(100);
             this.numericUpDown_ECC_speed_3.Minimum = new decimal(0);
@@ -672,7 +657,6 @@ namespace Evolution_Tool
             // 
             // comboBox_Abil_deum
             // 
-            this.comboBox_Abil_deum.ContextMenuStrip = this.contextMenuStrip1;
             this.comboBox_Abil_deum.DisplayMember = "Text";
             this.comboBox_Abil_deum.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.comboBox_Abil_deum.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -707,7 +691,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_Set_deum.BackColor = System.Drawing.Color.White;
             this.numericUpDown_Set_deum.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_Set_deum.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_Set_deum.DecimalPlaces = 1;
             this.numericUpDown_Set_deum.Increment = new decimal(0.5);
             this.numericUpDown_Set_deum.Location = new System.Drawing.Point(270, 56);
@@ -738,7 +721,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_BP_deum.BackColor = System.Drawing.Color.White;
             this.numericUpDown_BP_deum.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_BP_deum.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_BP_deum.DecimalPlaces = 1;
             this.numericUpDown_BP_deum.Increment = new decimal(0.5);
             this.numericUpDown_BP_deum.Location = new System.Drawing.Point(270, 84);
@@ -783,7 +765,6 @@ namespace Evolution_Tool
             // 
             // comboBox_destrat
             // 
-            this.comboBox_destrat.ContextMenuStrip = this.contextMenuStrip1;
             this.comboBox_destrat.DisplayMember = "Text";
             this.comboBox_destrat.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.comboBox_destrat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -818,7 +799,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_rit_avv_ventil.BackColor = System.Drawing.Color.White;
             this.numericUpDown_rit_avv_ventil.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_rit_avv_ventil.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_rit_avv_ventil.Location = new System.Drawing.Point(270, 56);
             this.numericUpDown_rit_avv_ventil.Maximum = new decimal(5);
             this.numericUpDown_rit_avv_ventil.Minimum = new decimal(1);
@@ -847,7 +827,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_tempo_fermo_ventil.BackColor = System.Drawing.Color.White;
             this.numericUpDown_tempo_fermo_ventil.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_tempo_fermo_ventil.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_tempo_fermo_ventil.Location = new System.Drawing.Point(270, 84);
             this.numericUpDown_tempo_fermo_ventil.Maximum = new decimal(60);
             this.numericUpDown_tempo_fermo_ventil.Minimum = new decimal(1);
@@ -890,7 +869,6 @@ namespace Evolution_Tool
             // 
             this.numericUpDown_ore_max_ventil.BackColor = System.Drawing.Color.White;
             this.numericUpDown_ore_max_ventil.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.numericUpDown_ore_max_ventil.ContextMenuStrip = this.contextMenuStrip1;
             this.numericUpDown_ore_max_ventil.Location = new System.Drawing.Point(270, 26);
             this.numericUpDown_ore_max_ventil.Maximum = new decimal(9990);
             this.numericUpDown_ore_max_ventil.Minimum = new decimal(0);
@@ -937,21 +915,6 @@ namespace Evolution_Tool
             this.button_cancel_hour_operating_fan_rete.Text = "Tutte unità rete";
             this.button_cancel_hour_operating_fan_rete.Click += new System.EventHandler(this.button_cancel_hour_operating_fan_Click);
             // 
-            // contextMenuStrip1
-            // 
-            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem_reset});
-            this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.contextMenuStrip1.Size = new System.Drawing.Size(103, 26);
-            // 
-            // toolStripMenuItem_reset
-            // 
-            this.toolStripMenuItem_reset.Image = global::Evolution_Tool.Properties.Resources.Reset;
-            this.toolStripMenuItem_reset.Name = "toolStripMenuItem_reset";
-            this.toolStripMenuItem_reset.Size = new System.Drawing.Size(102, 22);
-            this.toolStripMenuItem_reset.Text = "Reset";
-            this.toolStripMenuItem_reset.Click += new System.EventHandler(this.toolStripMenuItem_reset_Click);
-            // 
             // languageDataSet
             // 
             this.languageDataSet.DataSetName = "LanguageDataSet";
@@ -981,7 +944,6 @@ namespace Evolution_Tool
             this.Load += new System.EventHandler(this.Form_FH_ventilatore_deumidificazione_Load);
             ((System.ComponentModel.ISupportInitialize)(this.fH_ventil_deumBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).EndInit();
-            this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ore_max_ventil)).EndInit();
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
@@ -1098,8 +1060,6 @@ namespace Evolution_Tool
         public System.Windows.Forms.Label label_azzera_ore;
         public DevComponents.DotNetBar.ButtonX button_cancel_hour_operating_fan_single;
         public DevComponents.DotNetBar.ButtonX button_cancel_hour_operating_fan_rete;
-        public System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        public System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_reset;
         public Evolution_Tool.LanguageDataSet languageDataSet;
         public System.Windows.Forms.BindingSource fH_ventil_deumBindingSource;
         public Evolution_Tool.LanguageDataSetTableAdapters.FH_ventil_deumTableAdapter fH_ventil_deumTableAdapter;

@@ -12,6 +12,20 @@ namespace Evolution_Tool
 
         private void Form_TH_fasce_orarie_Load(object sender, EventArgs e)
         {
+            Align_band_values_left(this);
+        }
+
+        /// <summary>
+        /// Under Mono the spin buttons of a NumericUpDown lie over the right end of its text box,
+        /// which hides the right-aligned band values: they are shown from the left instead.
+        /// </summary>
+        private static void Align_band_values_left(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is NumericUpDown) ((NumericUpDown)child).TextAlign = HorizontalAlignment.Left;
+                else Align_band_values_left(child);
+            }
         }
 
         private void button_grafico_fasce_Click(object sender, EventArgs e)
@@ -114,7 +128,7 @@ namespace Evolution_Tool
 
             //        - CASE (1)
 
-            if (sorgente != giorno_destinazione && giorno_destinazione != 7 && giorno_destinazione != 8)
+            if (giorno_destinazione != 7 && giorno_destinazione != 8)
             {
                 // se la destinazione è diversa da Settimanale la moltiplico x 16, 
                 // altrimenti metto 0 (Settimanale = 6)

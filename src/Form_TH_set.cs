@@ -272,11 +272,11 @@ namespace Evolution_Tool
                 {
                     if (Glob_var.unit_CF_of_tool == 0)
                     {
-                        Fc_TH.Ctrl_form_Set_TH[6].Value = (decimal)(9);
+                        Fc_TH.Ctrl_form_Set_TH[6].Value = (decimal)(5);
                     }
                     else
                     {
-                        Fc_TH.Ctrl_form_Set_TH[6].Value = (decimal)(5);
+                        Fc_TH.Ctrl_form_Set_TH[6].Value = (decimal)(9);
                     }
                 }
                 else if (index == 7)

@@ -7,7 +7,8 @@ namespace Evolution_Tool
         /// <summary>
         /// Builds the parameter comparison screen: the unit grid (dataGridViewX1), the grid of a loaded
         /// configuration file (dataGridViewX2, shown once a file is loaded) and the comparison grid
-        /// (dataGridView3), each bound to its own copy of the TH, AHU or FH parameter table.
+        /// (dataGridView3, hidden: it is filled only to print the side-by-side list), each bound to its
+        /// own copy of the TH, AHU or FH parameter table.
         /// </summary>
         private void InitializeComponent()
         {
@@ -360,6 +361,7 @@ namespace Evolution_Tool
             this.dataGridView3.ReadOnly = true;
             this.dataGridView3.RowHeadersVisible = false;
             this.dataGridView3.TabIndex = 22;
+            this.dataGridView3.Visible = false;
             // 
             // registerDataGridViewTextBoxColumn2
             // 
@@ -446,7 +448,7 @@ namespace Evolution_Tool
             this.Button_aggiorna.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.Button_aggiorna.Location = new System.Drawing.Point(6, 6);
             this.Button_aggiorna.Name = "Button_aggiorna";
-            this.Button_aggiorna.Size = new System.Drawing.Size(120, 34);
+            this.Button_aggiorna.Size = new System.Drawing.Size(110, 34);
             this.Button_aggiorna.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.Button_aggiorna.TabIndex = 0;
             this.Button_aggiorna.Text = "Aggiorna";
@@ -455,9 +457,9 @@ namespace Evolution_Tool
             // button_print_list_param
             // 
             this.button_print_list_param.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.button_print_list_param.Location = new System.Drawing.Point(132, 6);
+            this.button_print_list_param.Location = new System.Drawing.Point(120, 6);
             this.button_print_list_param.Name = "button_print_list_param";
-            this.button_print_list_param.Size = new System.Drawing.Size(120, 34);
+            this.button_print_list_param.Size = new System.Drawing.Size(110, 34);
             this.button_print_list_param.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.button_print_list_param.TabIndex = 1;
             this.button_print_list_param.Text = "Stampa parametri";
@@ -466,9 +468,9 @@ namespace Evolution_Tool
             // button_load_config_da_file
             // 
             this.button_load_config_da_file.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.button_load_config_da_file.Location = new System.Drawing.Point(258, 6);
+            this.button_load_config_da_file.Location = new System.Drawing.Point(234, 6);
             this.button_load_config_da_file.Name = "button_load_config_da_file";
-            this.button_load_config_da_file.Size = new System.Drawing.Size(120, 34);
+            this.button_load_config_da_file.Size = new System.Drawing.Size(110, 34);
             this.button_load_config_da_file.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.button_load_config_da_file.TabIndex = 2;
             this.button_load_config_da_file.Text = "Carica da file";
@@ -477,9 +479,9 @@ namespace Evolution_Tool
             // button_close_file
             // 
             this.button_close_file.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.button_close_file.Location = new System.Drawing.Point(384, 6);
+            this.button_close_file.Location = new System.Drawing.Point(348, 6);
             this.button_close_file.Name = "button_close_file";
-            this.button_close_file.Size = new System.Drawing.Size(120, 34);
+            this.button_close_file.Size = new System.Drawing.Size(110, 34);
             this.button_close_file.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.button_close_file.TabIndex = 3;
             this.button_close_file.Text = "Chiudi file";
@@ -488,9 +490,9 @@ namespace Evolution_Tool
             // button_stampa_config_from_file
             // 
             this.button_stampa_config_from_file.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.button_stampa_config_from_file.Location = new System.Drawing.Point(510, 6);
+            this.button_stampa_config_from_file.Location = new System.Drawing.Point(462, 6);
             this.button_stampa_config_from_file.Name = "button_stampa_config_from_file";
-            this.button_stampa_config_from_file.Size = new System.Drawing.Size(120, 34);
+            this.button_stampa_config_from_file.Size = new System.Drawing.Size(110, 34);
             this.button_stampa_config_from_file.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.button_stampa_config_from_file.TabIndex = 4;
             this.button_stampa_config_from_file.Text = "Stampa da file";
@@ -501,9 +503,9 @@ namespace Evolution_Tool
             this.panel_compare.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(180)))), ((int)(((byte)(71)))));
             this.panel_compare.Controls.Add(this.button_stampa_confront);
             this.panel_compare.Controls.Add(this.checkBox_evidenziatore);
-            this.panel_compare.Location = new System.Drawing.Point(640, 4);
+            this.panel_compare.Location = new System.Drawing.Point(578, 4);
             this.panel_compare.Name = "panel_compare";
-            this.panel_compare.Size = new System.Drawing.Size(340, 38);
+            this.panel_compare.Size = new System.Drawing.Size(300, 38);
             this.panel_compare.TabIndex = 5;
             // 
             // checkBox_evidenziatore
@@ -513,7 +515,7 @@ namespace Evolution_Tool
             this.checkBox_evidenziatore.CheckState = System.Windows.Forms.CheckState.Checked;
             this.checkBox_evidenziatore.Location = new System.Drawing.Point(6, 8);
             this.checkBox_evidenziatore.Name = "checkBox_evidenziatore";
-            this.checkBox_evidenziatore.Size = new System.Drawing.Size(170, 22);
+            this.checkBox_evidenziatore.Size = new System.Drawing.Size(150, 22);
             this.checkBox_evidenziatore.TabIndex = 0;
             this.checkBox_evidenziatore.Text = "Evidenzia differenze";
             this.checkBox_evidenziatore.CheckedChanged += new System.EventHandler(this.checkBox_evidenziatore_CheckedChanged);
@@ -521,9 +523,9 @@ namespace Evolution_Tool
             // button_stampa_confront
             // 
             this.button_stampa_confront.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.button_stampa_confront.Location = new System.Drawing.Point(184, 2);
+            this.button_stampa_confront.Location = new System.Drawing.Point(160, 2);
             this.button_stampa_confront.Name = "button_stampa_confront";
-            this.button_stampa_confront.Size = new System.Drawing.Size(150, 34);
+            this.button_stampa_confront.Size = new System.Drawing.Size(134, 34);
             this.button_stampa_confront.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.button_stampa_confront.TabIndex = 1;
             this.button_stampa_confront.Text = "Stampa confronto";
@@ -754,7 +756,7 @@ namespace Evolution_Tool
             this.Controls.Add(this.button1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.KeyPreview = true;
-            this.Padding = new System.Windows.Forms.Padding(0, 86, 0, 0);
+            this.Padding = new System.Windows.Forms.Padding(0, 96, 0, 0);
             this.Name = "Form_confronto_stellina";
             this.Text = "Form_confronto_stellina";
             this.Load += new System.EventHandler(this.Form_confronto_stellina_Load);

@@ -41,7 +41,9 @@ namespace Evolution_Tool
             error_data = error_data.Replace("\r\n", "%0d%0A"); //devo mettere il CR+LF perchè nella mail sono obbligatori
           
             // The button's DialogResult is Yes, so the dialog also closes after this runs.
-            Process.Start("mailto:support@vendor.example" + "?subject=" + "Error Report" + "&body=" + error_data);
+            ProcessStartInfo mail = new ProcessStartInfo("mailto:support@vendor.example" + "?subject=" + "Error Report" + "&body=" + error_data);
+            Class1.Desktop_open(mail);
+            Process.Start(mail);
         }
 
         private void InitializeComponent()

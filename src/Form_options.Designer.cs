@@ -17,39 +17,92 @@ namespace Evolution_Tool
 
         private void InitializeComponent()
         {
-            this.checkBoxX_toolbar = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.button_ok = new DevComponents.DotNetBar.ButtonX();
+            this.groupBox_lingua = new System.Windows.Forms.GroupBox();
+            this.radioButton_italiano = new System.Windows.Forms.RadioButton();
+            this.radioButton_english = new System.Windows.Forms.RadioButton();
+            this.radioButton_francais = new System.Windows.Forms.RadioButton();
+            this.groupBox_temperatura = new System.Windows.Forms.GroupBox();
+            this.radioButton_C = new System.Windows.Forms.RadioButton();
+            this.radioButton_F = new System.Windows.Forms.RadioButton();
             this.progressBarX1 = new System.Windows.Forms.ProgressBar();
             this.languageDataSet = new Evolution_Tool.LanguageDataSet();
             this.opzioniTableAdapter = new Evolution_Tool.LanguageDataSetTableAdapters.OpzioniTableAdapter();
+            this.groupBox_lingua.SuspendLayout();
+            this.groupBox_temperatura.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).BeginInit();
             this.SuspendLayout();
             // 
-            // checkBoxX_toolbar
+            // groupBox_lingua
             // 
-            this.checkBoxX_toolbar.BackColor = System.Drawing.Color.Transparent;
-            this.checkBoxX_toolbar.Location = new System.Drawing.Point(12, 15);
-            this.checkBoxX_toolbar.Name = "checkBoxX_toolbar";
-            this.checkBoxX_toolbar.Size = new System.Drawing.Size(330, 20);
-            this.checkBoxX_toolbar.TabIndex = 0;
-            this.checkBoxX_toolbar.Text = "Mostra la barra degli strumenti";
+            this.groupBox_lingua.Controls.Add(this.radioButton_italiano);
+            this.groupBox_lingua.Controls.Add(this.radioButton_english);
+            this.groupBox_lingua.Controls.Add(this.radioButton_francais);
+            this.groupBox_lingua.Location = new System.Drawing.Point(12, 12);
+            this.groupBox_lingua.Name = "groupBox_lingua";
+            this.groupBox_lingua.Size = new System.Drawing.Size(330, 50);
+            this.groupBox_lingua.TabIndex = 0;
+            this.groupBox_lingua.TabStop = false;
+            this.groupBox_lingua.Text = "Lingua";
             // 
-            // button_ok
+            // radioButton_italiano
             // 
-            this.button_ok.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.button_ok.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.button_ok.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button_ok.Location = new System.Drawing.Point(262, 75);
-            this.button_ok.Name = "button_ok";
-            this.button_ok.Size = new System.Drawing.Size(80, 25);
-            this.button_ok.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.button_ok.TabIndex = 1;
-            this.button_ok.Text = "OK";
-            this.button_ok.Click += new System.EventHandler(this.button_ok_Click);
+            this.radioButton_italiano.Location = new System.Drawing.Point(12, 20);
+            this.radioButton_italiano.Name = "radioButton_italiano";
+            this.radioButton_italiano.Size = new System.Drawing.Size(100, 20);
+            this.radioButton_italiano.TabIndex = 0;
+            this.radioButton_italiano.Text = "Italiano";
+            this.radioButton_italiano.CheckedChanged += new System.EventHandler(this.radioButton_lingua_CheckedChanged);
+            // 
+            // radioButton_english
+            // 
+            this.radioButton_english.Location = new System.Drawing.Point(118, 20);
+            this.radioButton_english.Name = "radioButton_english";
+            this.radioButton_english.Size = new System.Drawing.Size(100, 20);
+            this.radioButton_english.TabIndex = 1;
+            this.radioButton_english.Text = "English";
+            this.radioButton_english.CheckedChanged += new System.EventHandler(this.radioButton_lingua_CheckedChanged);
+            // 
+            // radioButton_francais
+            // 
+            this.radioButton_francais.Location = new System.Drawing.Point(224, 20);
+            this.radioButton_francais.Name = "radioButton_francais";
+            this.radioButton_francais.Size = new System.Drawing.Size(100, 20);
+            this.radioButton_francais.TabIndex = 2;
+            this.radioButton_francais.Text = "Français";
+            this.radioButton_francais.CheckedChanged += new System.EventHandler(this.radioButton_lingua_CheckedChanged);
+            // 
+            // groupBox_temperatura
+            // 
+            this.groupBox_temperatura.Controls.Add(this.radioButton_C);
+            this.groupBox_temperatura.Controls.Add(this.radioButton_F);
+            this.groupBox_temperatura.Location = new System.Drawing.Point(12, 68);
+            this.groupBox_temperatura.Name = "groupBox_temperatura";
+            this.groupBox_temperatura.Size = new System.Drawing.Size(330, 50);
+            this.groupBox_temperatura.TabIndex = 1;
+            this.groupBox_temperatura.TabStop = false;
+            this.groupBox_temperatura.Text = "Visualizzazione temperatura";
+            // 
+            // radioButton_C
+            // 
+            this.radioButton_C.Location = new System.Drawing.Point(12, 20);
+            this.radioButton_C.Name = "radioButton_C";
+            this.radioButton_C.Size = new System.Drawing.Size(100, 20);
+            this.radioButton_C.TabIndex = 0;
+            this.radioButton_C.Text = "°C";
+            this.radioButton_C.CheckedChanged += new System.EventHandler(this.radioButton_temperatura_CheckedChanged);
+            // 
+            // radioButton_F
+            // 
+            this.radioButton_F.Location = new System.Drawing.Point(118, 20);
+            this.radioButton_F.Name = "radioButton_F";
+            this.radioButton_F.Size = new System.Drawing.Size(100, 20);
+            this.radioButton_F.TabIndex = 1;
+            this.radioButton_F.Text = "°F";
+            this.radioButton_F.CheckedChanged += new System.EventHandler(this.radioButton_temperatura_CheckedChanged);
             // 
             // progressBarX1
             // 
-            this.progressBarX1.Location = new System.Drawing.Point(12, 45);
+            this.progressBarX1.Location = new System.Drawing.Point(12, 128);
             this.progressBarX1.Name = "progressBarX1";
             this.progressBarX1.Size = new System.Drawing.Size(330, 20);
             this.progressBarX1.TabIndex = 2;
@@ -66,13 +119,12 @@ namespace Evolution_Tool
             // 
             // Form_options
             // 
-            this.AcceptButton = this.button_ok;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(354, 112);
+            this.ClientSize = new System.Drawing.Size(354, 160);
             this.Controls.Add(this.progressBarX1);
-            this.Controls.Add(this.button_ok);
-            this.Controls.Add(this.checkBoxX_toolbar);
+            this.Controls.Add(this.groupBox_temperatura);
+            this.Controls.Add(this.groupBox_lingua);
             this.DoubleBuffered = true;
             this.EnableGlass = false;
             this.ForeColor = System.Drawing.Color.Black;
@@ -85,7 +137,9 @@ namespace Evolution_Tool
             this.Text = "Opzioni";
             this.TopLeftCornerSize = 0;
             this.TopRightCornerSize = 0;
-            this.Load += new System.EventHandler(this.Form_options_Load);
+            this.VisibleChanged += new System.EventHandler(this.Form_options_VisibleChanged);
+            this.groupBox_lingua.ResumeLayout(false);
+            this.groupBox_temperatura.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.languageDataSet)).EndInit();
             this.ResumeLayout(false);
 
@@ -93,8 +147,13 @@ namespace Evolution_Tool
 
         #endregion
 
-        public DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX_toolbar;
-        public DevComponents.DotNetBar.ButtonX button_ok;
+        public System.Windows.Forms.GroupBox groupBox_lingua;
+        public System.Windows.Forms.RadioButton radioButton_italiano;
+        public System.Windows.Forms.RadioButton radioButton_english;
+        public System.Windows.Forms.RadioButton radioButton_francais;
+        public System.Windows.Forms.GroupBox groupBox_temperatura;
+        public System.Windows.Forms.RadioButton radioButton_C;
+        public System.Windows.Forms.RadioButton radioButton_F;
         public System.Windows.Forms.ProgressBar progressBarX1;
         public LanguageDataSet languageDataSet;
         public LanguageDataSetTableAdapters.OpzioniTableAdapter opzioniTableAdapter;

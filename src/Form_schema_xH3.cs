@@ -46,7 +46,7 @@ namespace Evolution_Tool
             Bitmap bmp = new Bitmap(width, height);
             this.SuspendLayout();
             this.ReverseControlZIndex(this.panel10);
-            this.panel10.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
+            Form_schema_xH4.Draw_to_bitmap(this.panel10, bmp, new Rectangle(0, 0, width, height));
             this.ReverseControlZIndex(this.panel10);
             this.ResumeLayout(true);
             return bmp;
@@ -75,7 +75,7 @@ namespace Evolution_Tool
 
         private void PrintPage(object o, PrintPageEventArgs e)
         {
-            System.Drawing.Image image = System.Drawing.Image.FromFile(Glob_var.temp_path + "\\schema.jpeg");
+            System.Drawing.Image image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Glob_var.temp_path, "schema.jpeg"));
             try
             {
                 Rectangle marginBounds = e.MarginBounds;
@@ -96,7 +96,7 @@ namespace Evolution_Tool
             Bitmap bmp = this.Capture_schema();
             EncoderParameters encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
-            bmp.Save(Glob_var.temp_path + "\\schema.jpeg", Form_schema_xH4.GetEncoderInfo(ImageFormat.Jpeg), encoderParams);
+            bmp.Save(System.IO.Path.Combine(Glob_var.temp_path, "schema.jpeg"), Form_schema_xH4.GetEncoderInfo(ImageFormat.Jpeg), encoderParams);
             PrintDocument printDocument = new PrintDocument();
             printDocument.PrintPage += new PrintPageEventHandler(this.PrintPage);
             printDocument.DefaultPageSettings.Landscape = true;

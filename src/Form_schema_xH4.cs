@@ -109,7 +109,7 @@ namespace Evolution_Tool
             // Reverse before capture and reverse again right after, so the visible form keeps its
             // stacking order. SuspendLayout keeps the reordering from triggering layout passes.
             this.ReverseControlZIndex(this.panel10);
-            this.panel10.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
+            Form_schema_xH4.Draw_to_bitmap(this.panel10, bmp, new Rectangle(0, 0, width, height));
             this.ReverseControlZIndex(this.panel10);
             this.ResumeLayout(true);
             ImageCodecInfo encoderInfo = Form_schema_xH4.GetEncoderInfo(ImageFormat.Jpeg);
@@ -123,6 +123,18 @@ namespace Evolution_Tool
             // Returns null when no installed encoder matches the format, because List.Find yields
             // the default value.
             return ((IEnumerable<ImageCodecInfo>)ImageCodecInfo.GetImageEncoders()).ToList<ImageCodecInfo>().Find((Predicate<ImageCodecInfo>)(codec => codec.FormatID == format.Guid));
+        }
+        /// <summary>
+        /// Paints a control into the bitmap, then each of its children at its place, in the order of
+        /// their collection: the order in which Windows' DrawToBitmap paints them (ReverseControlZIndex
+        /// puts it right). Mono's DrawToBitmap paints a control without its children.
+        /// </summary>
+        public static void Draw_to_bitmap(Control control, Bitmap bmp, Rectangle bounds)
+        {
+            control.DrawToBitmap(bmp, bounds);
+            foreach (Control child in control.Controls)
+                if (child.Visible)
+                    Draw_to_bitmap(child, bmp, new Rectangle(bounds.X + child.Left, bounds.Y + child.Top, child.Width, child.Height));
         }
         private void button_close_Click(object sender, EventArgs e)
         {
@@ -138,7 +150,7 @@ namespace Evolution_Tool
         {
             // Reads the file that Print_schema writes just before printing. Disposing it at the
             // end releases the file so the next print can overwrite it.
-            System.Drawing.Image image = System.Drawing.Image.FromFile(Glob_var.temp_path + "\\schema.jpeg");
+            System.Drawing.Image image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Glob_var.temp_path, "schema.jpeg"));
             try
             {
                 Rectangle marginBounds = e.MarginBounds;
@@ -167,7 +179,7 @@ namespace Evolution_Tool
             Bitmap bmp = new Bitmap(width, height);
             this.SuspendLayout();
             this.ReverseControlZIndex(this.panel10);
-            this.panel10.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
+            Form_schema_xH4.Draw_to_bitmap(this.panel10, bmp, new Rectangle(0, 0, width, height));
             this.ReverseControlZIndex(this.panel10);
             this.ResumeLayout(true);
             ImageCodecInfo encoderInfo = Form_schema_xH4.GetEncoderInfo(ImageFormat.Jpeg);
@@ -175,7 +187,7 @@ namespace Evolution_Tool
             encoderParams.Param[0] = new EncoderParameter(Encoder.Quality, 100L);
             // The temp file is written before the print dialog opens, so it stays there even if
             // the user cancels.
-            bmp.Save(Glob_var.temp_path + "\\schema.jpeg", encoderInfo, encoderParams);
+            bmp.Save(System.IO.Path.Combine(Glob_var.temp_path, "schema.jpeg"), encoderInfo, encoderParams);
             PrintDocument printDocument = new PrintDocument();
             printDocument.PrintPage += new PrintPageEventHandler(this.PrintPage);
             // Landscape suits the panel, which is wider than it is tall.

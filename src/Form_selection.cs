@@ -30,7 +30,7 @@ namespace Evolution_Tool
             Class1.fm_DEBUG.Load_default_simul_variables(0); // Ex serie TH
 			Class1.fm_MDI.first_time_simulator_in = false;
 
-            Class1.fm_TH_menu.Focus();
+            Class1.fm_TH_menu.Activate();
 
 			// Must be set before Set_datagrid, which reads it. The codes 0 TH, 1 AH and 2 FH match
 			// Load_default_simul_variables and avvio_app_default.
@@ -51,7 +51,7 @@ namespace Evolution_Tool
             Class1.fm_DEBUG.Load_default_simul_variables(1); // Ex serie AH
 			Class1.fm_MDI.first_time_simulator_in = false;
 			
-			Class1.fm_AHU_menu.Focus();  
+			Class1.fm_AHU_menu.Activate();  
 			
 			Glob_var.app_evolution_tool_corrente = 1;	
 
@@ -69,7 +69,7 @@ namespace Evolution_Tool
             Class1.fm_DEBUG.Load_default_simul_variables(2); // Ex serie FH
 			Class1.fm_MDI.first_time_simulator_in = false;
 			
-			Class1.fm_FH_menu.Focus(); 
+			Class1.fm_FH_menu.Activate(); 
 			
 			Glob_var.app_evolution_tool_corrente = 2;	
 

@@ -265,7 +265,7 @@ namespace Evolution_Tool
         #region TH parameters
 
         public static byte[,,] Fascia_hour_TH = new byte[7, 4, 4];
-        public static byte On_off_choice, Manual_occupancy, Lock_param, Active_daylight_save_time;
+        public static byte On_off_choice, Manual_occupancy, Lock_param, Active_daylight_save_time = Cts.DEF_ACTIVE_DAYLIGHT_SAVE_TIME;
         public static ushort Basic_heating_set, Basic_cooling_set, Basic_set_4pipe, Basic_antifrost_set;
         public static ushort Limit_set_upward, Limit_set_downward, Winter_set_change_over, Summer_set_change_over, Set_min_therm;
         public static byte Eco_set_adjust, Hol_set_adjust;
@@ -292,7 +292,7 @@ namespace Evolution_Tool
         #region AHU parameters
 
         public static byte[,,] Fascia_hour_AHU = new byte[7, 4, 4];
-        public static byte On_off_choice_AHU, Manual_occupancy_AHU, Lock_param_AHU, Active_daylight_save_time_AHU;
+        public static byte On_off_choice_AHU, Manual_occupancy_AHU, Lock_param_AHU, Active_daylight_save_time_AHU = Cts_AHU.DEF_ACTIVE_DAYLIGHT_SAVE_TIME;
         public static ushort Limit_set_upward_heat_AHU, Limit_set_downward_heat_AHU, Limit_set_upward_cool_AHU, Limit_set_downward_cool_AHU;
         public static ushort Set_lim_max_mand_AHU, Set_lim_min_mand_AHU;
         public static Int16 Text_min_comp_AHU, Text_2_comp_AHU, Text_3_comp_AHU, Text_max_comp_AHU;
@@ -320,7 +320,7 @@ namespace Evolution_Tool
         #region FH parameters
 
         public static byte[,,,] Fascia_hour_FH = new byte[4, 7, 4, 4];
-        public static byte On_off_choice_FH, Lock_param_FH, Active_daylight_save_time_FH;
+        public static byte On_off_choice_FH, Lock_param_FH, Active_daylight_save_time_FH = Cts_FH.DEF_ACTIVE_DAYLIGHT_SAVE_TIME;
         public static ushort Basic_heating_set1_FH, Basic_heating_set2_FH, Basic_heating_set3_FH, Basic_heating_set4_FH;
         public static ushort Basic_cooling_set1_FH, Basic_cooling_set2_FH, Basic_cooling_set3_FH, Basic_cooling_set4_FH;
         public static UInt16 Limit_set_upward_heat_FH, Limit_set_downward_heat_FH, Limit_set_upward_cool_FH, Limit_set_downward_cool_FH;

@@ -975,9 +975,9 @@ namespace Evolution_Tool
             // The trackbar value from 0 to 100 is sent as it is, with no scaling.
             Modbus.usRegHoldingBuf[155 + 9000] = (Int16)Class1.fm_AHU_ingressi_uscite.trackBar_AIx.Value;
 
-            Modbus.usRegHoldingBuf[267 + 9000] = Glob_var.On_off_choice;
-            Modbus.usRegHoldingBuf[264 + 9000] = Glob_var.Manual_occupancy;
-            Modbus.usRegHoldingBuf[275 + 9000] = Glob_var.Lock_param;
+            Modbus.usRegHoldingBuf[267 + 9000] = Glob_var.On_off_choice_AHU;
+            Modbus.usRegHoldingBuf[264 + 9000] = Glob_var.Manual_occupancy_AHU;
+            Modbus.usRegHoldingBuf[275 + 9000] = Glob_var.Lock_param_AHU;
 
         }
     }

@@ -808,10 +808,10 @@ namespace Evolution_Tool
                 if (Glob_var.unit_CF_of_tool == 0) var_temp *= 10;
                 Modbus.usRegHoldingBuf[pos_modbus_Textbox_comp_FH[i] + 7000] = (short)var_temp;
             }
-            // Registers 7579 and 7587 mirror 579 and 587. The values come from On_off_choice and
-            // Lock_param, not from the _FH fields read in Put_variables_on_tool_FH.
-            Modbus.usRegHoldingBuf[7579] = Glob_var.On_off_choice;
-            Modbus.usRegHoldingBuf[7587] = Glob_var.Lock_param;
+            // Registers 7579 and 7587 mirror 579 and 587, from the _FH fields read in
+            // Put_variables_on_tool_FH.
+            Modbus.usRegHoldingBuf[7579] = Glob_var.On_off_choice_FH;
+            Modbus.usRegHoldingBuf[7587] = Glob_var.Lock_param_FH;
             #endregion
         }
     }

@@ -255,7 +255,8 @@ namespace Evolution_Tool
                     if (b == 11 || b == 13)
                     {
                         // The value is read as a signed byte, so register 0x00F6 shows as -1.0
-                        // when divided by 10. Index 13 is always divided by 10, whatever the unit.
+                        // when divided by 10. Indexes 11 and 13 are always divided by 10, whatever
+                        // the unit (the write side and the file keep them in tenths).
                         sbread = (sbyte)Modbus.usRegHoldingBuf[pos_modbus_Ctrl_form_Set_TH[b]];
                         ushort k = b;
                         if (b == 11)
@@ -263,7 +264,7 @@ namespace Evolution_Tool
                             if (Glob_var.Unit_CF == 0)
                                 Class1.fm_TH_set.Invoke(new MethodInvoker(delegate () { Fc_TH.Ctrl_form_Set_TH[k].Value = (decimal)sbread / 10; }));
                             else
-                                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate () { Fc_TH.Ctrl_form_Set_TH[k].Value = (decimal)sbread; }));
+                                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate () { Fc_TH.Ctrl_form_Set_TH[k].Value = (decimal)sbread / 10; }));
                         }
                         else
                             Class1.fm_TH_set.Invoke(new MethodInvoker(delegate () { Fc_TH.Ctrl_form_Set_TH[k].Value = (decimal)sbread / 10; }));
@@ -480,9 +481,9 @@ namespace Evolution_Tool
                     else
                     {
                         // Write side, Fahrenheit: only the indexes that the read side always
-                        // divides by 10 are scaled. Indexes 0-4 and 7-10 are divided only in
-                        // Celsius, so here they go out unscaled.
-                        if (i == 5 || i == 6 || (i >= 11 && i <= 18) || (i >= 20 && i <= 23) || (i == 27 || i == 28 || i == 45))
+                        // divides by 10 are scaled. Indexes 0-10 are divided only in Celsius, so
+                        // here they go out unscaled.
+                        if ((i >= 11 && i <= 18) || (i >= 20 && i <= 23) || (i == 27 || i == 28 || i == 45))
                             write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value * 10);
                         else
                             write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value);

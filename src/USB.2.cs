@@ -198,6 +198,8 @@ namespace Evolution_Tool
                                 Class1.fm_MDI.Text_toolStripStatusLabel_low_corner("Mess_USB_connected");
 
                                 Class1.fm_MDI.Text_to_toolStripTextBox_indic_usb("USB connected");
+                                Class1.fm_MDI.disconnettiUSBToolStripMenuItem.Enabled = true;
+                                Class1.fm_MDI.toolStripButton_USB_disconn.Enabled = true;
 
                                 Class1.fm_MDI.Invoke((MethodInvoker)delegate
                                 {

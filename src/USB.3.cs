@@ -84,6 +84,8 @@ namespace Evolution_Tool
 
 
             }// while (cont_line < 130) && ((Line_eeprom[cont_line] = Read_file_hex.ReadLine()) != null))
+            // A file that ends before its end-of-file record is refused as well.
+            if (cont_line < 130) test_risult_file_hex = 0;
 
 
 

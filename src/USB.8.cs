@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -17,7 +18,10 @@ namespace Evolution_Tool
 
         #region "Declarations"
         public static string[] Line_eeprom = new string[5466];
-        public static string eeprom_file_path = @"C:\EvolutionTool\";
+        // The folder of the programmer scripts and images: C:\EvolutionTool\ on Windows, elsewhere a
+        // folder under the user's local application data.
+        public static string eeprom_file_path = Path.DirectorySeparatorChar == '\\' ? @"C:\EvolutionTool\" :
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "EvolutionTool")).FullName + "/";
         static byte indic_error_usb;
         #endregion
 

@@ -188,6 +188,8 @@ namespace Evolution_Tool
                 Process p = new Process();
 
                 p.StartInfo.FileName = eeprom_file_path + "eeprom.bat";
+                // Elsewhere than on Windows the script runs through /bin/sh.
+                if (Path.DirectorySeparatorChar == '/') { p.StartInfo.Arguments = "\"" + p.StartInfo.FileName + "\""; p.StartInfo.FileName = "/bin/sh"; }
                 p.StartInfo.RedirectStandardOutput = true;
                 p.StartInfo.RedirectStandardInput = true;
                 p.StartInfo.RedirectStandardError = true;
@@ -327,6 +329,7 @@ namespace Evolution_Tool
                 Process p2 = new Process();
 
                 p2.StartInfo.FileName = eeprom_file_path + "eeprom1.bat";
+                if (Path.DirectorySeparatorChar == '/') { p2.StartInfo.Arguments = "\"" + p2.StartInfo.FileName + "\""; p2.StartInfo.FileName = "/bin/sh"; }
                 p2.StartInfo.RedirectStandardOutput = true;
                 p2.StartInfo.RedirectStandardInput = true;
                 p2.StartInfo.RedirectStandardError = true;

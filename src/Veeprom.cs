@@ -38,12 +38,15 @@ namespace Evolution_Tool
         /// <summary>
         /// The 130-line images (extended address record, 128 data lines of 16 bytes, end record)
         /// that the save fills with the parameters of each unit family; unwritten bytes stay FF.
+        /// The TH file read also takes on/off, occupancy and lock (pos_hex_Other_TH rows 0, 3, 4),
+        /// which the TH save leaves: the TH image holds them as 0. An AHU image is told by data of
+        /// its own at line 65 (Test_signature_AHU), which the AHU save leaves: it holds a 0 there.
         /// </summary>
-        public static string[] Line_eeprom_TH = Blank_image();
-        public static string[] Line_eeprom_AHU = Blank_image();
+        public static string[] Line_eeprom_TH = Blank_image(0x0F, 0x0F, 0x19, 0x0B, 0x1E, 0x13);
+        public static string[] Line_eeprom_AHU = Blank_image(65, 9);
         public static string[] Line_eeprom_FH = Blank_image();
 
-        static string[] Blank_image()
+        static string[] Blank_image(params byte[] zero_line_col)
         {
             string[] lines = new string[130];
             lines[0] = ":020000040000FA";
@@ -53,6 +56,8 @@ namespace Evolution_Tool
                 lines[i] = line.Substring(0, 41) + Calc_checksum_line(line).ToString("X2");
             }
             lines[129] = ":00000001FF";
+            for (int i = 0; i < zero_line_col.Length; i += 2)
+                Write_var_byte(0, zero_line_col[i], zero_line_col[i + 1], ref lines);
             return lines;
         }
         /// <summary>

@@ -1,6 +1,7 @@
 // Stand-in for the DGVPrinter library (DGVPrinterHelper.DGVPrinter; not served by any registry):
 // prints the visible columns and rows of a DataGridView through System.Drawing.Printing, with
-// title, subtitle, header row, paging, footer and page numbers, after the user picks a printer.
+// title, subtitle, header row, cell colours, paging, footer and page numbers, after the user picks
+// a printer.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -47,7 +48,19 @@ namespace DGVPrinterHelper
                 doc.PrintPage += (s, e) =>
                 {
                     page++;
-                    nextRow = PrintPage(e, dgv, columns, rows, nextRow, page);
+                    // Under Mono the text drawn on a printer's graphics lands off its place (or is
+                    // lost): each page is drawn on a bitmap (two pixels a hundredth of an inch, the
+                    // printer's unit) and the bitmap is printed.
+                    using (var bmp = new Bitmap(e.PageBounds.Width * 2, e.PageBounds.Height * 2))
+                    {
+                        using (Graphics g = Graphics.FromImage(bmp))
+                        {
+                            g.Clear(Color.White);
+                            g.ScaleTransform(2, 2);
+                            nextRow = PrintPage(g, e.MarginBounds, dgv, columns, rows, nextRow, page);
+                        }
+                        e.Graphics.DrawImage(bmp, e.PageBounds);
+                    }
                     e.HasMorePages = nextRow < rows.Count;
                 };
                 doc.Print();
@@ -55,11 +68,9 @@ namespace DGVPrinterHelper
         }
 
         /// <summary>Draws one page from row <paramref name="first"/>; returns the first row left for the next page.</summary>
-        int PrintPage(PrintPageEventArgs e, DataGridView dgv, List<DataGridViewColumn> columns,
+        int PrintPage(Graphics g, RectangleF area, DataGridView dgv, List<DataGridViewColumn> columns,
             List<DataGridViewRow> rows, int first, int page)
         {
-            Graphics g = e.Graphics;
-            RectangleF area = e.MarginBounds;
             Font cellFont = dgv.DefaultCellStyle.Font ?? dgv.Font;
             using (var titleFont = new Font(dgv.Font.FontFamily, 14, FontStyle.Bold))
             using (var subFont = new Font(dgv.Font.FontFamily, 10))
@@ -85,14 +96,15 @@ namespace DGVPrinterHelper
                 float footerHeight = !string.IsNullOrEmpty(Footer) || pageNumberBelow ? cellFont.GetHeight(g) + FooterSpacing : 0;
 
                 string[] headers = columns.Select(c => c.HeaderText ?? "").ToArray();
-                y += DrawRow(g, headers, widths, area.Left, y, headerFont, headerFormat, Brushes.Gainsboro);
+                y += DrawRow(g, headers, widths, area.Left, y, headerFont, headerFormat, headers.Select(h => Color.Gainsboro).ToArray());
 
                 int next = first;
                 while (next < rows.Count)
                 {
                     string[] texts = columns.Select(c => rows[next].Cells[c.Index].FormattedValue?.ToString() ?? "").ToArray();
                     if (y + RowHeight(g, texts, widths, cellFont) > area.Bottom - footerHeight && next > first) break;
-                    y += DrawRow(g, texts, widths, area.Left, y, cellFont, cellFormat, null);
+                    Color[] backs = columns.Select(c => rows[next].Cells[c.Index].Style.BackColor).ToArray();
+                    y += DrawRow(g, texts, widths, area.Left, y, cellFont, cellFormat, backs);
                     next++;
                 }
 
@@ -127,12 +139,13 @@ namespace DGVPrinterHelper
         }
 
         static float DrawRow(Graphics g, string[] texts, float[] widths, float x, float y, Font font,
-            StringFormat format, Brush background)
+            StringFormat format, Color[] backgrounds)
         {
             float h = RowHeight(g, texts, widths, font);
             for (int i = 0; i < texts.Length; i++)
             {
-                if (background != null) g.FillRectangle(background, x, y, widths[i], h);
+                if (!backgrounds[i].IsEmpty)
+                    using (var back = new SolidBrush(backgrounds[i])) g.FillRectangle(back, x, y, widths[i], h);
                 g.DrawRectangle(Pens.Black, x, y, widths[i], h);
                 g.DrawString(texts[i], font, Brushes.Black, new RectangleF(x + Pad, y + Pad, widths[i] - 2 * Pad, h - 2 * Pad), format);
                 x += widths[i];

@@ -131,11 +131,20 @@ namespace DevComponents.DotNetBar
         }
     }
 
-    /// <summary>A Label whose vertical text placement follows TextLineAlignment.</summary>
+    /// <summary>
+    /// A Label whose vertical text placement follows TextLineAlignment. The original draws its
+    /// text markup (&lt;b&gt;, &lt;font&gt; ...); this label shows the text without the tags.
+    /// </summary>
     public class LabelX : Label
     {
         StringAlignment lineAlignment = StringAlignment.Center;
         public LabelX() { TextAlign = ContentAlignment.MiddleLeft; }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = value == null ? null : System.Text.RegularExpressions.Regex.Replace(value, "<[^<>]*>", ""); }
+        }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
 
         public StringAlignment TextLineAlignment

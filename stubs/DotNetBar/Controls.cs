@@ -327,5 +327,40 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>A DataGridView; the program uses only DataGridView members.</summary>
     public class DataGridViewX : DataGridView
     {
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// The first row shown. Mono's DataGridView keeps this number apart from its scrolling:
+        /// reading it does not follow the scroll bar and setting it does not scroll. Here, under
+        /// Mono, it is read from and applied to the vertical scroll offset (in pixels), as a mouse
+        /// wheel does; setting the row already shown does nothing, as on Windows.
+        /// </summary>
+        public new int FirstDisplayedScrollingRowIndex
+        {
+            get
+            {
+                if (!mono) return base.FirstDisplayedScrollingRowIndex;
+                int y = 0;
+                foreach (DataGridViewRow row in Rows)
+                {
+                    if (!row.Visible) continue;
+                    if (y + row.Height > VerticalScrollingOffset) return row.Index;
+                    y += row.Height;
+                }
+                return -1;
+            }
+            set
+            {
+                if (!mono) { base.FirstDisplayedScrollingRowIndex = value; return; }
+                if (value < 0 || value >= Rows.Count || value == FirstDisplayedScrollingRowIndex) return;
+                int y = 0;
+                for (int i = 0; i < value; i++)
+                    if (Rows[i].Visible) y += Rows[i].Height;
+                // A wheel turn moves the bar back by one step from where it is put, then scrolls there.
+                int step = SystemInformation.MouseWheelScrollLines * VerticalScrollBar.SmallChange;
+                VerticalScrollBar.Value = Math.Min(y + step, VerticalScrollBar.Maximum);
+                base.OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 0, 0, 1));
+            }
+        }
     }
 }
