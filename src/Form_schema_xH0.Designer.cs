@@ -2,7 +2,6 @@ namespace Evolution_Tool
 {
     partial class Form_schema_xH0
     {
-        public System.Windows.Forms.Panel panel10;
         public System.Windows.Forms.Panel panel24;
         public System.Windows.Forms.Label label1;
         public System.Windows.Forms.Button button_close;
