@@ -11,11 +11,9 @@ namespace Evolution_Tool
     /// when its start comes before its end, the same rule as the band boxes of
     /// Form_FH_fasce_orarie. The chart takes the place of Form_FH_fasce_orarie in its tab panel.
     /// </summary>
-    public partial class Form_FH_grafico_fasce : Form
+    public partial class Form_FH_grafico_fasce : Form_grafico_fasce
     {
-        // Texts drawn in the chart; the language table replaces them when it holds the keys.
-        private string[] day_names = { "Domenica", "Lunedì", "Martedì", "Mercoledì", "Giovedì", "Venerdì", "Sabato" };
-        private static readonly string[] day_keys = { "label_dom", "label_lun", "label_mar", "label_mer", "label_gio", "label_ven", "label_sab" };
+        // Zone title drawn in the chart; the language table replaces it when it holds the key.
         private string zone_name = "Zona";
 
         public Form_FH_grafico_fasce()
@@ -26,11 +24,9 @@ namespace Evolution_Tool
         private void Form_FH_grafico_fasce_Load(object sender, EventArgs e)
         {
             this.fH_grafico_fasceTableAdapter.Fill(this.languageDataSet.FH_grafico_fasce);
+            Load_day_names(this.languageDataSet.FH_grafico_fasce);
             foreach (DataRow row in this.languageDataSet.FH_grafico_fasce.Rows)
             {
-                int day = Array.IndexOf(day_keys, row[0].ToString());
-                if (day >= 0)
-                    day_names[day] = row[Evolution_Tool.Properties.Settings.Default.lingua].ToString();
                 if (row[0].ToString() == "label_zona")
                     zone_name = row[Evolution_Tool.Properties.Settings.Default.lingua].ToString();
             }
@@ -103,10 +99,7 @@ namespace Evolution_Tool
                     }
                 }
             }
-            Image old = this.pictureBox_fasce_orarie.Image;
-            this.pictureBox_fasce_orarie.Image = bmp;
-            if (old != null)
-                old.Dispose();
+            Show_chart(this.pictureBox_fasce_orarie, bmp);
         }
     }
 }
