@@ -56,26 +56,7 @@ namespace Evolution_Tool.Tests
             return Modbus.usRegHoldingBuf[W + register];
         }
 
-        /// <summary>Runs a unit command with a connection marked as found on a port no unit answers.</summary>
-        private static void With_connection(Action step)
-        {
-            byte found = Modbus.find_serial, kind = Modbus.MODBUS_tipo_scambio;
-            string port = Modbus.Port_com;
-            int baud = Modbus.Baudrate_com;
-            Modbus.find_serial = 1;
-            Modbus.Port_com = "/dev/ttyS_no_AHU_unit";
-            Modbus.Baudrate_com = 19200;
-            try { step(); }
-            finally
-            {
-                Class1.fm_MDI.StopPoll();
-                Class1.fm_MDI.Panel_wait(false);
-                Modbus.find_serial = found;
-                Modbus.MODBUS_tipo_scambio = kind;
-                Modbus.Port_com = port;
-                Modbus.Baudrate_com = baud;
-            }
-        }
+        private static void With_connection(Action step) => ProgramFixture.With_connection_to_no_unit("/dev/ttyS_no_AHU_unit", step);
 
         private static void Scroll(TrackBar bar, int value)
         {

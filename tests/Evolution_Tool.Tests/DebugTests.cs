@@ -22,7 +22,7 @@ namespace Evolution_Tool.Tests
         private sealed class Family
         {
             public string Name;
-            public Func<Button> Select;
+            public int Index;                           // its button on the device selection screen: 0 TH, 1 AHU, 2 FH
             public int Base, Sim, Live;                 // parameter 0, the simulation block (its unlock word), the live block
             public int Humidity;                        // offset of the simulated humidity in the simulation block
             public int DI1, AI1, AI2;                   // parameter indexes of the input functions
@@ -36,15 +36,15 @@ namespace Evolution_Tool.Tests
             switch (name)
             {
                 case "th":
-                    return new Family { Name = "TH", Select = () => Class1.fm_selection.button_TH, Base = 1999, Sim = 2197, Live = 2999, Humidity = 7,
+                    return new Family { Name = "TH", Index = 0, Base = 1999, Sim = 2197, Live = 2999, Humidity = 7,
                                         DI1 = 119, AI1 = 123, AI2 = 125, DI1_used = 1, AI1_contact = 4, AI2_sensor = 0,
                                         Setpoint = () => Fc_TH.Ctrl_form_Set_TH[0], SetpointIndex = 138 };
                 case "ahu":
-                    return new Family { Name = "AHU", Select = () => Class1.fm_selection.button_AH, Base = 8999, Sim = 9275, Live = 9999, Humidity = 8,
+                    return new Family { Name = "AHU", Index = 1, Base = 8999, Sim = 9275, Live = 9999, Humidity = 8,
                                         DI1 = 131, AI1 = 135, AI2 = 137, DI1_used = 1, AI1_contact = 8, AI2_sensor = 1,
                                         Setpoint = () => Fc_AHU.Ctrl_form_Set_AHU[3], SetpointIndex = 159 };
                 default:
-                    return new Family { Name = "FH", Select = () => Class1.fm_selection.button_FH, Base = 6999, Sim = 7587, Live = 7999, Humidity = 8,
+                    return new Family { Name = "FH", Index = 2, Base = 6999, Sim = 7587, Live = 7999, Humidity = 8,
                                         DI1 = 456, AI1 = 460, AI2 = 462, DI1_used = 1, AI1_contact = 9, AI2_sensor = 0,
                                         Setpoint = () => Fc_FH.Ctrl_form_Set_FH[18], SetpointIndex = 480 };
             }
@@ -252,7 +252,7 @@ namespace Evolution_Tool.Tests
         [Fact]
         public void Without_a_serial_port_the_simulator_says_so_and_asks_nothing()
         {
-            Choose(Of("th"));
+            app.Choose(Of("th").Index);
             int before = app.Messages.Count;
             app.Ui(() =>
             {
@@ -303,7 +303,7 @@ namespace Evolution_Tool.Tests
         public void Each_input_shows_its_function_its_contact_states_in_NO_or_NC_order_and_a_value_or_a_state_to_simulate(string name)
         {
             Inputs c = InputsOf(name);
-            Choose(Of(name));
+            app.Choose(Of(name).Index);
             app.Ui(() =>
             {
                 Form_Debug d = Class1.fm_DEBUG;
@@ -334,7 +334,7 @@ namespace Evolution_Tool.Tests
         [Fact]
         public void Simulated_temperatures_follow_the_units_degrees_and_the_master_ones_the_tools()
         {
-            Choose(Of("th"));
+            app.Choose(Of("th").Index);
             app.Ui(() =>
             {
                 Form_Debug d = Class1.fm_DEBUG;
@@ -359,7 +359,7 @@ namespace Evolution_Tool.Tests
             });
 
             // the FH master temperatures go in tenths of °C, or in whole °F when the tool shows °F
-            Choose(Of("fh"));
+            app.Choose(Of("fh").Index);
             app.Ui(() =>
             {
                 Form_Debug d = Class1.fm_DEBUG;
@@ -383,37 +383,13 @@ namespace Evolution_Tool.Tests
 
         // ---------------------------------------------------------------- steps
 
-        private void Choose(Family f)
-        {
-            app.Ui(() =>
-            {
-                Button button = f.Select();
-                typeof(Form_Selection).GetMethod(button.Name + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Class1.fm_selection, new object[] { button, EventArgs.Empty });
-            });
-        }
-
         /// <summary>Family chosen, menu Modbus, connection settings: the unit's port, then Connect.</summary>
         private void Connect(Family f, ModbusUnit unit)
         {
-            Choose(f);
-            app.Ui(() =>
-            {
-                Class1.fm_MDI.cToolStripMenuItem.PerformClick();      // the tool in °C
-                Class1.fm_MDI.connessioneToolStripMenuItem.PerformClick();
-            });
-            // the screen's port scan (its timer) has run and listed the unit
-            ProgramFixture.Until(() => app.Ui(() => !Class1.fm_MODBUS.timer1.Enabled && Class1.fm_MODBUS.lstPorts.Items.Contains(unit.Port)));
-            app.Ui(() =>
-            {
-                Form_conn_MODBUS screen = Class1.fm_MODBUS;
-                screen.lstPorts.SelectedItem = unit.Port;
-                screen.lstBaudrate.SelectedIndex = 4;
-                screen.comboBox_Parity.SelectedIndex = 2;
-                screen.lstAdr.SelectedIndex = 1;
-                screen.numericUpDown_SampleRate.Value = screen.numericUpDown_SampleRate.MinValue;
-                screen.button_connect.PerformClick();
-            });
+            app.Choose(f.Index);
+            app.Ui(() => Class1.fm_MDI.cToolStripMenuItem.PerformClick());      // the tool in °C
+            app.Modbus_settings(unit.Port);
+            app.Ui(() => Class1.fm_MODBUS.button_connect.PerformClick());
             ProgramFixture.Until(() => app.Ui(() => Class1.fm_MDI.toolStripTextBox_indic.Text == "Modbus connected" && Modbus.MODBUS_tipo_scambio == 4), 60);
         }
 

@@ -25,10 +25,9 @@ namespace Evolution_Tool.Tests
         /// <summary>FH chosen on the selection screen, then the menu's default parameters (FH4, Celsius).</summary>
         private void ChooseFH()
         {
+            app.Choose(2);
             app.Ui(() =>
             {
-                typeof(Form_Selection).GetMethod("button_FH_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Class1.fm_selection, new object[] { Class1.fm_selection.button_FH, EventArgs.Empty });
                 typeof(Form1).GetMethod("caricaParametriDiDefaultToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(Class1.fm_MDI, new object[] { Class1.fm_MDI, EventArgs.Empty });
             });
@@ -62,29 +61,7 @@ namespace Evolution_Tool.Tests
             typeof(BaseItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tab, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Runs a unit command with no poll running and a connection marked as found on a port no unit answers.</summary>
-        private void WithUnitCommand(Action step)
-        {
-            app.Ui(() =>
-            {
-                byte found = Modbus.find_serial, kind = Modbus.MODBUS_tipo_scambio;
-                string port = Modbus.Port_com;
-                int baud = Modbus.Baudrate_com;
-                Class1.fm_MDI.StopPoll();
-                Modbus.find_serial = 1;
-                Modbus.Port_com = "/dev/ttyS_no_FH_unit";
-                Modbus.Baudrate_com = 19200;
-                try { step(); }
-                finally
-                {
-                    Class1.fm_MDI.StopPoll();
-                    Modbus.find_serial = found;
-                    Modbus.MODBUS_tipo_scambio = kind;
-                    Modbus.Port_com = port;
-                    Modbus.Baudrate_com = baud;
-                }
-            });
-        }
+        private void WithUnitCommand(Action step) => app.Ui(() => ProgramFixture.With_connection_to_no_unit("/dev/ttyS_no_FH_unit", step));
 
         [Fact]
         public void Job1_hardware_regulator_configuration_and_inputs_are_saved_and_written()

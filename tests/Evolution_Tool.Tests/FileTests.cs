@@ -49,12 +49,8 @@ namespace Evolution_Tool.Tests
         /// <summary>Chooses the family as the selection screen's buttons do, then loads its default parameters.</summary>
         private void Choose(int family)
         {
-            string handler = new[] { "button_TH_Click", "button_AH_Click", "button_FH_Click" }[family];
-            app.Ui(() =>
-            {
-                typeof(Form_Selection).GetMethod(handler, Any).Invoke(Class1.fm_selection, new object[] { null, EventArgs.Empty });
-                Class1.fm_MDI.caricaParametriDiDefaultToolStripMenuItem.PerformClick();
-            });
+            app.Choose(family);
+            app.Ui(() => Class1.fm_MDI.caricaParametriDiDefaultToolStripMenuItem.PerformClick());
         }
 
         /// <summary>A temperature setpoint on each family's screens (stored x10 in °C, whole in °F).</summary>

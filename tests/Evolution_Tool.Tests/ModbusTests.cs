@@ -23,7 +23,7 @@ namespace Evolution_Tool.Tests
         private sealed class Family
         {
             public string Name;
-            public Func<Button> Select;             // its button on the device selection screen
+            public int Index;                       // its button on the device selection screen: 0 TH, 1 AHU, 2 FH
             public int Base;                        // wire register of parameter index 0
             public Func<NumericUpDown> Setpoint;    // a screen value in tenths (Celsius)
             public int SetpointIndex;               // its parameter index
@@ -41,7 +41,7 @@ namespace Evolution_Tool.Tests
                 case "th":
                     return new Family
                     {
-                        Name = "TH", Select = () => Class1.fm_selection.button_TH, Base = 1999,
+                        Name = "TH", Index = 0, Base = 1999,
                         Setpoint = () => Fc_TH.Ctrl_form_Set_TH[0], SetpointIndex = 138,
                         Hardware = () => Class1.fm_TH_menu.comboBox_hardware, Code = () => Class1.fm_TH_menu.label_type_hard_unit,
                         Buttons = () => Fc_TH.Button_action_modbus,
@@ -51,7 +51,7 @@ namespace Evolution_Tool.Tests
                 case "ahu":
                     return new Family
                     {
-                        Name = "AHU", Select = () => Class1.fm_selection.button_AH, Base = 8999,
+                        Name = "AHU", Index = 1, Base = 8999,
                         Setpoint = () => Fc_AHU.Ctrl_form_Set_AHU[3], SetpointIndex = 159,
                         Hardware = () => Class1.fm_AHU_tipo_regolazione.comboBox_hardware, Code = () => Class1.fm_AHU_menu.label_type_hard_unit,
                         Buttons = () => Fc_AHU.Button_action_modbus_AHU,
@@ -61,7 +61,7 @@ namespace Evolution_Tool.Tests
                 default:
                     return new Family
                     {
-                        Name = "FH", Select = () => Class1.fm_selection.button_FH, Base = 6999,
+                        Name = "FH", Index = 2, Base = 6999,
                         Setpoint = () => Fc_FH.Ctrl_form_Set_FH[18], SetpointIndex = 480,
                         Hardware = () => Class1.fm_FH_menu.comboTree1, Code = () => Class1.fm_FH_menu.label_type_hard_unit,
                         Buttons = () => Fc_FH.Button_action_modbus_FH,
@@ -81,7 +81,7 @@ namespace Evolution_Tool.Tests
                 Family f = Of(name);
                 Choose(f);
                 app.Ui(() => Class1.fm_MODBUS.Hide());               // as a connection leaves it
-                OpenSettings(unit);
+                app.Modbus_settings(unit.Port);
                 app.Ui(() =>
                 {
                     Form_conn_MODBUS screen = Class1.fm_MODBUS;
@@ -155,7 +155,7 @@ namespace Evolution_Tool.Tests
             try
             {
                 Choose(f);
-                OpenSettings(unit);
+                app.Modbus_settings(unit.Port);
                 int before = app.Messages.Count;
                 app.Ui(() => Class1.fm_MODBUS.button_connect.PerformClick());
                 string text = app.Ui(() => Text("mess_communication_impossible"));
@@ -369,40 +369,17 @@ namespace Evolution_Tool.Tests
 
         // ---------------------------------------------------------------- steps
 
-        /// <summary>Menu Modbus, connection settings: waits for the port scan to list the unit's port
-        /// and sets the fields the stand-in is reached with.</summary>
-        private void OpenSettings(ModbusUnit unit)
-        {
-            app.Ui(() => Class1.fm_MDI.connessioneToolStripMenuItem.PerformClick());
-            ProgramFixture.Until(() => app.Ui(() => Class1.fm_MODBUS.lstPorts.Items.Contains(unit.Port)));
-            app.Ui(() =>
-            {
-                Form_conn_MODBUS screen = Class1.fm_MODBUS;
-                screen.lstPorts.SelectedItem = unit.Port;
-                screen.lstBaudrate.SelectedIndex = 4;
-                screen.comboBox_Parity.SelectedIndex = 2;
-                screen.lstAdr.SelectedIndex = 1;
-                screen.numericUpDown_SampleRate.Value = screen.numericUpDown_SampleRate.MinValue;
-            });
-        }
-
-        /// <summary>The family's button on the device selection screen (its click handler: the
-        /// buttons stay disabled while the USB programmer is not installed).</summary>
+        /// <summary>The family's button on the device selection screen.</summary>
         private void Choose(Family f)
         {
-            app.Ui(() =>
-            {
-                Button button = f.Select();
-                typeof(Form_Selection).GetMethod(button.Name + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Class1.fm_selection, new object[] { button, EventArgs.Empty });
-                Assert.Equal(f.Name, new[] { "TH", "AHU", "FH" }[Glob_var.app_evolution_tool_corrente]);
-            });
+            app.Choose(f.Index);
+            app.Ui(() => Assert.Equal(f.Name, new[] { "TH", "AHU", "FH" }[Glob_var.app_evolution_tool_corrente]));
         }
 
         private void Connect(Family f, ModbusUnit unit, Func<ButtonX> button)
         {
             Choose(f);
-            OpenSettings(unit);
+            app.Modbus_settings(unit.Port);
             app.Ui(() => button().PerformClick());
             ProgramFixture.Until(() => app.Ui(() => Class1.fm_MDI.toolStripTextBox_indic.Text == "Modbus connected" && Modbus.MODBUS_tipo_scambio == 4), 60);
         }

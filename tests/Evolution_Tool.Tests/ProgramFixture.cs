@@ -40,6 +40,55 @@ namespace Evolution_Tool.Tests
 
         public T Ui<T>(Func<T> step) { return (T)Class1.fm_MDI.Invoke(step); }
 
+        /// <summary>Chooses the family (0 TH, 1 AHU, 2 FH) as the selection screen's buttons do, through
+        /// their click handlers: the buttons stay disabled while the USB programmer is not installed.</summary>
+        public void Choose(int family)
+        {
+            string handler = new[] { "button_TH_Click", "button_AH_Click", "button_FH_Click" }[family];
+            Ui(() => typeof(Form_Selection).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Class1.fm_selection, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>Menu Modbus, connection settings: waits for the screen's port scan (its timer) to
+        /// list the port, then sets the fields the stand-in unit is reached with.</summary>
+        public void Modbus_settings(string port)
+        {
+            Ui(() => Class1.fm_MDI.connessioneToolStripMenuItem.PerformClick());
+            Until(() => Ui(() => !Class1.fm_MODBUS.timer1.Enabled && Class1.fm_MODBUS.lstPorts.Items.Contains(port)));
+            Ui(() =>
+            {
+                Form_conn_MODBUS screen = Class1.fm_MODBUS;
+                screen.lstPorts.SelectedItem = port;
+                screen.lstBaudrate.SelectedIndex = 4;
+                screen.comboBox_Parity.SelectedIndex = 2;
+                screen.lstAdr.SelectedIndex = 1;
+                screen.numericUpDown_SampleRate.Value = screen.numericUpDown_SampleRate.MinValue;
+            });
+        }
+
+        /// <summary>Runs a unit command (on the UI thread) with no poll running and a connection marked
+        /// as found on a port no unit answers.</summary>
+        public static void With_connection_to_no_unit(string port, Action step)
+        {
+            byte found = Modbus.find_serial, kind = Modbus.MODBUS_tipo_scambio;
+            string port_before = Modbus.Port_com;
+            int baud = Modbus.Baudrate_com;
+            Class1.fm_MDI.StopPoll();
+            Modbus.find_serial = 1;
+            Modbus.Port_com = port;
+            Modbus.Baudrate_com = 19200;
+            try { step(); }
+            finally
+            {
+                Class1.fm_MDI.StopPoll();
+                Class1.fm_MDI.Panel_wait(false);
+                Modbus.find_serial = found;
+                Modbus.MODBUS_tipo_scambio = kind;
+                Modbus.Port_com = port_before;
+                Modbus.Baudrate_com = baud;
+            }
+        }
+
         /// <summary>Waits (pumping nothing itself) until the condition holds on the test thread.</summary>
         public static void Until(Func<bool> condition, int seconds = 20)
         {

@@ -52,14 +52,6 @@ namespace Evolution_Tool.Tests
 
         // ---- steps as a user takes them ----
 
-        /// <summary>Chooses the family as the selection screen's buttons do (0 TH, 1 AHU, 2 FH).</summary>
-        private void Choose(int family)
-        {
-            string handler = new[] { "button_TH_Click", "button_AH_Click", "button_FH_Click" }[family];
-            app.Ui(() => typeof(Form_Selection).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Class1.fm_selection, new object[] { null, EventArgs.Empty }));
-        }
-
         /// <summary>Clicks a USB menu item and waits until the exchange it starts has ended (the wait panel is gone).</summary>
         private void Click(Func<ToolStripMenuItem> item, string message = null)
         {
@@ -102,7 +94,7 @@ namespace Evolution_Tool.Tests
         /// </summary>
         private string[] Unit(int family, int hardware = -1)
         {
-            Choose(family);
+            app.Choose(family);
             return app.Ui(() =>
             {
                 string[] keep = USB.Line_eeprom;
@@ -134,7 +126,7 @@ namespace Evolution_Tool.Tests
 
         private byte Identify(string[] lines, int editor, byte what = 1)
         {
-            Choose(editor);
+            app.Choose(editor);
             string file = Path.Combine(dir, "eeprom.hex");
             File.WriteAllLines(file, lines);
             return app.Ui(() => USB.Read_parameters_from_file_hex(file, what));
@@ -157,7 +149,7 @@ namespace Evolution_Tool.Tests
         public void Connect_to_a_unit_of_another_family_is_reported_and_not_connected()
         {
             File.WriteAllLines(Image, Unit(0));
-            Choose(1);
+            app.Choose(1);
             Click(() => Class1.fm_MDI.connectionToolStripMenuItemUSB, Text("mes_error_unit_connected_not_AHU"));
             Assert.Equal("USB not connected", Indicator());
             Assert.False(app.Ui(() => Class1.fm_MDI.letturaParametriToolStripMenuItemUSB.Enabled));
@@ -166,7 +158,7 @@ namespace Evolution_Tool.Tests
         [Fact]
         public void Connect_without_a_unit_reports_the_USB_error()
         {
-            Choose(2); // no image: nothing behind the programmer
+            app.Choose(2); // no image: nothing behind the programmer
             Click(() => Class1.fm_MDI.connectionToolStripMenuItemUSB, Text("mes_error_verify_USB_connection"));
             Assert.Equal("USB not connected", Indicator());
         }
@@ -177,7 +169,7 @@ namespace Evolution_Tool.Tests
         [InlineData(2)]
         public void Read_parameters_puts_the_units_values_in_the_screens(int family)
         {
-            Choose(family);
+            app.Choose(family);
             NumericUpDown setting = Setting(family);
             decimal before = app.Ui(() => setting.Value), unit = before + (before + 5 <= setting.Maximum ? 5 : -5);
             app.Ui(() => setting.Value = unit);
@@ -227,7 +219,7 @@ namespace Evolution_Tool.Tests
         public void Programmazione_brings_the_USB_screen_to_the_front()
         {
             app.Ui(() => Class1.fm_MDI.selezionaIlTipoDiApparecchioToolStripMenuItem.PerformClick()); // hides the USB screen
-            Choose(0);
+            app.Choose(0);
             app.Ui(() => Class1.fm_MDI.viaUSBToolStripMenuItem.PerformClick());
             Assert.True(app.Ui(() => Class1.fm_USB.Visible));
             Assert.Same(Class1.fm_USB, app.Ui(() => Class1.fm_MDI.ActiveMdiChild));
