@@ -209,6 +209,19 @@ namespace Evolution_Tool
         }
 
         /// <summary>
+        /// Widens the limits of the given controls to take in their _for_conv limits, so that a
+        /// page reset can write the defaults of either unit before Calc narrows them again.
+        /// </summary>
+        public static void Widen_to_conv_limits(params int[] indexes)
+        {
+            foreach (int i in indexes)
+            {
+                Fc_AHU.Ctrl_form_Set_AHU[i].Minimum = System.Math.Min(Fc_AHU.Ctrl_form_Set_AHU[i].Minimum, Glob_var.Min_Ctrl_form_Set_AHU_for_conv[i]);
+                Fc_AHU.Ctrl_form_Set_AHU[i].Maximum = System.Math.Max(Fc_AHU.Ctrl_form_Set_AHU[i].Maximum, Glob_var.Max_Ctrl_form_Set_AHU_for_conv[i]);
+            }
+        }
+
+        /// <summary>
         /// Fan values only, for the unit already selected. Nothing resets the unit or the limits.
         /// </summary>
         public static void Load_Ctrl_form_AHU_ventilatore_default_based_on_unit()

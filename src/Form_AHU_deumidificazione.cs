@@ -36,11 +36,7 @@ namespace Evolution_Tool
         /// </summary>
         private void buttonX3_Click(object sender, EventArgs e)
         {
-            for (int i = 72; i <= 79; i++)
-            {
-                Fc_AHU.Ctrl_form_Set_AHU[i].Minimum = Math.Min(Fc_AHU.Ctrl_form_Set_AHU[i].Minimum, Glob_var.Min_Ctrl_form_Set_AHU_for_conv[i]);
-                Fc_AHU.Ctrl_form_Set_AHU[i].Maximum = Math.Max(Fc_AHU.Ctrl_form_Set_AHU[i].Maximum, Glob_var.Max_Ctrl_form_Set_AHU_for_conv[i]);
-            }
+            Fc_AHU.Widen_to_conv_limits(72, 73, 74, 75, 76, 77, 78, 79);
             Fc_AHU.Load_Ctrl_form_AHU_deumidificatore_default_based_on_unit();
             Fc_AHU.Load_default_ComboBoxEx_AHU_deumidificazione();
             Calc.Set_min_max_ctrl_AHU();

@@ -51,11 +51,7 @@ namespace Evolution_Tool
         /// </summary>
         private void buttonX3_Click(object sender, EventArgs e)
         {
-            foreach (int i in new int[] { 15, 16, 17, 18, 20, 21, 23, 24, 25, 26, 27, 28, 29, 34, 35, 37, 39 })
-            {
-                Fc_AHU.Ctrl_form_Set_AHU[i].Minimum = Math.Min(Fc_AHU.Ctrl_form_Set_AHU[i].Minimum, Glob_var.Min_Ctrl_form_Set_AHU_for_conv[i]);
-                Fc_AHU.Ctrl_form_Set_AHU[i].Maximum = Math.Max(Fc_AHU.Ctrl_form_Set_AHU[i].Maximum, Glob_var.Max_Ctrl_form_Set_AHU_for_conv[i]);
-            }
+            Fc_AHU.Widen_to_conv_limits(15, 16, 17, 18, 20, 21, 23, 24, 25, 26, 27, 28, 29, 34, 35, 37, 39);
             Fc_AHU.Load_Ctrl_form_AHU_parametri_regolazione_default_based_on_unit();
             Fc_AHU.Load_default_ComboBoxEx_AHU_parametri_regolazione();
             Calc.Set_min_max_ctrl_AHU();
