@@ -248,6 +248,8 @@ namespace Evolution_Tool
             #endregion
 
             #endregion
+            // As after the default parameters menu, a later edit marks the configuration as changed.
+            Glob_var.authorize_star = true;
 
             // The language is applied after every window and default value is in place.
             Class1.cambio_lingua();

@@ -126,7 +126,8 @@ namespace Evolution_Tool.Tests
         [Fact]
         public void Save_overwrites_the_open_file()
         {
-            Choose(0);
+            app.Choose(0); // as after start: the family chosen, no defaults loaded through the menu
+            Assert.DoesNotContain("*", Title());
             Edit(0);
             Save_as(Path.Combine(dir, "th"));
             string file = Path.Combine(dir, "th.evtth");
