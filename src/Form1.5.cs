@@ -120,6 +120,12 @@ namespace Evolution_Tool
                 }
             }
 
+            // Under Mono Show makes the diagram the first (active) child but leaves it drawn behind the
+            // screen in front, where BringToFront alone changes nothing: sent to the back and brought
+            // to the front, it is drawn in front.
+            Form schema = ActiveMdiChild;
+            schema.SendToBack(); schema.BringToFront();
+
             // Schema save and print are enabled after every generate request, including when no
             // branch above matched.
             salvaSchemaElettricoToolStripMenuItem.Enabled = true; Class1.fm_MDI.toolStripButton_save_schema.Enabled = true;

@@ -506,13 +506,14 @@ namespace Evolution_Tool
             {
                 Text_toolStripStatusLabel_low_corner("Mess_no_tool");
                 Class1.fm_selection.Focus();
-                // Under Mono Focus leaves an MDI child behind the others; Activate brings it to the front.
-                Class1.fm_selection.Activate();
+                // Focus, and under Mono Activate, do nothing while the window is not yet shown;
+                // BringToFront puts the screen in front of the others.
+                Class1.fm_selection.BringToFront();
             }
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 0)
             {
                 Class1.fm_TH_menu.Focus();
-                Class1.fm_TH_menu.Activate();
+                Class1.fm_TH_menu.BringToFront();
                 Class1.fm_selection.checkBox_TH.Checked = true;
                 this.Text = Class1.fm_selection.label_TH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
@@ -522,7 +523,7 @@ namespace Evolution_Tool
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 1)
             {
                 Class1.fm_AHU_menu.Focus();
-                Class1.fm_AHU_menu.Activate();
+                Class1.fm_AHU_menu.BringToFront();
                 Class1.fm_selection.checkBox_AH.Checked = true;
                 this.Text = Class1.fm_selection.label_AH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
@@ -532,7 +533,7 @@ namespace Evolution_Tool
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 2)
             {
                 Class1.fm_FH_menu.Focus();
-                Class1.fm_FH_menu.Activate();
+                Class1.fm_FH_menu.BringToFront();
                 Class1.fm_selection.checkBox_FH.Checked = true;
                 this.Text = Class1.fm_selection.label_FH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");

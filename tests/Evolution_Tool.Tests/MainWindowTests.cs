@@ -106,6 +106,50 @@ namespace Evolution_Tool.Tests
             }
         }
 
+        /// <summary>
+        /// The user's next start: the shared program cannot start again, so a second one starts through
+        /// Program.Main in an application domain of its own (its own statics), named as this one so that
+        /// it reads the same user's settings. The domain stays loaded once its program has ended.
+        /// </summary>
+        public class Next_start : MarshalByRefObject
+        {
+            /// <summary>
+            /// With the startup setting given, the screen drawn in front once the main window is up; the
+            /// program is then ended and the settings its exit saves are put back.
+            /// </summary>
+            public string Front(int start)
+            {
+                Settings settings = Settings.Default;
+                int start_before = settings.avvio_app_default;
+                Size size = settings.Size_Form;
+                FormWindowState state = settings.WindowState;
+                settings.avvio_app_default = start;
+                try
+                {
+                    using (ProgramFixture program = new ProgramFixture())
+                    {
+                        ProgramFixture.Until(() => program.Ui(() => Class1.fm_MDI.Visible));
+                        return program.Ui(() => ProgramFixture.Drawn_in_front().Name);
+                    }
+                }
+                finally
+                {
+                    settings.avvio_app_default = start_before;
+                    settings.Size_Form = size;
+                    settings.WindowState = state;
+                    settings.Save();
+                }
+            }
+        }
+
+        [Fact]
+        public void The_next_start_shows_in_front_the_screen_of_the_startup_setting()
+        {
+            AppDomain domain = AppDomain.CreateDomain(AppDomain.CurrentDomain.FriendlyName, null, AppDomain.CurrentDomain.SetupInformation);
+            Next_start next = (Next_start)domain.CreateInstanceAndUnwrap(typeof(Next_start).Assembly.FullName, typeof(Next_start).FullName);
+            Assert.Equal("Form_FH_menu", next.Front(2));
+        }
+
         [Fact]
         public void Options_dialog_shows_the_language_in_use_and_its_choice_changes_the_language()
         {

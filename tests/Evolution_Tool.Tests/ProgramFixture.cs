@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -87,6 +88,35 @@ namespace Evolution_Tool.Tests
                 Modbus.Port_com = port_before;
                 Modbus.Baudrate_com = baud;
             }
+        }
+
+        [DllImport("libX11")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        [DllImport("libX11")]
+        private static extern int XFree(IntPtr data);
+
+        /// <summary>
+        /// The screen drawn in front in the main window (on the UI thread): of the MDI children shown,
+        /// the one whose X window the server stacks highest. ActiveMdiChild and the client's Controls
+        /// order can name a screen that is drawn behind.
+        /// </summary>
+        public static Form Drawn_in_front()
+        {
+            IntPtr display = (IntPtr)typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+                .GetField("DisplayHandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Func<IntPtr, IntPtr[]> parent_and_children = window =>
+            {
+                XQueryTree(display, window, out IntPtr root, out IntPtr parent, out IntPtr list, out int count);
+                IntPtr[] found = new IntPtr[count + 1];
+                found[0] = parent;
+                if (count > 0) { Marshal.Copy(list, found, 1, count); XFree(list); }
+                return found;
+            };
+            // Each form's handle is a window inside the one that is stacked among its siblings.
+            IntPtr[] stacked = parent_and_children(Class1.fm_MDI.Controls.OfType<MdiClient>().Single().Handle).Skip(1).Reverse().ToArray();
+            return Class1.fm_MDI.MdiChildren.Where(f => f.Visible)
+                .OrderBy(f => Array.IndexOf(stacked, parent_and_children(f.Handle)[0])).First();
         }
 
         /// <summary>Waits (pumping nothing itself) until the condition holds on the test thread.</summary>

@@ -307,6 +307,29 @@ namespace Evolution_Tool.Tests
             finally { app.Ui(() => ((Button)part("button_close")).PerformClick()); File.Delete(file); }
         }
 
+        [Fact]
+        public void A_wiring_diagram_generated_again_after_its_close_or_a_family_switch_is_drawn_in_front()
+        {
+            Form_schema_xH2 schema = Class1.fm_schema_xH2;
+            Action generate = () =>
+            {
+                Class1.fm_TH_menu.comboBox_hardware.SelectedIndex = 2;
+                Click(Class1.fm_MDI, "generaSchemaElettricoToolStripMenuItem_Click");
+            };
+            Select("button_TH_Click");
+            try
+            {
+                app.Ui(generate);
+                app.Ui(() => schema.button_close.PerformClick());
+                app.Ui(generate);
+                Assert.Same(schema, app.Ui(ProgramFixture.Drawn_in_front));
+                Select("button_TH_Click");
+                app.Ui(generate);
+                Assert.Same(schema, app.Ui(ProgramFixture.Drawn_in_front));
+            }
+            finally { app.Ui(() => schema.button_close.PerformClick()); }
+        }
+
         // ----------------------------------------------------------------- rules
 
         [Fact]
