@@ -159,9 +159,10 @@ namespace Evolution_Tool
 
             #region TH
             // The hex and Modbus register positions for each unit are initialized before its
-            // default values are loaded.
+            // default values are loaded; the TH limits too, as Reset_all_tool_to_default does.
             Veeprom.Init_pos_hex_TH();
             Modbus_TH.Init_pos_modbus_reg();
+            Calc.Set_min_max_ctrl_TH();
 
             Fc_TH.Load_default_ctrl_fasce();
             Fc_TH.Load_default_ComboBox_fasce();

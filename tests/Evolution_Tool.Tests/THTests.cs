@@ -366,6 +366,21 @@ namespace Evolution_Tool.Tests
         }
 
         [Fact]
+        public void TH_fields_have_from_the_start_the_limits_they_have_after_closing_the_configuration()
+        {
+            app.Ui(() =>
+            {
+                Choose_TH_and_open(Class1.fm_TH_set);
+                Func<string[]> limits = () => Fc_TH.Ctrl_form_Set_TH.Select(c => c.Minimum + ".." + c.Maximum).ToArray();
+                string[] at_start = limits();
+                typeof(Form1).GetMethod("chiudiConfigurazioneToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Class1.fm_MDI, new object[] { Class1.fm_MDI, EventArgs.Empty });   // File > Chiudi configurazione (greyed while no file is open)
+                Assert.Equal(limits(), at_start);
+                Assert.Equal(-5m, Fc_TH.Ctrl_form_Set_TH[Cts.INDEX_NUM_COR_TEMP].Minimum);
+            });
+        }
+
+        [Fact]
         public void In_Fahrenheit_the_TH_fields_take_the_Fahrenheit_limits_and_values_and_keep_them_through_a_Modbus_round_trip()
         {
             app.Ui(() =>
