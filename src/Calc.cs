@@ -21,8 +21,9 @@ namespace Evolution_Tool
 
         /// <summary>
         /// Converts an absolute temperature given in tenths of a degree Celsius to whole degrees
-        /// Fahrenheit, rounding half up. Example: 21.5 C is passed as 215, which gives 215 * 0.18 +
-        /// 32 = 70.7, scaled to 7070; the remainder 70 rounds up to 7100, and the result is 71 F.
+        /// Fahrenheit, rounding halves away from zero. Example: 21.5 C is passed as 215, which gives
+        /// 215 * 0.18 + 32 = 70.7, scaled to 7070; the remainder 70 rounds up to 7100, and the result
+        /// is 71 F. -19 C gives -2.2, which rounds to -2 F.
         /// </summary>
         public static Decimal Conv_to_gradiF(Decimal p_toconv)
         {
@@ -38,8 +39,10 @@ namespace Evolution_Tool
             temp_gradiX *= 100;
 
             Int16 temp = (Int16)temp_gradiX;
-            // The remainder is only the fractional part for non-negative values. A negative result
-            // leaves a negative remainder, which does not fit a Byte.
+            // A negative result is rounded by its magnitude, so that its remainder fits a Byte,
+            // and the sign is put back after the division.
+            bool k_segno = temp < 0;
+            if (k_segno) temp = (Int16)(-temp);
             Byte resolution = (Byte)(temp % 100);
 
             if(resolution != 0){    // floor((x + 50) / 100)   e  floor((x - 50) / 100)
@@ -50,6 +53,7 @@ namespace Evolution_Tool
             // After the adjustment the value is an exact multiple of 100, so this division loses
             // nothing.
             temp = Convert.ToInt16(temp / 100);               //  floor((x + 50) / 100)
+            if (k_segno) temp = (Int16)(-temp);
 
             temp_gradiX = Convert.ToDecimal(temp);
 
