@@ -231,7 +231,7 @@ namespace Evolution_Tool
         }
 
         /// <summary>
-        /// Recomputes the stored Celsius limit tables from the heating, cooling and supply bounds.
+        /// Recomputes the stored limit tables of the current unit from the heating, cooling and supply bounds.
         /// It changes only Glob_var arrays and never touches a control, so the new limits reach a
         /// field only when a later call copies that field's limits from the tables.
         /// </summary>
@@ -274,26 +274,26 @@ namespace Evolution_Tool
             }
             else
             {
-                // This branch also writes the GRADI_C tables, like the Celsius branch. Here the
+                // This branch writes the GRADI_F tables. Here the
                 // raw bound is stored without dividing by 10; a raw 235 stays 235.
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[15] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[15] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[16] = (Decimal)(Int16)Glob_var.Limit_set_downward_cool_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[16] = (Decimal)(Int16)Glob_var.Limit_set_upward_cool_AHU;
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[17] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[17] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[3] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[3] = (Decimal)(Int16)Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[3];
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[4] = (Decimal)(Int16)Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[4];
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[4] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[5] = (Decimal)(Int16)Glob_var.Limit_set_downward_cool_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[5] = (Decimal)(Int16)Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[5];
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[6] = (Decimal)(Int16)Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[6];
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[6] = (Decimal)(Int16)Glob_var.Limit_set_upward_cool_AHU;
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[13] = (Decimal)(Int16)Glob_var.Set_lim_min_mand_AHU;
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[13] = Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[13];
-                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[12] = Glob_var.Min_Ctrl_form_Set_AHU_GRADI_C[12];
-                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_C[12] = (Decimal)(Int16)Glob_var.Set_lim_max_mand_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[15] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[15] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[16] = (Decimal)(Int16)Glob_var.Limit_set_downward_cool_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[16] = (Decimal)(Int16)Glob_var.Limit_set_upward_cool_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[17] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[17] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[3] = (Decimal)(Int16)Glob_var.Limit_set_downward_heat_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[3] = (Decimal)(Int16)Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[3];
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[4] = (Decimal)(Int16)Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[4];
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[4] = (Decimal)(Int16)Glob_var.Limit_set_upward_heat_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[5] = (Decimal)(Int16)Glob_var.Limit_set_downward_cool_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[5] = (Decimal)(Int16)Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[5];
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[6] = (Decimal)(Int16)Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[6];
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[6] = (Decimal)(Int16)Glob_var.Limit_set_upward_cool_AHU;
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[13] = (Decimal)(Int16)Glob_var.Set_lim_min_mand_AHU;
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[13] = Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[13];
+                Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[12] = Glob_var.Min_Ctrl_form_Set_AHU_GRADI_F[12];
+                Glob_var.Max_Ctrl_form_Set_AHU_GRADI_F[12] = (Decimal)(Int16)Glob_var.Set_lim_max_mand_AHU;
             }
         }
 
