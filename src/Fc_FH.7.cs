@@ -354,54 +354,54 @@ namespace Evolution_Tool
                 #region upward/downward
                 // Here the limits are used without dividing by 10. They are still truncated toward
                 // zero by the Int16 cast, so 72.9 becomes 72.
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP3_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP3_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP3_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP3_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP4_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP4_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP4_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP4_cal_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_Cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_Cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_Cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_Cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD3_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD3_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD3_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD3_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD4_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD4_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD4_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD4_cool_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_heat_FH);
                 // The maximum of UP1_ele keeps its current value, truncated, in this branch as in
                 // the Celsius branch.
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH] = (decimal)(Int16)Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH];
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH] = (decimal)(Int16)Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_ele_FH];
 
                 // The minimum of UP1_cal_ele keeps its current value, truncated; its maximum takes
                 // the heating limit undivided.
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH] = (decimal)((Int16)Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH]);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH] = (decimal)((Int16)Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH]);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UP1_cal_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_heat_FH);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_downward_cool_FH);
                 // The maximum of UD1_cool_ele keeps its current value, truncated; its minimum
                 // takes the cooling limit undivided.
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH] = (decimal)((Int16)Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH]);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH] = (decimal)((Int16)Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD1_cool_ele_FH]);
 
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH] = (decimal)((Int16)Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH]);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH] = (decimal)((Int16)Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH]);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Reg_UD2_cool_ele_FH] = (decimal)((Int16)Glob_var.Limit_set_upward_cool_FH);
 
                 // The delivery range is rebuilt from the same two limits, without the division by
                 // 10. Only the outer bound of each entry changes.
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH] = (decimal)((Int16)Glob_var.Set_lim_min_mand_FH);
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH] = Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH];
-                Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH] = Glob_var.Min_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH];
-                Glob_var.Max_Ctrl_form_Set_FH_GRADI_C[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH] = (decimal)((Int16)Glob_var.Set_lim_max_mand_FH);
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH] = (decimal)((Int16)Glob_var.Set_lim_min_mand_FH);
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH] = Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_min_mand_FH];
+                Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH] = Glob_var.Min_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH];
+                Glob_var.Max_Ctrl_form_Set_FH_GRADI_F[(int)Fc_Ctrl.Ctrl_FH_SetPoints.sc_Range_max_mand_FH] = (decimal)((Int16)Glob_var.Set_lim_max_mand_FH);
                 #endregion
             }
         }
