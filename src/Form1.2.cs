@@ -165,13 +165,17 @@ namespace Evolution_Tool
             if (ApplicationPath == null) return;
             String root_flip = (string)ApplicationPath.GetValue("path");
             // add PATH variable
-            Environment.SetEnvironmentVariable("PATH", root_flip + ";" + root_flip + @"\bin", EnvironmentVariableTarget.User);
+            String path_flip = root_flip + ";" + root_flip + @"\bin";
+            String path_user_old = Environment.GetEnvironmentVariable("PATH", EnvironmentVariableTarget.User);
+            String path_user_new = String.IsNullOrEmpty(path_user_old) ? path_flip
+                : (path_user_old.Contains(path_flip) ? path_user_old : path_user_old.TrimEnd(';') + ";" + path_flip);
+            Environment.SetEnvironmentVariable("PATH", path_user_new, EnvironmentVariableTarget.User);
             // test if path correct
             String path_variabile_user = Environment.GetEnvironmentVariable("PATH", EnvironmentVariableTarget.User);
             // This reads back the user PATH; if it differs from the value just written, the write
             // did not take effect. The menus stay disabled and the user is told that administrator
             // rights are needed.
-            if (path_variabile_user != (root_flip + ";" + root_flip + @"\bin"))
+            if (path_variabile_user != path_user_new)
             {
                 menu_disable();
                 if (Properties.Settings.Default.lingua == 1)
