@@ -61,7 +61,12 @@ namespace Evolution_Tool
                         if (result == System.Windows.Forms.DialogResult.No)
                         {
                             Glob_var.download_param_to_unit_for_debugging = true;
-                            Glob_var.Type_hard_unit = (byte) Class1.fm_FH_menu.comboTree1.SelectedIndex;
+                            if (Glob_var.app_evolution_tool_corrente == 0)
+                                Glob_var.Type_hard_unit = (byte) Class1.fm_TH_menu.comboBox_hardware.SelectedIndex;
+                            else if (Glob_var.app_evolution_tool_corrente == 1)
+                                Glob_var.Type_hard_unit = (byte) Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex;
+                            else if (Glob_var.app_evolution_tool_corrente == 2)
+                                Glob_var.Type_hard_unit = (byte) Class1.fm_FH_menu.comboTree1.SelectedIndex;
                             Execute_instructions_for_debugging();
                         }
                         else
