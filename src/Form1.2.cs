@@ -271,7 +271,7 @@ namespace Evolution_Tool
             Class1.fm_schema_xH4.button_close.PerformClick();
 
             // An asterisk in the title marks unsaved changes; the user may save them before the
-            // configuration and tool are reset.
+            // configuration and tool are reset. A save left undone keeps them and the tool.
             if (this.Text.Contains("*"))
             {
                 DialogResult dialogResult = DevComponents.DotNetBar.MessageBoxEx.Show(
@@ -285,6 +285,7 @@ namespace Evolution_Tool
                 if (dialogResult == DialogResult.Yes)
                 {
                     Class1.fm_MDI.salvaConfigurazioneToolStripMenuItem.PerformClick();
+                    if (this.Text.Contains("*")) return;
                     Reset_config_and_tool();
                 }
                 else

@@ -232,8 +232,8 @@ namespace Evolution_Tool
                 // The prompt defaults to Yes.
                 DialogResult DR = DevComponents.DotNetBar.MessageBoxEx.Show(Class1.fm_MDI, mess_message_file_save, mess_title_file_save, MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, true);
                 // PerformClick runs the save handler before the reset, so the data is saved before
-                // the tools are cleared.
-                if (DR == DialogResult.Yes) { Class1.fm_MDI.salvaConfigurazioneToolStripMenuItem.PerformClick(); Reset_config_and_tool(); }
+                // the tools are cleared. A save left undone keeps the "*" and the configuration.
+                if (DR == DialogResult.Yes) { Class1.fm_MDI.salvaConfigurazioneToolStripMenuItem.PerformClick(); if (this.Text.Contains("*")) return; Reset_config_and_tool(); }
                 else Reset_config_and_tool();
             }
             else Reset_config_and_tool();
