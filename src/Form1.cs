@@ -578,7 +578,7 @@ namespace Evolution_Tool
                     int updater_exit = cmd_updater.ExitCode;
                     if (updater_exit == 0)
                     {
-                        MenuItem_new_version.Visible = true;
+                        this.Invoke(new MethodInvoker(() => MenuItem_new_version.Visible = true));
                     }
                     cmd_updater.Close();
                 }
