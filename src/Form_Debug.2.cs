@@ -226,14 +226,15 @@ namespace Evolution_Tool
                      numericUpDown_simul[4].Enabled = true;
                      numericUpDown_simul[4].Minimum = Modbus.usRegHoldingBuf[scale_0_10V_min];
                      numericUpDown_simul[4].Maximum = Modbus.usRegHoldingBuf[scale_0_10V_max];
-                     // The start value is half the span, not the midpoint. For example, min 0 and
-                     // max 1000 give 500, while min 200 and max 1000 give 400.
-                     numericUpDown_simul[4].Value = ((Modbus.usRegHoldingBuf[scale_0_10V_max] - Modbus.usRegHoldingBuf[scale_0_10V_min]) / 2);
+                     // The start value is half the span, not the midpoint, raised to the minimum when
+                     // it falls below it. For example, min 0 and max 1000 give 500, while min 200 and
+                     // max 1000 give 400.
+                     numericUpDown_simul[4].Value = Math.Max(numericUpDown_simul[4].Minimum, (decimal)((Modbus.usRegHoldingBuf[scale_0_10V_max] - Modbus.usRegHoldingBuf[scale_0_10V_min]) / 2));
 
                      numericUpDown_simul_user[4].Enabled = true;
                      numericUpDown_simul_user[4].Minimum = Modbus.usRegHoldingBuf[scale_0_10V_min];
                      numericUpDown_simul_user[4].Maximum = Modbus.usRegHoldingBuf[scale_0_10V_max];
-                     numericUpDown_simul_user[4].Value = ((Modbus.usRegHoldingBuf[scale_0_10V_max] - Modbus.usRegHoldingBuf[scale_0_10V_min]) / 2);
+                     numericUpDown_simul_user[4].Value = Math.Max(numericUpDown_simul_user[4].Minimum, (decimal)((Modbus.usRegHoldingBuf[scale_0_10V_max] - Modbus.usRegHoldingBuf[scale_0_10V_min]) / 2));
 
                      // Spans under 400 get 0.1 steps and wider spans get steps of 1. For example,
                      // a span of 0..100 steps by 0.1 and 0..1000 steps by 1.
