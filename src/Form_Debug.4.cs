@@ -418,13 +418,13 @@ namespace Evolution_Tool
                     // dropping the tenths digit. For example 12.7 gives 127, minus the remainder 7
                     // leaves 120, so the value is 12. For -12.7 the remainder is -7, so the result
                     // is -12, meaning the cut is always toward zero.
-                    short ctemp = (short)(numericUpDown_simul[4].Value * 10);
+                    int ctemp = (int)(numericUpDown_simul[4].Value * 10);
                     if (ctemp % 10 != 0)
                     {
                         short ctemp2 = (short)(ctemp % 10);
-                        ctemp = (short)(ctemp - ctemp2);
+                        ctemp = ctemp - ctemp2;
                     }
-                    numericUpDown_simul[4].Value = (short)(ctemp / 10);
+                    numericUpDown_simul[4].Value = ctemp / 10;
                 }
 
                 numericUpDown_simul_user[4].Enabled = true;
@@ -443,13 +443,13 @@ namespace Evolution_Tool
                     // This is the same cut to a whole number as for numericUpDown_simul[4], done
                     // here for the user control. For example 35.4 gives 354, then 350, so the
                     // value is 35.
-                    short ctemp1 = (short)(numericUpDown_simul_user[4].Value * 10);
+                    int ctemp1 = (int)(numericUpDown_simul_user[4].Value * 10);
                     if (ctemp1 % 10 != 0)
                     {
                         short ctemp3 = (short)(ctemp1 % 10);
-                        ctemp1 = (short)(ctemp1 - ctemp3);
+                        ctemp1 = ctemp1 - ctemp3;
                     }
-                    numericUpDown_simul_user[4].Value = (short)(ctemp1 / 10);
+                    numericUpDown_simul_user[4].Value = ctemp1 / 10;
                 }
 
 
