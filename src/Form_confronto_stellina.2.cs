@@ -14,9 +14,9 @@ namespace Evolution_Tool
 			byte num = 0;
 			// b stays 0 unless a data line passes its checksum, so a file with only the header, or
 			// one that fails anywhere, is never parsed. A file shorter than 130 lines ends the
-			// loop early and parsing depends only on the result of the last data line checked.
+			// loop early and is never parsed either.
 			sbyte b = 0;
-			FileStream fileStream = new FileStream(path_of_file, FileMode.Open);
+			FileStream fileStream = new FileStream(path_of_file, FileMode.Open, FileAccess.Read);
 			StreamReader streamReader = new StreamReader(fileStream);
 			// Reads at most 130 lines: line 0 must be the exact address record, line 129 the exact
 			// end-of-file record, and lines 1 to 128 must each pass the line checksum. The
@@ -53,6 +53,10 @@ namespace Evolution_Tool
 					}
 				}
 				num = (byte)(num + 1);
+			}
+			if (num < 130)
+			{
+				b = 0;
 			}
 			// Closing the reader also closes the FileStream. An exception thrown inside the loop
 			// would skip this close and leave the file open.
