@@ -31,12 +31,12 @@ namespace Evolution_Tool
 
             #region Read file on local drive
 
-            fs = new FileStream(@path_of_file, FileMode.Open);
+            fs = new FileStream(@path_of_file, FileMode.Open, FileAccess.Read);
             sr = new StreamReader(fs);
 
             // Reads at most 130 lines into USB.Line_eeprom, so a valid file has exactly 130 lines:
             // a fixed header, 128 data records and the end record. A shorter file ends the loop at
-            // a null line, with test_file still holding the result of the last data line checked.
+            // a null line and is rejected after the loop.
             while (localu < 130 && (USB.Line_eeprom[localu] = sr.ReadLine()) != null)
             {
                 // Control on file HEX
@@ -74,6 +74,7 @@ namespace Evolution_Tool
 
                 ++localu;
             }
+            if (localu < 130) test_file = 0;
             // Only the reader is closed here. It is not in a using block, so an exception while
             // reading leaves the file open.
             sr.Close();
