@@ -962,11 +962,11 @@ namespace Evolution_Tool
             }
 
             // ij runs from 7 to 14, and ij - 7 gives the textbox index 0..7. The text must parse
-            // as a decimal, and the value passes through an Int16 cast before any scaling.
+            // as a decimal, and it is scaled before the Int16 cast, so "21.5" is 215 in Celsius.
             ij = 7; //offset textbox-compensation start from 7...texbox_comp 0
             while (ij <= 14) //8 textbox x 7
             {
-                valore = (decimal)(Int16)Convert.ToDecimal(Fc_AHU.Textbox_comp_AHU[ij-7].Text);
+                valore = Convert.ToDecimal(Fc_AHU.Textbox_comp_AHU[ij-7].Text);
                 if (Glob_var.unit_CF_of_tool == 0) valore *= 10;
                 Modbus.usRegHoldingBuf[pos_modbus_Textbox_comp_AHU[ij-7] + 9000] = (Int16)valore;
                 ij++;

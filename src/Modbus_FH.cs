@@ -773,7 +773,7 @@ namespace Evolution_Tool
             {
                 // The scaling below must match the read path index by index. Entries 2, 8, 50, 51,
                 // 55 and 56 are always in tenths. In Celsius, all temperature-like entries are
-                // also in tenths. In Fahrenheit, only 7, 9 to 11, 14, 22, 29, 32 to 41 and 44 to
+                // also in tenths. In Fahrenheit, only 7, 9 to 11, 14, 22, 29, 32 to 38 and 45 to
                 // 49 are. For example, 21.5 °C is written as 215.
                 var_temp = Fc_FH.Ctrl_form_Set_FH[i].Value;
                 if (i == 2 || i == 8 || (i >= 50 && i <= 51) || (i >= 55 && i <= 56))
@@ -787,7 +787,7 @@ namespace Evolution_Tool
                 else
                 {
                     if (i == 7 || (i >= 9 && i <= 11) || i == 14 || i == 22 || i == 29 ||
-                        (i >= 32 && i <= 41) || (i >= 44 && i <= 49))
+                        (i >= 32 && i <= 38) || (i >= 45 && i <= 49))
                         var_temp *= 10;
                 }
                 // The cast to short drops any fraction left after scaling.
@@ -802,9 +802,9 @@ namespace Evolution_Tool
             }
             for (i = 0; i <= 7; ++i)
             {
-                // Convert.ToDecimal throws on text that is not a number. The cast to short drops
-                // the fraction before scaling, so "21.5" is written as 210 in Celsius.
-                var_temp = (short)Convert.ToDecimal(Fc_FH.Textbox_comp_FH[i].Text);
+                // Convert.ToDecimal throws on text that is not a number. The value is scaled
+                // before the cast to short, so "21.5" is written as 215 in Celsius.
+                var_temp = Convert.ToDecimal(Fc_FH.Textbox_comp_FH[i].Text);
                 if (Glob_var.unit_CF_of_tool == 0) var_temp *= 10;
                 Modbus.usRegHoldingBuf[pos_modbus_Textbox_comp_FH[i] + 7000] = (short)var_temp;
             }
