@@ -385,12 +385,11 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[254].Cells[tt].Value = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[0, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[0, 1], Line_epro);						 //Config histsteresi Setpoint
                 Class1.fm_tabell_par.dataGridViewX2.Rows[255].Cells[tt].Value = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[1, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[1, 1], Line_epro);						 //Config histsteresi Set finestre
                 Class1.fm_tabell_par.dataGridViewX2.Rows[257].Cells[tt].Value = (decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[2, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[2, 1], Line_epro) / 10;				 //Config histsteresi Set finestre
-                // In this branch the tenth scaling follows Glob_var.Unit_CF, not the
-                // unit_CF_of_file value read above. The target column still follows
-                // unit_CF_of_file.
-                if (Glob_var.Unit_CF == 0)
+                // In this branch the tenth scaling follows the unit_CF_of_file value read
+                // above, like the target column.
+                if (Glob_var.unit_CF_of_file == 0)
                 {
-                    // For example, raw 180 is shown as 18.0 when Glob_var.Unit_CF is 0.
+                    // For example, raw 180 is shown as 18.0 when Glob_var.unit_CF_of_file is 0.
                     Class1.fm_tabell_par.dataGridViewX2.Rows[158].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[3, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[3, 1], Line_epro) / 10;			 //valore setpoint invalido 
                     Class1.fm_tabell_par.dataGridViewX2.Rows[159].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[4, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[4, 1], Line_epro) / 10;			 //Config start set point
                     Class1.fm_tabell_par.dataGridViewX2.Rows[160].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[5, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[5, 1], Line_epro) / 10;			 //Config valore windown main
@@ -410,9 +409,9 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[151].Cells[tt].Value = (decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[9, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[9, 1], Line_epro) / 10;						  //Config differenziale set power
                 Class1.fm_tabell_par.dataGridViewX2.Rows[152].Cells[tt].Value = (decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[10, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[10, 1], Line_epro) / 10;						  //Config differenziale set flow
                 Class1.fm_tabell_par.dataGridViewX2.Rows[153].Cells[tt].Value = (decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[11, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[11, 1], Line_epro) / 10;						  //Config differenziale set flow
-                // The freeze setpoint and the high delta are scaled only when Glob_var.Unit_CF is
+                // The freeze setpoint and the high delta are scaled only when Glob_var.unit_CF_of_file is
                 // 0. The low delta below is always scaled.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[174].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 1], Line_epro) / 10;				//Config set point freeze
                     Class1.fm_tabell_par.dataGridViewX2.Rows[176].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[13, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[13, 1], Line_epro) / 10;				//Config delta high freeze
@@ -426,7 +425,7 @@ namespace Evolution_Tool
 
                 // Compressor text-box values: Celsius divides by ten, Fahrenheit shows them raw.
                 // Index 2 goes to row 181 and index 1 to row 180, by design of the tables.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
 
                     Class1.fm_tabell_par.dataGridViewX2.Rows[179].Cells[tt].Value = (decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Textbox_comp_AHU[0, 0], Veeprom.pos_hex_Textbox_comp_AHU[0, 1], Line_epro) / 10;					//Config differenziale compresor
@@ -465,12 +464,12 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[261].Cells[tt].Value = ((decimal)(sbyte)Veeprom.Read_var_from_eeprom("sbyte", Veeprom.pos_hex_Ctrl_form_Set_AHU[21, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[21, 1], Line_epro)) / 10; //Config percorrenza zero pressione
 
 
-                // The minimum power alarm and the pressure settings depend on Glob_var.Unit_CF.
-                if (Glob_var.Unit_CF == 0)
+                // The minimum power alarm and the pressure settings depend on Glob_var.unit_CF_of_file.
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[227].Cells[tt].Value = ((decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 1], Line_epro)) / 10;//Config min power alarm
                     Class1.fm_tabell_par.dataGridViewX2.Rows[168].Cells[tt].Value = ((decimal)(sbyte)Veeprom.Read_var_from_eeprom("sbyte", Veeprom.pos_hex_Ctrl_form_Set_AHU[25, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[25, 1], Line_epro)) / 10; //Config statical delta pressure Id
-                    Class1.fm_tabell_par.dataGridViewX2.Rows[169].Cells[tt].Value = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[26, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[26, 1], Line_epro) / 10;					   //Config statical delta pressure ld
+                    Class1.fm_tabell_par.dataGridViewX2.Rows[169].Cells[tt].Value = (decimal)(byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[26, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[26, 1], Line_epro) / 10;					   //Config statical delta pressure ld
                 }
                 else
                 {
@@ -492,8 +491,8 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[210].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[32, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[32, 1], Line_epro);					//Config Max HSI
                 Class1.fm_tabell_par.dataGridViewX2.Rows[211].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[33, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[33, 1], Line_epro);					//Config Max HSI
                 Class1.fm_tabell_par.dataGridViewX2.Rows[271].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 1], Line_epro);					//Config Pressure Keypad
-                // The growth-humidity threshold is in tenths only when Glob_var.Unit_CF is 0.
-                if (Glob_var.Unit_CF == 0)
+                // The growth-humidity threshold is in tenths only when Glob_var.unit_CF_of_file is 0.
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[237].Cells[tt].Value = ((decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 1], Line_epro)) / 10;//Config Treshold Growth Humidity
                 }
@@ -506,7 +505,7 @@ namespace Evolution_Tool
                 // Always divided by ten. For example, raw 15 is shown as 1.5.
                 Class1.fm_tabell_par.dataGridViewX2.Rows[166].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[37, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[37, 1], Line_epro) / 10;			//Config minimum pressure allowd
                 Class1.fm_tabell_par.dataGridViewX2.Rows[167].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 1], Line_epro);					//Config scale bar medical
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[253].Cells[tt].Value = (decimal)(byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 1], Line_epro) / 10;				//Config differenziale upload
                 }
@@ -533,7 +532,7 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[230].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[54, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[54, 1], Line_epro) / 10;			//Config analog treeshold On diff Flow
                 Class1.fm_tabell_par.dataGridViewX2.Rows[231].Cells[tt].Value = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[55, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[55, 1], Line_epro);					//Config alarm flow delay start	
                 Class1.fm_tabell_par.dataGridViewX2.Rows[232].Cells[tt].Value = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[56, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[56, 1], Line_epro);					//Config alarm flow delay working
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[233].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 1], Line_epro) / 10; 			//Config analog treeshold Pressure
                 }
@@ -561,8 +560,8 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[220].Cells[tt].Value = ((decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[73, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[73, 1], Line_epro)) / 10;//Config set Ki integral
                 Class1.fm_tabell_par.dataGridViewX2.Rows[221].Cells[tt].Value = ((decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[74, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[74, 1], Line_epro)) / 10;		//Config regolazione valvola DT1
                 Class1.fm_tabell_par.dataGridViewX2.Rows[226].Cells[tt].Value = ((decimal)(byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[75, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[75, 1], Line_epro)) / 10;						//Config Ki totale
-                // Valve regulation words are scaled only when Glob_var.Unit_CF is 0.
-                if (Glob_var.Unit_CF == 0)
+                // Valve regulation words are scaled only when Glob_var.unit_CF_of_file is 0.
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[222].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[76, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[76, 1], Line_epro) / 10; 	//Config regolazione valvola DT2
                     Class1.fm_tabell_par.dataGridViewX2.Rows[223].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[77, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[77, 1], Line_epro) / 10;	//Config regolazione valvola Kp
@@ -707,9 +706,9 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[560].Cells[tt].Value = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[0, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[0, 1], Line_epro);				//Config Sopglia di differenziale	
                 Class1.fm_tabell_par.dataGridViewX2.Rows[561].Cells[tt].Value = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[1, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[1, 1], Line_epro);				//Config Sogli di finestra	
                 Class1.fm_tabell_par.dataGridViewX2.Rows[563].Cells[tt].Value = ((decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[2, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[2, 1], Line_epro)) / 10; 				//Config Ki HP
-                // Heat pump setpoints are divided by ten only when Glob_var.Unit_CF is 0. For
+                // Heat pump setpoints are divided by ten only when Glob_var.unit_CF_of_file is 0. For
                 // example, raw 450 is shown as 45.0.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[488].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[3, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[3, 1], Line_epro) / 10;//Config Set raff 
                     Class1.fm_tabell_par.dataGridViewX2.Rows[489].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[4, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[4, 1], Line_epro) / 10;//Config Set raff 2
@@ -730,7 +729,7 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[478].Cells[tt].Value = ((decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[10, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[10, 1], Line_epro)) / 10; //Config Differenziale Riccaddoo
                 Class1.fm_tabell_par.dataGridViewX2.Rows[479].Cells[tt].Value = ((decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[11, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[11, 1], Line_epro)) / 10;  //Config Sofglia di Sotto-raffreddamento
                 // Index 14 is skipped here and read after this block, always scaled.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[507].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[12, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[12, 1], Line_epro) / 10;//Config Set raff 
                     Class1.fm_tabell_par.dataGridViewX2.Rows[509].Cells[tt].Value = (decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[13, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[13, 1], Line_epro) / 10;  //Config Differenziale Set raff	
@@ -746,9 +745,9 @@ namespace Evolution_Tool
                 }
                 Class1.fm_tabell_par.dataGridViewX2.Rows[510].Cells[tt].Value = ((decimal)(ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[14, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[14, 1], Line_epro)) / 10;  //Config Soglia di Sotto-raffreddamento	
                 Class1.fm_tabell_par.dataGridViewX2.Rows[569].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[17, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[17, 1], Line_epro);  //Config pregurazzione inverter in numero di ore per anti-migrazione	
-                // This block is scaled together when Glob_var.Unit_CF is 0. Text-box index 2 goes
+                // This block is scaled together when Glob_var.unit_CF_of_file is 0. Text-box index 2 goes
                 // to row 523 and index 1 to row 522.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[521].Cells[tt].Value = ((decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Textbox_comp_FH[0, 0], Veeprom.pos_hex_Textbox_comp_FH[0, 1], Line_epro)) / 10;			//Config Compensazione RH			
                     Class1.fm_tabell_par.dataGridViewX2.Rows[523].Cells[tt].Value = ((decimal)(short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Textbox_comp_FH[2, 0], Veeprom.pos_hex_Textbox_comp_FH[2, 1], Line_epro)) / 10;			//Config Allarme Forat ARii			
@@ -795,7 +794,7 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[497].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[31, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[31, 1], Line_epro);	//Config Delta Cooling Baloon 
                 // Indices 40 and 41 come before 32 to 39 here, and their scaling depends on the
                 // unit.
-                if (Glob_var.Unit_CF == 0)
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[504].Cells[tt].Value = ((decimal)(sbyte)Veeprom.Read_var_from_eeprom("sbyte", Veeprom.pos_hex_Ctrl_form_Set_FH[40, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[40, 1], Line_epro)) / 10;//Config Delta Giri Low Pressure
                     Class1.fm_tabell_par.dataGridViewX2.Rows[505].Cells[tt].Value = ((decimal)(byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_FH[41, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[41, 1], Line_epro)) / 10;	//Config Delta Giri High Pressure
@@ -816,8 +815,8 @@ namespace Evolution_Tool
                 Class1.fm_tabell_par.dataGridViewX2.Rows[571].Cells[tt].Value = ((decimal)(sbyte)Veeprom.Read_var_from_eeprom("sbyte", Veeprom.pos_hex_Ctrl_form_Set_FH[39, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[39, 1], Line_epro)) / 10; //Config Riscaldamento Pressure Pro Temp	
                 Class1.fm_tabell_par.dataGridViewX2.Rows[551].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[42, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[42, 1], Line_epro);	//Config Apertura start Heat						
                 Class1.fm_tabell_par.dataGridViewX2.Rows[570].Cells[tt].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[43, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[43, 1], Line_epro);	//Config Partzalizzazione scarico						
-                // Max DT Meno Cooling is scaled only when Glob_var.Unit_CF is 0.
-                if (Glob_var.Unit_CF == 0)
+                // Max DT Meno Cooling is scaled only when Glob_var.unit_CF_of_file is 0.
+                if (Glob_var.unit_CF_of_file == 0)
                 {
                     Class1.fm_tabell_par.dataGridViewX2.Rows[558].Cells[tt].Value = ((decimal)(byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_FH[44, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[44, 1], Line_epro)) / 10;//Config Max DT Meno Cooling
                 }
