@@ -276,7 +276,7 @@ namespace Evolution_Tool
                 // unit CF, language
                 Glob_var.unit_CF_of_file = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_AHU[1, 0], Veeprom.pos_hex_Other_AHU[1, 1], Line_epro);
                 // As in the Evo branch, the column follows the unit stored in the file. From here
-                // on, however, the tenths scaling follows Glob_var.Unit_CF instead.
+                // on, the tenths scaling follows the same unit.
                 if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C) column = Class1.fm_confronto_stellina.COL_VAL_C;
                 else column = Class1.fm_confronto_stellina.COL_VAL_F;
 
@@ -378,10 +378,9 @@ namespace Evolution_Tool
                 val_var_signed = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[2, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[2, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[257].Cells[column].Value = (decimal)val_var_signed / 10;
 
-                // In this branch, scaling depends on Glob_var.Unit_CF, not on unit_CF_of_file. The
-                // column is picked by the file's unit while the divide-by-10 is picked by
-                // Glob_var.Unit_CF, so the two can disagree.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                // In this branch, scaling depends on unit_CF_of_file, the same value that picks
+                // the column, so the two always agree.
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     // A Celsius reading is in tenths, so raw 225 shows as 22.5.
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[3, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[3, 1], Line_epro);
@@ -426,8 +425,8 @@ namespace Evolution_Tool
                 val_var_signed = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_AHU[11, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[11, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[153].Cells[column].Value = (decimal)val_var_signed / 10;
 
-                // Rows 174 and 176 follow Glob_var.Unit_CF, like the block above.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                // Rows 174 and 176 follow Glob_var.unit_CF_of_file, like the block above.
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[174].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -448,7 +447,7 @@ namespace Evolution_Tool
 
                 // Compensation values are signed, so they can be negative. In Celsius they are in
                 // tenths, so raw -50 gives -5.0; in Fahrenheit they are whole degrees.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     // The index order 0, 2, 1, 3, 4, 6, 5, 7 writes to rows 179, 181, 180, 182,
                     // 183, 185, 184, 186. Each index keeps its own row, so only the pairing
@@ -528,7 +527,7 @@ namespace Evolution_Tool
                 // Rows 227 and 168 are in tenths in Celsius and whole numbers in Fahrenheit. The
                 // Celsius branch writes a decimal; the Fahrenheit branch writes a decimal for rows
                 // 227 and 168 but the plain byte for row 169.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[227].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -577,9 +576,9 @@ namespace Evolution_Tool
                 // row 271, the last AHU row written.
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[271].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 1], Line_epro);
 
-                // Row 237 follows Glob_var.Unit_CF: it is in tenths in Celsius and whole in
+                // Row 237 follows Glob_var.unit_CF_of_file: it is in tenths in Celsius and whole in
                 // Fahrenheit.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[237].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -602,7 +601,7 @@ namespace Evolution_Tool
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[167].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 1], Line_epro);
 
                 // Row 253 is a one-byte setpoint: 0.0 to 25.5 in Celsius, 0 to 255 in Fahrenheit.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned_one_byte = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[253].Cells[column].Value = (decimal)val_var_unsigned_one_byte / 10;
@@ -657,8 +656,8 @@ namespace Evolution_Tool
 
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[232].Cells[column].Value = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_AHU[56, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[56, 1], Line_epro);
 
-                // Row 233 follows Glob_var.Unit_CF.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                // Row 233 follows Glob_var.unit_CF_of_file.
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[233].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -718,7 +717,7 @@ namespace Evolution_Tool
 
                 // Rows 222 to 225 are unit-dependent: tenths in Celsius, whole degrees in
                 // Fahrenheit.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_AHU[76, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[76, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[222].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -769,7 +768,7 @@ namespace Evolution_Tool
                 // UNIT CF, language
                 Glob_var.unit_CF_of_file = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_FH[1, 0], Veeprom.pos_hex_Other_FH[1, 1], Line_epro);
                 // For FH, unit and language go to rows 549 and 550. The column again follows the
-                // file's unit, while scaling follows Glob_var.Unit_CF.
+                // file's unit, and scaling follows the same unit.
                 if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C) column = Class1.fm_confronto_stellina.COL_VAL_C;
                 else column = Class1.fm_confronto_stellina.COL_VAL_F;
 
@@ -870,8 +869,8 @@ namespace Evolution_Tool
                 val_var_signed = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[2, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[2, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[563].Cells[column].Value = (decimal)val_var_signed / 10;
 
-                // Rows 488 to 491 follow Glob_var.Unit_CF: tenths in Celsius, whole in Fahrenheit.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                // Rows 488 to 491 follow Glob_var.unit_CF_of_file: tenths in Celsius, whole in Fahrenheit.
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[3, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[3, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[488].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -913,7 +912,7 @@ namespace Evolution_Tool
 
                 // Index 14 is skipped inside this unit switch. It is read afterwards into row 510,
                 // always in tenths.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_unsigned = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[12, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[12, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[507].Cells[column].Value = (decimal)val_var_unsigned / 10;
@@ -944,7 +943,7 @@ namespace Evolution_Tool
 
                 // Compensation values and positions 18 to 21 and 25 to 28 share one unit switch.
                 // Index 22 to 24 lie between these groups and are read after the switch.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_signed = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Textbox_comp_FH[0, 0], Veeprom.pos_hex_Textbox_comp_FH[0, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[521].Cells[column].Value = (decimal)val_var_signed / 10;
@@ -1030,9 +1029,9 @@ namespace Evolution_Tool
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[496].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[30, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[30, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[497].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[31, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[31, 1], Line_epro);
 
-                // Rows 504 (signed byte) and 505 (byte) follow Glob_var.Unit_CF. Indices 40 and 41
+                // Rows 504 (signed byte) and 505 (byte) follow Glob_var.unit_CF_of_file. Indices 40 and 41
                 // are read before 32 to 39, but each writes its own row.
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C)
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C)
                 {
                     val_var_signed_one_byte = (sbyte)Veeprom.Read_var_from_eeprom("sbyte", Veeprom.pos_hex_Ctrl_form_Set_FH[40, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[40, 1], Line_epro);
                     Class1.fm_confronto_stellina.dataGridViewX2.Rows[504].Cells[column].Value = (decimal)val_var_signed_one_byte / 10;
@@ -1072,9 +1071,9 @@ namespace Evolution_Tool
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[551].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[42, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[42, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[570].Cells[column].Value = (ushort)Veeprom.Read_var_from_eeprom("ushort", Veeprom.pos_hex_Ctrl_form_Set_FH[43, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[43, 1], Line_epro);
                 // This one-line switch is the same rule as the blocks above: row 558 is in tenths
-                // only when Glob_var.Unit_CF is Celsius.
+                // only when Glob_var.unit_CF_of_file is Celsius.
                 val_var_unsigned_one_byte = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Ctrl_form_Set_FH[44, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[44, 1], Line_epro);
-                if (Glob_var.Unit_CF == (int)Enumerators.Temperature_UNIT.C) Class1.fm_confronto_stellina.dataGridViewX2.Rows[558].Cells[column].Value = (decimal)val_var_unsigned_one_byte / 10; else Class1.fm_confronto_stellina.dataGridViewX2.Rows[558].Cells[column].Value = (decimal)val_var_unsigned_one_byte;
+                if (Glob_var.unit_CF_of_file == (int)Enumerators.Temperature_UNIT.C) Class1.fm_confronto_stellina.dataGridViewX2.Rows[558].Cells[column].Value = (decimal)val_var_unsigned_one_byte / 10; else Class1.fm_confronto_stellina.dataGridViewX2.Rows[558].Cells[column].Value = (decimal)val_var_unsigned_one_byte;
                 val_var_signed = (short)Veeprom.Read_var_from_eeprom("short", Veeprom.pos_hex_Ctrl_form_Set_FH[45, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[45, 1], Line_epro);
                 Class1.fm_confronto_stellina.dataGridViewX2.Rows[519].Cells[column].Value = (decimal)val_var_signed / 10;
                 // Indices 46 to 51 are bytes in tenths (0.0 to 25.5). Indices 52 to 54 are written
