@@ -305,6 +305,15 @@ namespace Evolution_Tool
                 posi_line_sign_comp = (byte)(posi_line_var + 1);
                 posi_col_sign_comp = 13;
             }
+            else if (posi_col_var == 35)
+            {
+                posi_line_var_comp = posi_line_var;
+                posi_col_var_comp = 37;
+                posi_line_sign = posi_line_var;
+                posi_col_sign = 39;
+                posi_line_sign_comp = (byte)(posi_line_var + 1);
+                posi_col_sign_comp = 9;
+            }
             else
             {
                 posi_line_var_comp = posi_line_var;
