@@ -342,6 +342,36 @@ namespace Evolution_Tool.Tests
         }
 
         [Fact]
+        public void Write_keeps_the_tenths_of_a_compensation_point_and_the_whole_degrees_F_of_the_set_adjustments()
+        {
+            ChooseFH();
+            try
+            {
+                app.Ui(() =>
+                {
+                    Fc_FH.Textbox_comp_FH[Cts_FH.TEXTBOX_TE_MIN_COMP_HEAT].Text = (-7.5M).ToString();
+                    Assert.Equal(-75, Written()[Modbus_FH.pos_modbus_Textbox_comp_FH[Cts_FH.TEXTBOX_TE_MIN_COMP_HEAT] + W]);
+                    Class1.fm_MDI.fToolStripMenuItem.PerformClick();
+                });
+                app.Ui(() =>
+                {
+                    NumericUpDown eco = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_ECO_SET_ADJ];
+                    eco.Value = 5;                                                      // whole °F, as a read shows it
+                    Assert.Equal(5, Written()[Modbus_FH.pos_modbus_Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_ECO_SET_ADJ] + W]);
+                });
+            }
+            finally
+            {
+                app.Ui(() =>
+                {
+                    Class1.fm_MDI.cToolStripMenuItem.PerformClick();
+                    Class1.fm_FH_compensazione.buttonX3.PerformClick();
+                    Class1.fm_FH_parametri_regolazione.buttonX3.PerformClick();
+                });
+            }
+        }
+
+        [Fact]
         public void Day_copy_fills_the_chosen_days_and_zone_copy_the_whole_week_of_the_other_zone()
         {
             ChooseFH();
