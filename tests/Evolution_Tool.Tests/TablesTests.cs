@@ -330,6 +330,33 @@ namespace Evolution_Tool.Tests
             finally { app.Ui(() => schema.button_close.PerformClick()); }
         }
 
+        [Fact]
+        public void An_AHU_file_beside_the_table_shows_its_values_in_the_files_unit_with_their_tenths()
+        {
+            string in_C = Temp(".evtahu"), in_F = Temp(".evtahu");
+            Action save = () => Click(Class1.fm_MDI, "salvaConfigurazioneToolStripMenuItem_Click");
+            Select("button_AH_Click");
+            try
+            {
+                app.Ui(() => Fc_AHU.Ctrl_form_Set_AHU[26].Value = 5.5m);
+                WithDialog(save, Typed(in_C));
+                app.Ui(() => Click(Class1.fm_MDI, "fToolStripMenuItem_Click"));
+                decimal setpoint_F = app.Ui(() => Fc_AHU.Ctrl_form_Set_AHU[15].Value);
+                WithDialog(save, Typed(in_F));
+                app.Ui(() => Click(Class1.fm_MDI, "cToolStripMenuItem_Click"));
+                app.Ui(() => Click(Class1.fm_MDI, "stampaToolStripMenuItem_Click"));
+                WithDialog(() => Table.button_load_config_da_file.PerformClick(), Typed(in_F));
+                app.Ui(() => Assert.Equal(setpoint_F, Convert.ToDecimal(Table.dataGridViewX2.Rows[155].Cells[Table.COL_VAL_F].Value)));
+                WithDialog(() => Table.button_load_config_da_file.PerformClick(), Typed(in_C));
+                app.Ui(() => Assert.Equal(5.5m, Convert.ToDecimal(Table.dataGridViewX2.Rows[169].Cells[Table.COL_VAL_C].Value)));
+            }
+            finally
+            {
+                app.Ui(() => { Click(Table, "button_close_file_Click"); if (Glob_var.unit_CF_of_tool == 1) Click(Class1.fm_MDI, "cToolStripMenuItem_Click"); });
+                File.Delete(in_C); File.Delete(in_F);
+            }
+        }
+
         // ----------------------------------------------------------------- rules
 
         [Fact]
