@@ -432,5 +432,20 @@ namespace Evolution_Tool.Tests
             }
             finally { File.Delete(file); }
         }
+
+        [Fact]
+        public void A_saved_configuration_cut_short_is_not_shown_beside_the_tables()
+        {
+            string file = Temp(".evtth"), cut = Temp(".evtth");
+            Select("button_TH_Click");
+            WithDialog(() => Click(Class1.fm_MDI, "salvaConfigurazioneToolStripMenuItem_Click"), Typed(file));
+            File.WriteAllLines(cut, File.ReadAllLines(file).Take(100));
+            try
+            {
+                app.Ui(() => { Table.load_file_from_path(cut); Star.load_file_from_path(cut); });
+                app.Ui(() => { Assert.NotEqual(cut, Table.label_conf_from_file.Text); Assert.NotEqual(cut, Star.label_conf_from_file.Text); });
+            }
+            finally { File.Delete(file); File.Delete(cut); }
+        }
     }
 }
