@@ -377,6 +377,29 @@ namespace Evolution_Tool.Tests
             });
         }
 
+        [Fact]
+        public void A_0_10V_third_input_with_a_wide_scale_starting_above_0_starts_at_its_minimum()
+        {
+            app.Choose(Of("th").Index);
+            app.Ui(() =>
+            {
+                Form_Debug d = Class1.fm_DEBUG;
+                short[] unit = Modbus.usRegHoldingBuf;
+                Array.Clear(unit, 0, 602);
+                d.Set_adr_simul_variables();
+                unit[119] = 7; unit[121] = 7; unit[123] = 9; unit[125] = 9;
+                unit[127] = 10;                                     // AI3: 0-10 V
+                unit[215] = 4000; unit[216] = 9000;                 // its scale
+                try
+                {
+                    d.Load_default_simul_variables(0);
+                    d.Update_config_debug_TH();
+                    Assert.Equal(new[] { 4000m, 4000m }, new[] { d.numericUpDown_simul[4].Value, d.numericUpDown_simul_user[4].Value });
+                }
+                finally { Array.Clear(unit, 0, 602); }
+            });
+        }
+
         /// <summary>A text of a language table, in the language the program shows.</summary>
         private static string Say(DataTable table, string key) =>
             table.Rows.Cast<DataRow>().Last(r => r[0].ToString() == key)[Properties.Settings.Default.lingua].ToString();
