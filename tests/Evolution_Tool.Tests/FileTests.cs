@@ -65,7 +65,8 @@ namespace Evolution_Tool.Tests
             return c.Value;
         });
 
-        /// <summary>Runs a step that opens a file dialog and answers it by typing a name and pressing Open/Save.</summary>
+        /// <summary>Runs a step that opens a file dialog and answers it by typing a name and pressing Open/Save
+        /// (Cancel when no name is given).</summary>
         private void WithFileDialog(Action step, string typed)
         {
             IAsyncResult done = Class1.fm_MDI.BeginInvoke(step);
@@ -76,6 +77,7 @@ namespace Evolution_Tool.Tests
             Assert.NotNull(dialog);
             app.Ui(() =>
             {
+                if (typed == null) { ((Button)typeof(FileDialog).GetField("cancelButton", Any).GetValue(dialog)).PerformClick(); return; }
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = typed;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
             });
@@ -207,6 +209,19 @@ namespace Evolution_Tool.Tests
             Assert.Equal(default_value, app.Ui(() => Setpoint(0).Value));
             Assert.Equal("", Glob_var.path_file_load_ext);
             Assert.False(Close_enabled() || app.Ui(() => Class1.fm_MDI.toolStripButton_save.Enabled));
+        }
+
+        [Fact]
+        public void Close_with_Yes_and_the_save_dialog_cancelled_keeps_the_changed_configuration()
+        {
+            Choose(0);
+            Save_as(Path.Combine(dir, "th"));
+            decimal edited = Edit(0);
+            app.Answers.Enqueue(DialogResult.Yes);
+            WithFileDialog(() => Class1.fm_MDI.toolStripButton_close.PerformClick(), null);
+            Assert.Contains("*th.evtth", Title());
+            Assert.Equal(edited, app.Ui(() => Setpoint(0).Value));
+            Assert.True(Close_enabled());
         }
 
         [Fact]
