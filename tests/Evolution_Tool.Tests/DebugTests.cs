@@ -8,7 +8,7 @@ using Xunit;
 namespace Evolution_Tool.Tests
 {
     /// <summary>
-    /// The simulator (debug screen) of issue 9, started from the Simulator menu against the
+    /// The simulator (debug screen), started from the Simulator menu against the
     /// stand-in unit (stubs/ModbusUnit), then the rules its panel rests on.
     /// </summary>
     [Collection("program")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Evolution_Tool.Tests
 {
     /// <summary>
-    /// The Modbus jobs of issue 3, run from the program's menus and buttons against the stand-in
+    /// The Modbus jobs, run from the program's menus and buttons against the stand-in
     /// unit (stubs/ModbusUnit) on a pty, for each unit family.
     /// </summary>
     [Collection("program")]
