@@ -516,9 +516,9 @@ namespace Evolution_Tool
                 // A Sample_rate of zero would be an invalid interval for the timer, so it falls
                 // back to 1000 ms.
                 if (Modbus.Sample_rate != 0)
-                    Class1.fm_MDI.timer_modbus.Interval = (int)Modbus.Sample_rate;
+                    Class1.fm_MDI.timer_modbus.Interval = Modbus.Sample_rate;
                 else
-                    Class1.fm_MDI.timer_modbus.Interval = (int)1000;
+                    Class1.fm_MDI.timer_modbus.Interval = 1000;
             }
             // Stopping before starting restarts the interval count, so the first tick comes a full
             // interval after this call even if the timer was already running.

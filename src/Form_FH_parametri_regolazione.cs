@@ -153,7 +153,7 @@ namespace Evolution_Tool
         /// </summary>
         private void button_Compensazione_Click(object sender, EventArgs e)
         {
-            if (Glob_var.Control_state_FH == (byte)Cts_FH.CONTROL_FIXED_WINTER_COMP_SUMMER)
+            if (Glob_var.Control_state_FH == Cts_FH.CONTROL_FIXED_WINTER_COMP_SUMMER)
             {
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[0].Visible = true;
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[1].Visible = false;
@@ -176,7 +176,7 @@ namespace Evolution_Tool
                 Class1.fm_FH_compensazione.tab_control_test();
                 Class1.fm_FH_compensazione.Show();
             }
-            else if (Glob_var.Control_state_FH == (byte)Cts_FH.CONTROL_COMP_WINTER_FIXED_SUMMER || Glob_var.Control_state_FH == (byte)Cts_FH.CONTROL_COMP_WINTER_DEW_SUMMER)
+            else if (Glob_var.Control_state_FH == Cts_FH.CONTROL_COMP_WINTER_FIXED_SUMMER || Glob_var.Control_state_FH == Cts_FH.CONTROL_COMP_WINTER_DEW_SUMMER)
             {
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[0].Visible = false;
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[1].Visible = true;
@@ -196,7 +196,7 @@ namespace Evolution_Tool
                 Class1.fm_FH_compensazione.tab_control_test();
                 Class1.fm_FH_compensazione.Show();
             }
-            else if (Glob_var.Control_state_FH == (byte)Cts_FH.CONTROL_WITH_COMPENSATION_2P)
+            else if (Glob_var.Control_state_FH == Cts_FH.CONTROL_WITH_COMPENSATION_2P)
             {
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[0].Visible = true;
                 Class1.fm_FH_compensazione.superTabControl1.Tabs[1].Visible = true;
@@ -238,22 +238,22 @@ namespace Evolution_Tool
             string selectedComboName = selectedCombo.Name;
 
             // SelectedIndex -1 (no selection) casts to 255 in the default unchecked context.
-            if (Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].Name == selectedComboName)
+            if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].Name == selectedComboName)
             {
-                Glob_var.Trasm_on_off_source_from_master_FH = (byte)Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].SelectedIndex;
+                Glob_var.Trasm_on_off_source_from_master_FH = (byte)Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].SelectedIndex;
             }
 
-            else if (Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_STA].Name == selectedComboName)
+            else if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_STA].Name == selectedComboName)
             {
-                Glob_var.Sta_manual_FH = (byte)Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_STA].SelectedIndex;
+                Glob_var.Sta_manual_FH = (byte)Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_STA].SelectedIndex;
             }
 
-            else if (Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].Name == selectedComboName)
+            else if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].Name == selectedComboName)
             {
-                Glob_var.Time_bands_func_FH = (byte)Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].SelectedIndex;
+                Glob_var.Time_bands_func_FH = (byte)Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].SelectedIndex;
                 // Switching time bands to ONLY_ON_OFF forces the band mode from 1 back to 0. Other
                 // mode values, such as 2, are left as they are.
-                if (Glob_var.Time_bands_func_FH == (byte)Cts_FH.TIME_BANDS_FOR_ONOFF)
+                if (Glob_var.Time_bands_func_FH == Cts_FH.TIME_BANDS_FOR_ONOFF)
                 {
                     if (Glob_var.Mode_fascie_FH == 1)
                     {
@@ -261,53 +261,53 @@ namespace Evolution_Tool
                         // for the MODE_FASCIE combo, and that nested call reads index 0, so the
                         // global stays 0.
                         Glob_var.Mode_fascie_FH = 0;
-                        Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_MODE].SelectedIndex = 0;
+                        Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].SelectedIndex = 0;
                     }
                 }
             }
 
-            else if (Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_MODE].Name == selectedComboName)
+            else if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].Name == selectedComboName)
             {
-                Glob_var.Mode_fascie_FH = (byte)Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_MODE].SelectedIndex;
+                Glob_var.Mode_fascie_FH = (byte)Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].SelectedIndex;
 
                 // Mode 1 is refused both when Rtc_present_yes_no is NOT_PRESENT and when time
                 // bands are ONLY_ON_OFF. A selection of 1 is stored and then at once undone.
-                if (Glob_var.Rtc_present_yes_no == (byte)Cts.RTC_NOT_PRESENT || Glob_var.Time_bands_func_FH == (byte)Cts_FH.TIME_BANDS_FOR_ONOFF)
+                if (Glob_var.Rtc_present_yes_no == Cts.RTC_NOT_PRESENT || Glob_var.Time_bands_func_FH == Cts_FH.TIME_BANDS_FOR_ONOFF)
                 {
                     if (Glob_var.Mode_fascie_FH == 1)
                     {
                         Glob_var.Mode_fascie_FH = 0;
-                        Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_MODE].SelectedIndex = 0;
+                        Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].SelectedIndex = 0;
                     }
                 }
             }
 
-            else if (Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_FUNC_COMFORT].Name == selectedComboName)
+            else if (Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_FUNC_COMFORT].Name == selectedComboName)
             {
-                Glob_var.Comfort_func_activation_FH = (byte)Fc_FH.Combo_conf_FH[(byte)Cts_FH.INDEX_COMBO_FUNC_COMFORT].SelectedIndex;
+                Glob_var.Comfort_func_activation_FH = (byte)Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_FUNC_COMFORT].SelectedIndex;
                 // Any comfort value other than NOT_PRESENT enables the two offset controls and
                 // their labels. NOT_PRESENT disables all four.
-                if (Glob_var.Comfort_func_activation_FH != (byte)Cts_FH.NO_COMFORT_FUNC_ACTIVATED)
+                if (Glob_var.Comfort_func_activation_FH != Cts_FH.NO_COMFORT_FUNC_ACTIVATED)
                 {
-                    Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Enabled = true;
-                    Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Enabled = true;
-                    Fc_FH.Label_form_Set_FH[(byte)Cts_FH.INDEX_LAB_OFFSET_RANGE].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Enabled = true;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_OFFSET_RANGE].Enabled = true;
 
-                    Fc_FH.Label_form_Set_FH[(byte)Cts_FH.INDEX_LAB_OFFSET_SETPOINT].Enabled = true;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_OFFSET_SETPOINT].Enabled = true;
                 }
                 else
                 {
-                    Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Enabled = false;
-                    Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Enabled = false;
-                    Fc_FH.Label_form_Set_FH[(byte)Cts_FH.INDEX_LAB_OFFSET_RANGE].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Enabled = false;
+                    Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_OFFSET_RANGE].Enabled = false;
 
-                    Fc_FH.Label_form_Set_FH[(byte)Cts_FH.INDEX_LAB_OFFSET_SETPOINT].Enabled = false;
+                    Fc_FH.Label_form_Set_FH[Cts_FH.INDEX_LAB_OFFSET_SETPOINT].Enabled = false;
                 }
             }
 
             // The comparison grids are refreshed after each edit, except when the current
             // application is Cts.STELLINA.
-            if (Glob_var.app_evolution_tool_corrente != (byte)Cts.STELLINA)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }
@@ -323,13 +323,13 @@ namespace Evolution_Tool
 
             // These six values are copied on every change of any control, whichever control raised
             // the event. They are whole numbers, with no scaling for unit.
-            Glob_var.Integral_time_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_TI_HEAT].Value;
-            Glob_var.Derivative_time_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_TD_HEAT].Value;
-            Glob_var.Integral_time_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_TI_COOL].Value;
-            Glob_var.Derivative_time_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_TD_COOL].Value;
+            Glob_var.Integral_time_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TI_HEAT].Value;
+            Glob_var.Derivative_time_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TD_HEAT].Value;
+            Glob_var.Integral_time_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TI_COOL].Value;
+            Glob_var.Derivative_time_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TD_COOL].Value;
 
-            Glob_var.Time_timer_prolung_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_TIMER_PRESENCE].Value;
-            Glob_var.Val_cpt_delay_supply_dew_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DELAY_SUPPLY_DEW].Value;
+            Glob_var.Time_timer_prolung_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TIMER_PRESENCE].Value;
+            Glob_var.Val_cpt_delay_supply_dew_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DELAY_SUPPLY_DEW].Value;
 
             // Clamps a heating setpoint to the range DEVIATION_DOWN to DEVIATION_UP. Assigning
             // Value raises ValueChanged, so this handler runs again for the same control. That
@@ -337,22 +337,22 @@ namespace Evolution_Tool
             // as well.
             void LIMITA_SETPOINT_RISCALD_X(byte ic)
             {
-                if (Fc_FH.Ctrl_form_Set_FH[ic].Value > Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value;
-                else if (Fc_FH.Ctrl_form_Set_FH[ic].Value < Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value;
+                if (Fc_FH.Ctrl_form_Set_FH[ic].Value > Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value;
+                else if (Fc_FH.Ctrl_form_Set_FH[ic].Value < Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value;
                 // The value is clamped before the bounds are narrowed. NumericUpDown moves Value
                 // itself when Minimum or Maximum crosses it, which would raise ValueChanged from
                 // inside the bound assignments.
-                Fc_FH.Ctrl_form_Set_FH[ic].Minimum = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value;
-                Fc_FH.Ctrl_form_Set_FH[ic].Maximum = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value;
+                Fc_FH.Ctrl_form_Set_FH[ic].Minimum = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_HEAT].Value;
+                Fc_FH.Ctrl_form_Set_FH[ic].Maximum = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_HEAT].Value;
             }
 
             // Same as the heating clamp, but against DEVIATION_DOWN_RAFF and DEVIATION_UP_RAFF.
             void LIMITA_SETPOINT_RAFFRESC_X(byte ic)
             {
-                if (Fc_FH.Ctrl_form_Set_FH[ic].Value > Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_COOL].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_COOL].Value;
-                else if (Fc_FH.Ctrl_form_Set_FH[ic].Value < Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value;
-                Fc_FH.Ctrl_form_Set_FH[ic].Minimum = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value;
-                Fc_FH.Ctrl_form_Set_FH[ic].Maximum = Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DEV_UP_COOL].Value;
+                if (Fc_FH.Ctrl_form_Set_FH[ic].Value > Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_COOL].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_COOL].Value;
+                else if (Fc_FH.Ctrl_form_Set_FH[ic].Value < Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value) Fc_FH.Ctrl_form_Set_FH[ic].Value = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value;
+                Fc_FH.Ctrl_form_Set_FH[ic].Minimum = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_DOWN_COOL].Value;
+                Fc_FH.Ctrl_form_Set_FH[ic].Maximum = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DEV_UP_COOL].Value;
             }
 
             // Clamping runs only while Glob_var.Conv_in_progress is zero. While a conversion is
@@ -360,10 +360,10 @@ namespace Evolution_Tool
             // change to Minimum or Maximum.
             if (Glob_var.Conv_in_progress == 0)  // QUALSIASI COSA ACCADA, CHI HA LA PRECEDENZA INIZIA OPERAZIONE E BLOCCA LE ALTRE fino a fine.
             {
-                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) LIMITA_SETPOINT_RISCALD_X((byte)Cts_FH.INDEX_NUM_HEAT_SET_T1); else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) LIMITA_SETPOINT_RISCALD_X((byte)Cts_FH.INDEX_NUM_HEAT_SET_T2);
-                else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) LIMITA_SETPOINT_RISCALD_X((byte)Cts_FH.INDEX_NUM_HEAT_SET_T3); else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) LIMITA_SETPOINT_RISCALD_X((byte)Cts_FH.INDEX_NUM_HEAT_SET_T4);
-                else if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) LIMITA_SETPOINT_RAFFRESC_X((byte)Cts_FH.INDEX_NUM_COOL_SET_T1); else if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) LIMITA_SETPOINT_RAFFRESC_X((byte)Cts_FH.INDEX_NUM_COOL_SET_T2);
-                else if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) LIMITA_SETPOINT_RAFFRESC_X((byte)Cts_FH.INDEX_NUM_COOL_SET_T3); else if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) LIMITA_SETPOINT_RAFFRESC_X((byte)Cts_FH.INDEX_NUM_COOL_SET_T4);
+                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) LIMITA_SETPOINT_RISCALD_X(Cts_FH.INDEX_NUM_HEAT_SET_T1); else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) LIMITA_SETPOINT_RISCALD_X(Cts_FH.INDEX_NUM_HEAT_SET_T2);
+                else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) LIMITA_SETPOINT_RISCALD_X(Cts_FH.INDEX_NUM_HEAT_SET_T3); else if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) LIMITA_SETPOINT_RISCALD_X(Cts_FH.INDEX_NUM_HEAT_SET_T4);
+                else if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) LIMITA_SETPOINT_RAFFRESC_X(Cts_FH.INDEX_NUM_COOL_SET_T1); else if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) LIMITA_SETPOINT_RAFFRESC_X(Cts_FH.INDEX_NUM_COOL_SET_T2);
+                else if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) LIMITA_SETPOINT_RAFFRESC_X(Cts_FH.INDEX_NUM_COOL_SET_T3); else if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) LIMITA_SETPOINT_RAFFRESC_X(Cts_FH.INDEX_NUM_COOL_SET_T4);
                 else if (index == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE)
                 {
                     // Keeps the offset within plus or minus the comfort range whenever the range
@@ -379,8 +379,8 @@ namespace Evolution_Tool
                         // An offset of zero or below is compared with its negation. For example,
                         // with a range of 2.0, an offset of -2.5 becomes -2.0. An offset of zero
                         // is never changed here.
-                        if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value < (decimal)-(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value))
-                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = (decimal)-(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value);
+                        if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value < -(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value))
+                            Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = -(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value);
                     }
                 }
                 else if (index == Cts_FH.INDEX_NUM_OFFSET_SETPOINT)
@@ -390,8 +390,8 @@ namespace Evolution_Tool
                     // that nested pass then stores the clamped value.
                     if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value > Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value;
-                    else if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value < (decimal)-(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value))
-                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = (decimal)-(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value);
+                    else if (Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value < -(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value))
+                        Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = -(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value);
                 }
             }
 
@@ -400,63 +400,63 @@ namespace Evolution_Tool
             // A decimal-to-integer cast truncates toward zero, so 68.7 would give 68.
             if (Glob_var.Unit_CF == (byte)Glob_var.CF.Celsius)
             {
-                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) Glob_var.Basic_heating_set1_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T1].Value * (decimal)10);
-                    if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) Glob_var.Basic_heating_set2_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T2].Value * (decimal)10);
-                        if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) Glob_var.Basic_heating_set3_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T3].Value * (decimal)10);
-                            if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) Glob_var.Basic_heating_set4_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T4].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) Glob_var.Basic_heating_set1_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T1].Value * (decimal)10);
+                    if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) Glob_var.Basic_heating_set2_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T2].Value * (decimal)10);
+                        if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) Glob_var.Basic_heating_set3_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T3].Value * (decimal)10);
+                            if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) Glob_var.Basic_heating_set4_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T4].Value * (decimal)10);
                 // ushort holds 0 to 65535, so at most 6553.5 in Celsius.
-                if (index == Cts_FH.INDEX_NUM_BP_HEAT) Glob_var.Prop_band_reg_heat_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_BP_HEAT].Value * (decimal)10);
-                    if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) Glob_var.Basic_cooling_set1_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T1].Value * (decimal)10);
-                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) Glob_var.Basic_cooling_set2_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T2].Value * (decimal)10);
-                            if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) Glob_var.Basic_cooling_set3_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T3].Value * (decimal)10);
-                                if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) Glob_var.Basic_cooling_set4_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T4].Value * (decimal)10);
-                if (index == Cts_FH.INDEX_NUM_BP_COOL) Glob_var.Prop_band_reg_cool_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_BP_COOL].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_BP_HEAT) Glob_var.Prop_band_reg_heat_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_HEAT].Value * (decimal)10);
+                    if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) Glob_var.Basic_cooling_set1_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T1].Value * (decimal)10);
+                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) Glob_var.Basic_cooling_set2_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T2].Value * (decimal)10);
+                            if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) Glob_var.Basic_cooling_set3_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T3].Value * (decimal)10);
+                                if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) Glob_var.Basic_cooling_set4_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T4].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_BP_COOL) Glob_var.Prop_band_reg_cool_FH = (ushort)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_COOL].Value * (decimal)10);
                 // sbyte holds -128 to 127, so a Celsius hysteresis must stay within -12.8 to 12.7.
                 // A decimal outside the target type's range makes the cast throw
                 // OverflowException.
-                if (index == Cts_FH.INDEX_NUM_HYST_T1) Glob_var.DO_hyst1_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T1].Value * (decimal)10);
-                    if (index == Cts_FH.INDEX_NUM_HYST_T2) Glob_var.DO_hyst2_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T2].Value * (decimal)10);
-                        if (index == Cts_FH.INDEX_NUM_HYST_T3) Glob_var.DO_hyst3_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T3].Value * (decimal)10);
-                            if (index == Cts_FH.INDEX_NUM_HYST_T4) Glob_var.DO_hyst4_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T4].Value * (decimal)10);
-                if (index == Cts_FH.INDEX_NUM_HYST_FLOOR) Glob_var.DO_hyst_floor_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_FLOOR].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_HYST_T1) Glob_var.DO_hyst1_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Value * (decimal)10);
+                    if (index == Cts_FH.INDEX_NUM_HYST_T2) Glob_var.DO_hyst2_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Value * (decimal)10);
+                        if (index == Cts_FH.INDEX_NUM_HYST_T3) Glob_var.DO_hyst3_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Value * (decimal)10);
+                            if (index == Cts_FH.INDEX_NUM_HYST_T4) Glob_var.DO_hyst4_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_HYST_FLOOR) Glob_var.DO_hyst_floor_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Value * (decimal)10);
                 // byte holds 0 to 255: at most 25.5 in Celsius, and no negative values.
-                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_1) Glob_var.Diff_stage_1_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value * (decimal)10);
-                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_2) Glob_var.Diff_stage_2_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_1) Glob_var.Diff_stage_1_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_2) Glob_var.Diff_stage_2_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value * (decimal)10);
                 // The offset is signed (sbyte), while the economy, holiday and maximum-offset
                 // values below are unsigned (byte).
-                if (index == Cts_FH.INDEX_NUM_OFFSET_SETPOINT) Glob_var.Offset_setpoint_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value * (decimal)10);
-                    if (index == Cts_FH.INDEX_NUM_ECO_SET_ADJ) Glob_var.Eco_set_adjust_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_ECO_SET_ADJ].Value * (decimal)10);
-                        if (index == Cts_FH.INDEX_NUM_HOL_SET_ADJ) Glob_var.Hol_set_adjust_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value * (decimal)10);
-                if (index == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE) Glob_var.Max_offset_range_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_OFFSET_SETPOINT) Glob_var.Offset_setpoint_FH = (sbyte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value * (decimal)10);
+                    if (index == Cts_FH.INDEX_NUM_ECO_SET_ADJ) Glob_var.Eco_set_adjust_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_ECO_SET_ADJ].Value * (decimal)10);
+                        if (index == Cts_FH.INDEX_NUM_HOL_SET_ADJ) Glob_var.Hol_set_adjust_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value * (decimal)10);
+                if (index == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE) Glob_var.Max_offset_range_FH = (byte)(Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value * (decimal)10);
             }
             else
             {
-                    if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) Glob_var.Basic_heating_set1_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T1].Value;
-                        if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) Glob_var.Basic_heating_set2_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T2].Value;
-                            if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) Glob_var.Basic_heating_set3_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T3].Value;
-                                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) Glob_var.Basic_heating_set4_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HEAT_SET_T4].Value;
-                if (index == Cts_FH.INDEX_NUM_BP_HEAT) Glob_var.Prop_band_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_BP_HEAT].Value;
-                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) Glob_var.Basic_cooling_set1_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T1].Value;
-                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) Glob_var.Basic_cooling_set2_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T2].Value;
-                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) Glob_var.Basic_cooling_set3_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T3].Value;
-                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) Glob_var.Basic_cooling_set4_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_COOL_SET_T4].Value;
-                if (index == Cts_FH.INDEX_NUM_BP_COOL) Glob_var.Prop_band_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_BP_COOL].Value;
-                if (index == Cts_FH.INDEX_NUM_HYST_T1) Glob_var.DO_hyst1_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T1].Value;
-                    if (index == Cts_FH.INDEX_NUM_HYST_T2) Glob_var.DO_hyst2_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T2].Value;
-                        if (index == Cts_FH.INDEX_NUM_HYST_T3) Glob_var.DO_hyst3_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T3].Value;
-                            if (index == Cts_FH.INDEX_NUM_HYST_T4) Glob_var.DO_hyst4_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_T4].Value;
-                if (index == Cts_FH.INDEX_NUM_HYST_FLOOR) Glob_var.DO_hyst_floor_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HYST_FLOOR].Value;
-                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_1) Glob_var.Diff_stage_1_FH = (byte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value;
-                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_2) Glob_var.Diff_stage_2_FH = (byte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value;
-                if (index == Cts_FH.INDEX_NUM_OFFSET_SETPOINT) Glob_var.Offset_setpoint_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value; 
-                    if (index == Cts_FH.INDEX_NUM_ECO_SET_ADJ) Glob_var.Eco_set_adjust_FH = (byte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_ECO_SET_ADJ].Value;
-                        if (index == Cts_FH.INDEX_NUM_HOL_SET_ADJ) Glob_var.Hol_set_adjust_FH = (byte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value;
-                if (index == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE) Glob_var.Max_offset_range_FH = (byte)Fc_FH.Ctrl_form_Set_FH[(byte)Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value;
+                    if (index == Cts_FH.INDEX_NUM_HEAT_SET_T1) Glob_var.Basic_heating_set1_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T1].Value;
+                        if (index == Cts_FH.INDEX_NUM_HEAT_SET_T2) Glob_var.Basic_heating_set2_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T2].Value;
+                            if (index == Cts_FH.INDEX_NUM_HEAT_SET_T3) Glob_var.Basic_heating_set3_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T3].Value;
+                                if (index == Cts_FH.INDEX_NUM_HEAT_SET_T4) Glob_var.Basic_heating_set4_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HEAT_SET_T4].Value;
+                if (index == Cts_FH.INDEX_NUM_BP_HEAT) Glob_var.Prop_band_reg_heat_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_HEAT].Value;
+                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T1) Glob_var.Basic_cooling_set1_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T1].Value;
+                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T2) Glob_var.Basic_cooling_set2_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T2].Value;
+                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T3) Glob_var.Basic_cooling_set3_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T3].Value;
+                        if (index == Cts_FH.INDEX_NUM_COOL_SET_T4) Glob_var.Basic_cooling_set4_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_COOL_SET_T4].Value;
+                if (index == Cts_FH.INDEX_NUM_BP_COOL) Glob_var.Prop_band_reg_cool_FH = (ushort)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_COOL].Value;
+                if (index == Cts_FH.INDEX_NUM_HYST_T1) Glob_var.DO_hyst1_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Value;
+                    if (index == Cts_FH.INDEX_NUM_HYST_T2) Glob_var.DO_hyst2_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Value;
+                        if (index == Cts_FH.INDEX_NUM_HYST_T3) Glob_var.DO_hyst3_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Value;
+                            if (index == Cts_FH.INDEX_NUM_HYST_T4) Glob_var.DO_hyst4_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Value;
+                if (index == Cts_FH.INDEX_NUM_HYST_FLOOR) Glob_var.DO_hyst_floor_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Value;
+                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_1) Glob_var.Diff_stage_1_FH = (byte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value;
+                if (index == Cts_FH.INDEX_NUM_DIFF_STAGE_2) Glob_var.Diff_stage_2_FH = (byte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value;
+                if (index == Cts_FH.INDEX_NUM_OFFSET_SETPOINT) Glob_var.Offset_setpoint_FH = (sbyte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value; 
+                    if (index == Cts_FH.INDEX_NUM_ECO_SET_ADJ) Glob_var.Eco_set_adjust_FH = (byte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_ECO_SET_ADJ].Value;
+                        if (index == Cts_FH.INDEX_NUM_HOL_SET_ADJ) Glob_var.Hol_set_adjust_FH = (byte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value;
+                if (index == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE) Glob_var.Max_offset_range_FH = (byte)Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value;
             }
 
             // Same refresh as in the combo handler. It runs even when a clamp above changed the
             // value.
-            if (Glob_var.app_evolution_tool_corrente != (byte)Cts.STELLINA)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }
@@ -571,30 +571,30 @@ namespace Evolution_Tool
             {
                 // Setpoint controls have no branch. In the designer they are not given
                 // contextMenuStrip1.
-                if (index1 == (byte)Cts_FH.INDEX_COMBO_SOURCE_ON_OFF)
-                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].SelectedIndex = (byte)Cts_FH.DEF_TRASM_ON_OFF_SOURCE_FROM_MASTER;
-                else if (index1 == (byte)Cts_FH.INDEX_COMBO_MODE)
-                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].SelectedIndex = (byte)Cts_FH.DEF_MODE_FASCIE_SINO;
-                else if (index1 == (byte)Cts_FH.INDEX_COMBO_STA)
-                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_STA].SelectedIndex = (byte)Cts_FH.DEF_STA_MAN;
-                else if (index1 == (byte)Cts_FH.INDEX_COMBO_TIME_BAND_FUNC)
-                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].SelectedIndex = (byte)Cts_FH.DEF_TIME_BANDS_FUNC;
-                else if (index1 == (byte)Cts_FH.INDEX_COMBO_FUNC_COMFORT)
-                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_FUNC_COMFORT].SelectedIndex = (byte)Cts_FH.DEF_COMFORT_FUNC;
+                if (index1 == Cts_FH.INDEX_COMBO_SOURCE_ON_OFF)
+                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_SOURCE_ON_OFF].SelectedIndex = Cts_FH.DEF_TRASM_ON_OFF_SOURCE_FROM_MASTER;
+                else if (index1 == Cts_FH.INDEX_COMBO_MODE)
+                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_MODE].SelectedIndex = Cts_FH.DEF_MODE_FASCIE_SINO;
+                else if (index1 == Cts_FH.INDEX_COMBO_STA)
+                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_STA].SelectedIndex = Cts_FH.DEF_STA_MAN;
+                else if (index1 == Cts_FH.INDEX_COMBO_TIME_BAND_FUNC)
+                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_TIME_BAND_FUNC].SelectedIndex = Cts_FH.DEF_TIME_BANDS_FUNC;
+                else if (index1 == Cts_FH.INDEX_COMBO_FUNC_COMFORT)
+                    Fc_FH.Combo_conf_FH[Cts_FH.INDEX_COMBO_FUNC_COMFORT].SelectedIndex = Cts_FH.DEF_COMFORT_FUNC;
                                   
-                if (index2 == (byte)Cts_FH.INDEX_NUM_TI_HEAT)
+                if (index2 == Cts_FH.INDEX_NUM_TI_HEAT)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TI_HEAT].Value = (decimal)Cts_FH.DEF_INTEGRAL_TIME;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_TD_HEAT)
+                else if (index2 == Cts_FH.INDEX_NUM_TD_HEAT)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TD_HEAT].Value = (decimal)Cts_FH.DEF_DERIV_REG;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_TI_COOL)
+                else if (index2 == Cts_FH.INDEX_NUM_TI_COOL)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TI_COOL].Value = (decimal)Cts_FH.DEF_INTEGRAL_TIME;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_TD_COOL)
+                else if (index2 == Cts_FH.INDEX_NUM_TD_COOL)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TD_COOL].Value = (decimal)Cts_FH.DEF_DERIV_REG;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_TIMER_PRESENCE)
+                else if (index2 == Cts_FH.INDEX_NUM_TIMER_PRESENCE)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_TIMER_PRESENCE].Value = (decimal)Cts_FH.DEF_TIMER_PROLUNG;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_DELAY_SUPPLY_DEW)
+                else if (index2 == Cts_FH.INDEX_NUM_DELAY_SUPPLY_DEW)
                     Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DELAY_SUPPLY_DEW].Value = (decimal)Cts_FH.DEF_CPT_DELAY_SUPPLY_DEW;
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_BP_HEAT)
+                else if (index2 == Cts_FH.INDEX_NUM_BP_HEAT)
                 {
                     // Celsius defaults are in tenths and are divided by ten, so a constant of 20
                     // gives 2.0. The Fahrenheit constants are kept apart because the scale
@@ -604,70 +604,70 @@ namespace Evolution_Tool
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_HEAT].Value = (decimal)Cts_FH.DEF_PROP_BAND_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_BP_COOL)
+                else if (index2 == Cts_FH.INDEX_NUM_BP_COOL)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_COOL].Value = (decimal)Cts_FH.DEF_PROP_BAND / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_BP_COOL].Value = (decimal)Cts_FH.DEF_PROP_BAND_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HYST_T1)
+                else if (index2 == Cts_FH.INDEX_NUM_HYST_T1)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                             Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST / (decimal)10;
                         else
                             Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T1].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HYST_T2)
+                else if (index2 == Cts_FH.INDEX_NUM_HYST_T2)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T2].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HYST_T3)
+                else if (index2 == Cts_FH.INDEX_NUM_HYST_T3)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T3].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HYST_T4)
+                else if (index2 == Cts_FH.INDEX_NUM_HYST_T4)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_T4].Value = (decimal)Cts_FH.DEF_DO_HEATING_HYST_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HYST_FLOOR)
+                else if (index2 == Cts_FH.INDEX_NUM_HYST_FLOOR)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Value = (decimal)Cts_FH.DEF_DO_FLOOR_HYST / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HYST_FLOOR].Value = (decimal)Cts_FH.DEF_DO_FLOOR_HYST_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_DIFF_STAGE_1)
+                else if (index2 == Cts_FH.INDEX_NUM_DIFF_STAGE_1)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value = (decimal)Cts_FH.DEF_STAGE_DIFF / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_1].Value = (decimal)Cts_FH.DEF_STAGE_DIFF_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_DIFF_STAGE_2)
+                else if (index2 == Cts_FH.INDEX_NUM_DIFF_STAGE_2)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value = (decimal)Cts_FH.DEF_STAGE_DIFF / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_DIFF_STAGE_2].Value = (decimal)Cts_FH.DEF_STAGE_DIFF_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_OFFSET_SETPOINT)
+                else if (index2 == Cts_FH.INDEX_NUM_OFFSET_SETPOINT)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = (decimal)Cts_FH.DEF_OFFSET_SETPOINT / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SETPOINT].Value = (decimal)Cts_FH.DEF_OFFSET_SETPOINT_F / (decimal)10;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_ECO_SET_ADJ)
+                else if (index2 == Cts_FH.INDEX_NUM_ECO_SET_ADJ)
                 {
                     // Here the Fahrenheit default is assigned as a whole value, with no division
                     // by ten.
@@ -676,14 +676,14 @@ namespace Evolution_Tool
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_ECO_SET_ADJ].Value = (decimal)Cts_FH.DEF_ECO_SET_ADJUST_F;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_HOL_SET_ADJ)
+                else if (index2 == Cts_FH.INDEX_NUM_HOL_SET_ADJ)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value = (decimal)Cts_FH.DEF_HOL_SET_ADJUST / (decimal)10;
                     else
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_HOL_SET_ADJ].Value = (decimal)Cts_FH.DEF_HOL_SET_ADJUST_F;
                 }
-                else if (index2 == (byte)Cts_FH.INDEX_NUM_OFFSET_SET_RANGE)
+                else if (index2 == Cts_FH.INDEX_NUM_OFFSET_SET_RANGE)
                 {
                     if (Glob_var.unit_CF_of_tool == (byte)Glob_var.CF.Celsius)
                         Fc_FH.Ctrl_form_Set_FH[Cts_FH.INDEX_NUM_OFFSET_SET_RANGE].Value = (decimal)Cts_FH.DEF_MAX_OFFSET / (decimal)10;
@@ -692,7 +692,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if (Glob_var.app_evolution_tool_corrente != (byte)Cts.STELLINA)
+            if (Glob_var.app_evolution_tool_corrente != Cts.STELLINA)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }

@@ -423,7 +423,7 @@ namespace Evolution_Tool
                     Ctrl_form_Set_FH[0].Value = (decimal)Cts_FH.DEF_SCALE_MIN_VOLT_INPUT_HUM;
                     Ctrl_form_Set_FH[1].Value = (decimal)Cts_FH.DEF_SCALE_MAX_VOLT_INPUT_HUM;
                     Combo_tree_conf_FH[19].SelectedIndex = 1;
-                    Ctrl_form_Set_FH[2].Value = (int)0;
+                    Ctrl_form_Set_FH[2].Value = 0;
                 }
             }
             else if (Fc_FH.Combo_tree_conf_FH[19].Name == txtname2)//CONFIGURAZIONE UNITA VOLT

@@ -166,24 +166,24 @@ namespace Evolution_Tool
                 if (pos_combo == 16)
                 {
 
-                    Fc_TH.Combo_conf_TH[16].SelectedIndex = (byte)Cts.DEF_COMFORT_FUNC;
+                    Fc_TH.Combo_conf_TH[16].SelectedIndex = Cts.DEF_COMFORT_FUNC;
                 }
 
                 else
                     if (pos_combo == 17)
                     {
-                        Fc_TH.Combo_conf_TH[17].SelectedIndex = (byte)Cts.DEF_TYPE_VISU_DISP_A;
+                        Fc_TH.Combo_conf_TH[17].SelectedIndex = Cts.DEF_TYPE_VISU_DISP_A;
                     }
                     else
                         if (pos_combo == 18)
                         {
-                            Fc_TH.Combo_conf_TH[18].SelectedIndex = (byte)Cts.DEF_TYPE_VISU_DISP_B;
+                            Fc_TH.Combo_conf_TH[18].SelectedIndex = Cts.DEF_TYPE_VISU_DISP_B;
 
                         }
                         else
                             if (pos_combo == 19)
                             {
-                                Fc_TH.Combo_conf_TH[19].SelectedIndex = (byte)Cts.DEF_KEY_RIGHT;
+                                Fc_TH.Combo_conf_TH[19].SelectedIndex = Cts.DEF_KEY_RIGHT;
                             }
 
                 if (pos_ctrl_num == 46)

@@ -50,7 +50,7 @@ namespace Evolution_Tool
                     // With register 176 at zero the pair is -200/970, otherwise -40/2066.
                     // Whichever pair applies, simul_AI1_as_DI3 == 0 selects the first value of the
                     // pair.
-                    if (Modbus.usRegHoldingBuf[176] == (int)0)//176
+                    if (Modbus.usRegHoldingBuf[176] == 0)//176
                     {
                         if (simul_AI1_as_DI3 == 0) Modbus.usRegHoldingBuf[2202] = (short)(-200); // AI_1
                         else Modbus.usRegHoldingBuf[2202] = (short)(970); // AI_1
@@ -65,7 +65,7 @@ namespace Evolution_Tool
                 {
                     // Both branches scale the same way, so this register's setting does not change
                     // the value sent. Tenths are sent, so 21.5 becomes 215.
-                    if (Modbus.usRegHoldingBuf[176] == (int)0) Modbus.usRegHoldingBuf[2202] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
+                    if (Modbus.usRegHoldingBuf[176] == 0) Modbus.usRegHoldingBuf[2202] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                     else Modbus.usRegHoldingBuf[2202] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                 }
 
@@ -86,7 +86,7 @@ namespace Evolution_Tool
                 }
                 else
                 {
-                    if (Modbus.usRegHoldingBuf[176] == (int)0) Modbus.usRegHoldingBuf[2203] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
+                    if (Modbus.usRegHoldingBuf[176] == 0) Modbus.usRegHoldingBuf[2203] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                     else Modbus.usRegHoldingBuf[2203] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                 }
 
@@ -127,7 +127,7 @@ namespace Evolution_Tool
                 }
 
                 // SIMULAZIONE TEMP.AMBIENTE
-                if (Modbus.usRegHoldingBuf[176] == (int)0) Modbus.usRegHoldingBuf[2201] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
+                if (Modbus.usRegHoldingBuf[176] == 0) Modbus.usRegHoldingBuf[2201] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
                 else Modbus.usRegHoldingBuf[2201] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
             }
 
@@ -148,7 +148,7 @@ namespace Evolution_Tool
                 if (Modbus.usRegHoldingBuf[135] >= 8 && Modbus.usRegHoldingBuf[135] <= 21)
                 {
                     test_and_set_radiobutton_val(0);
-                    if (Modbus.usRegHoldingBuf[245] == (int)0)
+                    if (Modbus.usRegHoldingBuf[245] == 0)
                     {
                         if (simul_AI1_as_DI3 == 0) Modbus.usRegHoldingBuf[9280] = (short)(-200); // AI_1
                         else Modbus.usRegHoldingBuf[9280] = (short)(970); // AI_1
@@ -161,7 +161,7 @@ namespace Evolution_Tool
                 }
                 else if (Modbus.usRegHoldingBuf[135] != 0)
                 {
-                    if (Modbus.usRegHoldingBuf[245] == (int)0) Modbus.usRegHoldingBuf[9280] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
+                    if (Modbus.usRegHoldingBuf[245] == 0) Modbus.usRegHoldingBuf[9280] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                     else Modbus.usRegHoldingBuf[9280] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                 }
 
@@ -182,7 +182,7 @@ namespace Evolution_Tool
                 }
                 else if (Modbus.usRegHoldingBuf[137] != 0)
                 {
-                    if (Modbus.usRegHoldingBuf[245] == (int)0) Modbus.usRegHoldingBuf[9281] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
+                    if (Modbus.usRegHoldingBuf[245] == 0) Modbus.usRegHoldingBuf[9281] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                     else Modbus.usRegHoldingBuf[9281] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                 }
 
@@ -205,7 +205,7 @@ namespace Evolution_Tool
                 // 9283. A value in 8..21 writes only the switch code.
                 if (Modbus.usRegHoldingBuf[139] >= 1 && Modbus.usRegHoldingBuf[139] <= 4)
                 { // NTC
-                    if (Modbus.usRegHoldingBuf[245] == (int)0) Modbus.usRegHoldingBuf[9282] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
+                    if (Modbus.usRegHoldingBuf[245] == 0) Modbus.usRegHoldingBuf[9282] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
                     else Modbus.usRegHoldingBuf[9282] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
                 }
                 else if (Modbus.usRegHoldingBuf[139] >= 5 && Modbus.usRegHoldingBuf[139] <= 7)
@@ -221,7 +221,7 @@ namespace Evolution_Tool
                 }
 
                 // SIMULAZIONE TEMP.AMBIENTE
-                if (Modbus.usRegHoldingBuf[245] == (int)0) Modbus.usRegHoldingBuf[9279] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
+                if (Modbus.usRegHoldingBuf[245] == 0) Modbus.usRegHoldingBuf[9279] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
                 else Modbus.usRegHoldingBuf[9279] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
             }
 
@@ -241,7 +241,7 @@ namespace Evolution_Tool
                         if (Modbus.usRegHoldingBuf[460] >= 9 && Modbus.usRegHoldingBuf[460] <= 12)
                         {
                             test_and_set_radiobutton_val(0);
-                            if (Modbus.usRegHoldingBuf[549] == (int)0)
+                            if (Modbus.usRegHoldingBuf[549] == 0)
                             {
                                 if (simul_AI1_as_DI3 == 0) Modbus.usRegHoldingBuf[7592] = (short)(-200); // AI_1
                                else Modbus.usRegHoldingBuf[7592] = (short)(970); // AI_1
@@ -254,7 +254,7 @@ namespace Evolution_Tool
                         }
                         else if (Modbus.usRegHoldingBuf[460] != 15)
                         {
-                            if (Modbus.usRegHoldingBuf[549] == (int)0) Modbus.usRegHoldingBuf[7592] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
+                            if (Modbus.usRegHoldingBuf[549] == 0) Modbus.usRegHoldingBuf[7592] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                             else Modbus.usRegHoldingBuf[7592] = (short)(numericUpDown_temp_AI1_simul.Value * 10); // AI_1
                         }
 
@@ -275,7 +275,7 @@ namespace Evolution_Tool
                         }
                     else if (Modbus.usRegHoldingBuf[462] != 15)
                     {
-                        if (Modbus.usRegHoldingBuf[549] == (int)0) Modbus.usRegHoldingBuf[7593] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
+                        if (Modbus.usRegHoldingBuf[549] == 0) Modbus.usRegHoldingBuf[7593] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                         else Modbus.usRegHoldingBuf[7593] = (short)(numericUpDown_temp_AI2_simul.Value * 10); // AI_2
                      }
 
@@ -306,12 +306,12 @@ namespace Evolution_Tool
                     }
                     else if (Modbus.usRegHoldingBuf[464] != 15)
                     {
-                    if (Modbus.usRegHoldingBuf[549] == (int)0) Modbus.usRegHoldingBuf[7594] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
+                    if (Modbus.usRegHoldingBuf[549] == 0) Modbus.usRegHoldingBuf[7594] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
                     else Modbus.usRegHoldingBuf[7594] = (short)(numericUpDown_AI3_simul.Value * 10); // AI_3
                     }
 
                         // SIMULAZIONE TEMP.AMBIENTE
-                        if (Modbus.usRegHoldingBuf[549] == (int)0) Modbus.usRegHoldingBuf[7591] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
+                        if (Modbus.usRegHoldingBuf[549] == 0) Modbus.usRegHoldingBuf[7591] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim
                         else Modbus.usRegHoldingBuf[7591] = (short)(numericUpDown_int_temp_sim.Value * 10); // Unit_Temp_Sim                    
                 
             }

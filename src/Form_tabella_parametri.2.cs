@@ -177,15 +177,15 @@ namespace Evolution_Tool
         public void Bold_par_lim_par(byte colu) // Column of the values: Celsius or Fahrenheit
         {
             byte localu, localv;
-            if (colu == (byte)Class1.fm_tabell_par.COL_VAL_C)
+            if (colu == Class1.fm_tabell_par.COL_VAL_C)
             { 
-                 localu = (byte)Class1.fm_tabell_par.COL_MIN_C;
-                 localv = (byte)Class1.fm_tabell_par.COL_MAX_C;
+                 localu = Class1.fm_tabell_par.COL_MIN_C;
+                 localv = Class1.fm_tabell_par.COL_MAX_C;
             }
             else
             {
-                 localu = (byte)Class1.fm_tabell_par.COL_MIN_F;
-                 localv = (byte)Class1.fm_tabell_par.COL_MAX_F;
+                 localu = Class1.fm_tabell_par.COL_MIN_F;
+                 localv = Class1.fm_tabell_par.COL_MAX_F;
             }
 
             // It always works through Class1.fm_tabell_par and not this instance, so it assumes

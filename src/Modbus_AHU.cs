@@ -922,7 +922,7 @@ namespace Evolution_Tool
 
             while (ij < Fc_AHU.Ctrl_form_Set_AHU.Length)
             {
-                valore = (decimal)Fc_AHU.Ctrl_form_Set_AHU[ij].Value;
+                valore = Fc_AHU.Ctrl_form_Set_AHU[ij].Value;
                 // These indices are in tenths whatever the unit is. This list must match the
                 // indices the load divides by 10 without checking Unit_CF.
                 if (ij == 2 || ij == 8 || (ij >= 40 && ij <= 43) || (ij >= 65 && ij <= 67) || (ij >= 69 && ij <= 71))

@@ -284,7 +284,7 @@ namespace Evolution_Tool
                         ushort k = b;
                         // These are full signed 16-bit values in tenths, with no unit switch. For
                         // example 0xFFEC shows as -2.0.
-                        short_read = (short)Modbus.usRegHoldingBuf[pos_modbus_Ctrl_form_Set_TH[b]];
+                        short_read = Modbus.usRegHoldingBuf[pos_modbus_Ctrl_form_Set_TH[b]];
                         Class1.fm_TH_set.Invoke(new MethodInvoker(delegate () { Fc_TH.Ctrl_form_Set_TH[k].Value = (decimal)short_read / 10; }));
                     }
                 }
@@ -472,11 +472,11 @@ namespace Evolution_Tool
                         // an index is added to or dropped from only one side, the value drifts by
                         // a factor of 10 on every read-write round trip.
                         if (i <= 28 && (i != 19 && i != 24 && i != 25 && i != 26))
-                            write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value * 10);
+                            write_semi_float = Fc_TH.Ctrl_form_Set_TH[i].Value * 10;
                         else if (i == 45)
-                            write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value * 10);
+                            write_semi_float = Fc_TH.Ctrl_form_Set_TH[i].Value * 10;
                         else
-                            write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value);
+                            write_semi_float = Fc_TH.Ctrl_form_Set_TH[i].Value;
                     }
                     else
                     {
@@ -484,9 +484,9 @@ namespace Evolution_Tool
                         // divides by 10 are scaled. Indexes 0-10 are divided only in Celsius, so
                         // here they go out unscaled.
                         if ((i >= 11 && i <= 18) || (i >= 20 && i <= 23) || (i == 27 || i == 28 || i == 45))
-                            write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value * 10);
+                            write_semi_float = Fc_TH.Ctrl_form_Set_TH[i].Value * 10;
                         else
-                            write_semi_float = (decimal)(Fc_TH.Ctrl_form_Set_TH[i].Value);
+                            write_semi_float = Fc_TH.Ctrl_form_Set_TH[i].Value;
                     }
                     // The cast to short truncates toward zero. A screen value of 3276.8 or more in
                     // a scaled field, times 10, overflows the short cast and wraps to a negative

@@ -141,28 +141,28 @@ namespace Evolution_Tool
                     // the result falls outside the target type, C# raises OverflowException, and
                     // Invoke passes it on to this method's caller. For example, -5 as a ushort
                     // overflows.
-                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
+                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
                 // Setpoints 5 and 6 are one byte wide. In tenths, that caps them at 25.5.
                 for (k = 5; k <= 6; ++k)
                 {
-                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
+                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
                 for (k = 7; k <= 10; ++k)
                 {
-                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
+                    Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }                
                 // Index 11 is a signed differential and is always scaled by 10, so -1.5 is sent as
                 // -15. As an sbyte it has to stay within ±12.7.
-                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_TH.Ctrl_form_Set_TH[11].Value * factor_dif); }));
+                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_TH.Ctrl_form_Set_TH[11].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_TH[11, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[11, 1], ref Line_eeprom);
                 // Index 13 is written here with factor. The loop below writes the same index again
                 // with a fixed 10. The two agree only while factor is 10, and the later write is
                 // the one that stays.
-                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_TH.Ctrl_form_Set_TH[13].Value * factor); }));
+                Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_TH.Ctrl_form_Set_TH[13].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_TH[13, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[13, 1], ref Line_eeprom);
 
                 // This loop covers 12 to 16. Index 13 is a signed byte and the others are shorts
@@ -173,12 +173,12 @@ namespace Evolution_Tool
                     // comment already calls this loop "first control".
                     if (k != 13)
                     {
-                        Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
+                        Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
                         Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
                     else
                     {
-                        Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
+                        Class1.fm_TH_set.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
                         Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
                 }
@@ -188,21 +188,21 @@ namespace Evolution_Tool
                     // count. All three are ushort.
                     if (k == 17 || k == 18 || k == 19)
                     {
-                        if (k == 17 || k == 18) Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
-                        else Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
+                        if (k == 17 || k == 18) Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
+                        else Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
                         Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
                     // Indexes 20 and 21 are signed offsets within ±12.7.
                     if (k == 20 || k == 21)
                     {
-                        Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
+                        Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
                         Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
 
                     // Indexes 22 and 23 are unsigned bytes in tenths, so they stay within 0..25.5.
                     if (k == 22 || k == 23)
                     {
-                        Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
+                        Class1.fm_TH_reg.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_TH.Ctrl_form_Set_TH[k].Value * factor_dif); }));
                         Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
 
@@ -211,28 +211,28 @@ namespace Evolution_Tool
                 // decimal at ×10.
                 for (k = 24; k <= 32; ++k)    //9 second control
                 {
-                    if (k != 27 && k != 28) Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
-                    else Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
+                    if (k != 27 && k != 28) Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
+                    else Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
 
                 // Indexes 33..37 are unscaled ushorts.
                 for (k = 33; k <= 37; ++k)
                 {
-                    Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
+                    Class1.fm_TH_vent.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_TH.Ctrl_form_Set_TH[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
 
                 // The connection parameters 38..42 are stored without scaling.
                 for (k = 38; k <= 40; ++k)
                 {
-                    Class1.fm_TH_conn.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value); }));
+                    Class1.fm_TH_conn.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_TH.Ctrl_form_Set_TH[k].Value); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
 
                 for (k = 41; k <= 42; ++k)
                 {
-                    Class1.fm_TH_conn.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value); }));
+                    Class1.fm_TH_conn.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_TH.Ctrl_form_Set_TH[k].Value); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                 }
 
@@ -241,19 +241,19 @@ namespace Evolution_Tool
                 {
                     if (k != 45)
                     {
-                        Class1.fm_TH_conf.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value); }));
+                        Class1.fm_TH_conf.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_TH.Ctrl_form_Set_TH[k].Value); }));
                         Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
                     else
                     {
-                        Class1.fm_TH_conf.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
+                        Class1.fm_TH_conf.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_TH.Ctrl_form_Set_TH[k].Value * 10); }));
                         Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_TH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[k, 1], ref Line_eeprom);
                     }
 
                 }
 
                 // Index 46 is read on the "altri" form and stored unscaled.
-                Class1.fm_TH_altri.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_TH.Ctrl_form_Set_TH[46].Value); }));
+                Class1.fm_TH_altri.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_TH.Ctrl_form_Set_TH[46].Value); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_TH[46, 0], Veeprom.pos_hex_Ctrl_form_Set_TH[46, 1], ref Line_eeprom);
 
 
@@ -358,15 +358,15 @@ namespace Evolution_Tool
                 for (k = 0; k <= 2; ++k)
                 {
                     // Indexes 0 and 1 are shorts stored as entered. Index 2 is stored in tenths.
-                    if (k != 2) Class1.fm_AHU_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
-                    else Class1.fm_AHU_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
+                    if (k != 2) Class1.fm_AHU_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    else Class1.fm_AHU_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
                     Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
 
                 for (k = 3; k <= 6; ++k)
                 {
                     // The probe limits 3..6 are absolute temperatures and are scaled by factor.
-                    Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
+                    Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 for (k = 7; k <= 11; ++k)
@@ -375,44 +375,44 @@ namespace Evolution_Tool
                     // factor_dif.
                     if (k != 8)
                     {
-                        Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor_dif); }));
+                        Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor_dif); }));
                         Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                     }
                     else
                     {
-                        Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
+                        Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
                         Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                     }
                 }
                 // Indexes 12 and 13 follow the unit. Index 14 is always ×10.
-                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[12].Value * factor); }));
+                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[12].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[12, 1], ref Line_eeprom);
-                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[13].Value * factor); }));
+                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[13].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[13, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[13, 1], ref Line_eeprom);
-                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[14].Value * factor_dif); }));
+                Class1.fm_AHU_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[14].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[14, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[14, 1], ref Line_eeprom);
                 // The control setpoints 15..17 follow the unit.
                 for (k = 15; k <= 17; ++k)    //first control
                 {
-                    Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
+                    Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 // These writes run out of numeric order: 18, 20, 19, 22, 21. Each value still goes
                 // to its own table row, so the order of the calls does not affect the image.
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[18].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[18].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[18, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[18, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[20].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[20].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[20, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[20, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[19].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[19].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[19, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[19, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[22].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[22].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[22, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[22, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[21].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_AHU.Ctrl_form_Set_AHU[21].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_AHU[21, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[21, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[23].Value * factor); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[23].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[23, 1], ref Line_eeprom);
 
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[24].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[24].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[24, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[24, 1], ref Line_eeprom);
                 for (k = 25; k <= 26; ++k)    //second control
                 {
@@ -420,117 +420,117 @@ namespace Evolution_Tool
                     {
                         // Index 25 is a signed byte scaled by factor. In tenths it stays within
                         // ±12.7; in whole units, within ±127.
-                        Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
+                        Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
                         Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                     }
                     else
                     {
                         // Index 26 is an unsigned byte scaled by factor, giving 0..25.5 in tenths.
-                        Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
+                        Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
                         Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                     }
                 }
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[27].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_AHU.Ctrl_form_Set_AHU[27].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_AHU[27, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[27, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[28].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[28].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[28, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[28, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[29].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[29].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[29, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[29, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[30].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[30].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[30, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[30, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_short = (short)(decimal)Fc_AHU.Ctrl_form_Set_AHU[31].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_short = (short)Fc_AHU.Ctrl_form_Set_AHU[31].Value; }));
                 Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_AHU[31, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[31, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[32].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[32].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[32, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[32, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[33].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[33].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[33, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[33, 1], ref Line_eeprom);
                 // Index 81 is written here, between 33 and 34. It is read from the control form
                 // even though it sits high in the array.
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[81].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[81].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[81, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[34].Value * factor); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[34].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[34, 1], ref Line_eeprom);
 
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[35].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[35].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[35, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[35, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[36].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[36].Value; }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[36, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[36, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[37].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[37].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[37, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[37, 1], ref Line_eeprom);
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[38].Value; }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[38].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[38, 1], ref Line_eeprom);
                 // Index 39 is a byte scaled by factor, so a Celsius setting is limited to 25.5.
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[39].Value * factor); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[39].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[39, 1], ref Line_eeprom);
 
                 // Fan indexes 40..43 are stored at ×10 and 44..46 as whole bytes.
                 for (k = 40; k <= 46; ++k)
                 {
-                    if (k != 40 && k != 41 && k != 42 && k != 43) Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
-                    else Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
+                    if (k != 40 && k != 41 && k != 42 && k != 43) Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    else Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 for (k = 47; k <= 48; ++k)
                 {
-                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[49].Value; }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[49].Value; }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[49, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[49, 1], ref Line_eeprom);
                 // Index 50 is read through the control form, although the entries around it are
                 // read through the fan form.
-                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[50].Value * factor_dif); }));
+                Class1.fm_AHU_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[50].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[50, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[50, 1], ref Line_eeprom);
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[51].Value; }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[51].Value; }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[51, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[51, 1], ref Line_eeprom);
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[52].Value; }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[52].Value; }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[52, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[52, 1], ref Line_eeprom);
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[53].Value * factor_dif); }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[53].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[53, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[53, 1], ref Line_eeprom);
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[54].Value * factor_dif); }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[54].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[54, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[54, 1], ref Line_eeprom);
 
                 for (k = 55; k <= 56; ++k)
                 {
-                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
-                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[57].Value * factor); }));
+                Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[57].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[57, 1], ref Line_eeprom);
                 for (k = 58; k <= 60; ++k)
                 {
-                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 for (k = 61; k <= 64; ++k)
                 {
-                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    Class1.fm_AHU_ventilatore.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 // Index 65 is fixed at ×10 whatever the unit.
-                Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[65].Value * 10); }));
+                Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[65].Value * 10); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[65, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[65, 1], ref Line_eeprom);
 
                 // Indexes 66..71 are ushort at ×10, apart from 68, which is unscaled.
                 for (k = 66; k <= 71; ++k)
                 {
-                    if (k != 68) Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
-                    else Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
+                    if (k != 68) Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * 10); }));
+                    else Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_AHU.Ctrl_form_Set_AHU[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 for (k = 72; k <= 74; ++k)
                 {
-                    Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor_dif); }));
+                    Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor_dif); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
-                Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_AHU.Ctrl_form_Set_AHU[75].Value * factor_dif); }));
+                Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_AHU.Ctrl_form_Set_AHU[75].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_AHU[75, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[75, 1], ref Line_eeprom);
 
 
                 // The dehumidification temperatures 76..79 follow the unit.
                 for (k = 76; k <= 79; ++k)
                 {
-                    Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
+                    Class1.fm_AHU_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_AHU.Ctrl_form_Set_AHU[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 0], Veeprom.pos_hex_Ctrl_form_Set_AHU[k, 1], ref Line_eeprom);
                 }
                 // The compensation values come from text boxes. Convert.ToDecimal parses them with
@@ -756,62 +756,62 @@ namespace Evolution_Tool
                 for (k = 0; k <= 2; ++k)
                 {
                     // The same layout as AHU 0..2: two raw shorts, then one short in tenths.
-                    if (k != 2) Class1.fm_FH_tipo_reg_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)(decimal)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
-                    else Class1.fm_FH_tipo_reg_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
+                    if (k != 2) Class1.fm_FH_tipo_reg_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
+                    else Class1.fm_FH_tipo_reg_ingressi_uscite.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
                     Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Probe limits follow the unit. Index 8 in the next loop is a signed byte that is
                 // always ×10.
                 for (k = 3; k <= 6; ++k)
                 {
-                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 for (k = 7; k <= 11; ++k)
                 {
                     if (k != 8)
                     {
-                        Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
+                        Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
                         Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                     }
                     else
                     {
-                        Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
+                        Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
                         Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                     }
                 }
                 for (k = 12; k <= 13; ++k)
                 {
-                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
-                Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[14].Value * factor_dif); }));
+                Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[14].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[14, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[14, 1], ref Line_eeprom);
                 for (k = 15; k <= 16; ++k)
                 {
-                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Index 17 is stored unscaled.
-                Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[17].Value); }));
+                Class1.fm_FH_correzione_sonde.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[17].Value); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[17, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[17, 1], ref Line_eeprom);
 
                 // These writes skip from 21 to 25. Indexes 22..24 are written further down, and
                 // the order does not matter because each value has its own row.
                 for (k = 18; k <= 21; ++k)
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 for (k = 25; k <= 28; ++k)
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Indexes 22 and 29 are differentials, so they are always ×10.
-                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[22].Value * factor_dif); }));
+                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[22].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[22, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[22, 1], ref Line_eeprom);
-                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[29].Value * factor_dif); }));
+                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[29].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[29, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[29, 1], ref Line_eeprom);
                 // Here .Value is cast straight to ushort without the decimal step used elsewhere.
                 for (k = 23; k <= 24; ++k)    //2 first control
@@ -828,32 +828,32 @@ namespace Evolution_Tool
                 // Indexes 32..36 are signed bytes in tenths, each within ±12.7.
                 for (k = 32; k <= 36; ++k)    //5 first control settings
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
                     Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Indexes 37 and 38 are unsigned bytes in tenths, each within 0..25.5.
                 for (k = 37; k <= 38; ++k)    //2 first control settings
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
 
-                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)((decimal)Fc_FH.Ctrl_form_Set_FH[39].Value * factor_dif); }));
+                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_sbyte = (sbyte)(Fc_FH.Ctrl_form_Set_FH[39].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("sbyte", val_sbyte, Veeprom.pos_hex_Ctrl_form_Set_FH[39, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[39, 1], ref Line_eeprom);
 
                 // Indexes 40 and 41 are bytes scaled by factor, so they are limited to 25.5 in
                 // Celsius.
                 for (k = 40; k <= 41; ++k)    //2 first control settings
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 for (k = 42; k <= 43; ++k)    //2 first control settings
                 {
-                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
+                    Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
-                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_FH.Ctrl_form_Set_FH[44].Value * factor); }));
+                Class1.fm_FH_parametri_regolazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_FH.Ctrl_form_Set_FH[44].Value * factor); }));
                 Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_FH[44, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[44, 1], ref Line_eeprom);
 
                 // Same text parsing as the AHU compensation values: culture-dependent, and empty
@@ -864,25 +864,25 @@ namespace Evolution_Tool
                     Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Textbox_comp_FH[k, 0], Veeprom.pos_hex_Textbox_comp_FH[k, 1], ref Line_eeprom);
                 }
                 // Index 45, on the zone form, is a signed short in tenths.
-                Class1.fm_FH_parametri_zone.Invoke(new MethodInvoker(delegate { val_short = (short)((decimal)Fc_FH.Ctrl_form_Set_FH[45].Value * factor_dif); }));
+                Class1.fm_FH_parametri_zone.Invoke(new MethodInvoker(delegate { val_short = (short)(Fc_FH.Ctrl_form_Set_FH[45].Value * factor_dif); }));
                 Veeprom.Write_var_to_eeprom("short", val_short, Veeprom.pos_hex_Ctrl_form_Set_FH[45, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[45, 1], ref Line_eeprom);
                 for (k = 46; k <= 49; ++k)
                 {
-                    Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
+                    Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_FH.Ctrl_form_Set_FH[k].Value * factor_dif); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Indexes 50 and 51 are ×10, and 52..54 are whole bytes.
                 for (k = 50; k <= 54; ++k)
                 {
-                    if (k != 50 && k != 51) Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(decimal)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
-                    else Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
+                    if (k != 50 && k != 51) Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
+                    else Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_byte = (byte)(Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
                     Veeprom.Write_var_to_eeprom("byte", val_byte, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Indexes 55 and 56 are ushort at ×10, and 57..59 are unscaled.
                 for (k = 55; k <= 59; ++k)
                 {
-                    if (k == 55 || k == 56) Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)((decimal)Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
-                    else Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(decimal)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
+                    if (k == 55 || k == 56) Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)(Fc_FH.Ctrl_form_Set_FH[k].Value * 10); }));
+                    else Class1.fm_FH_ventilatore_deumidificazione.Invoke(new MethodInvoker(delegate { val_ushort = (ushort)Fc_FH.Ctrl_form_Set_FH[k].Value; }));
                     Veeprom.Write_var_to_eeprom("ushort", val_ushort, Veeprom.pos_hex_Ctrl_form_Set_FH[k, 0], Veeprom.pos_hex_Ctrl_form_Set_FH[k, 1], ref Line_eeprom);
                 }
                 // Indexes 60 and 61 are cast straight to byte with no scaling.

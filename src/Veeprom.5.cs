@@ -247,7 +247,7 @@ namespace Evolution_Tool
             else
             {
                 posi_col_comp = (byte)(posi_col_var + 2);
-                posi_line_comp = (byte)(posi_line_var);
+                posi_line_comp = posi_line_var;
 
             }
 
@@ -318,9 +318,9 @@ namespace Evolution_Tool
             {
                 posi_line_var_comp = posi_line_var;
                 posi_col_var_comp = (byte)(posi_col_var+2);
-                posi_line_sign = (byte)(posi_line_var);
+                posi_line_sign = posi_line_var;
                 posi_col_sign = (byte)(posi_col_var + 4);
-                posi_line_sign_comp = (byte)(posi_line_var);
+                posi_line_sign_comp = posi_line_var;
                 posi_col_sign_comp = (byte)(posi_col_var +6);
             }
             orig = Line_eepr[(posi_line_var)].Substring(posi_col_var, 2);
@@ -660,7 +660,7 @@ namespace Evolution_Tool
             else
             {
                 posi_col_var_c = (byte)(posi_col_var + 2);
-                posi_line_var_c = (byte)(posi_line_var);
+                posi_line_var_c = posi_line_var;
 
             }
 
