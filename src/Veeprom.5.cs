@@ -80,8 +80,7 @@ namespace Evolution_Tool
                 parameters_ok_byte = 0;
             }
 
-            Tuple<string, byte> returning_value = Tuple.Create(codice_unit, parameters_ok_byte);
-            return returning_value;
+            return Tuple.Create(codice_unit, parameters_ok_byte);
         }
 
 
