@@ -617,7 +617,7 @@ namespace Evolution_Tool
                 // values are stored separately on fm_DEBUG.
                 Fc_TH.Update_Set_Ctrl_only();
                 /*****************************DEBUG********************/
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     // The debug values are rounded to 0.1 C rather than 0.5 C. The result is
                     // stored through Int16, so negative values are kept.
@@ -706,7 +706,7 @@ namespace Evolution_Tool
                 Fc_TH.Ctrl_form_Set_TH[23].Value = temp;
                 Fc_TH.Update_Set_Ctrl_only();
                 /*****************************DEBUG********************/
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     // The debug values are held in degrees C with one decimal. Times 10 gives the
                     // tenths that Conv_to_gradiF expects.
@@ -869,7 +869,7 @@ namespace Evolution_Tool
                 Fc_FH.Update_Set_Ctrl_only_FH();
 
                 /*****************************DEBUG********************/
-                if (Glob_var.app_evolution_tool_corrente == 2)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     temp = Conv_to_gradiC_debug(Class1.fm_DEBUG.numericUpDown_simul[0].Value);
                     Class1.fm_DEBUG.numericUpDown_simul[0].Value = (Int16)temp;
@@ -1021,7 +1021,7 @@ namespace Evolution_Tool
                 Fc_FH.Update_Set_Ctrl_only_FH();
 
                 /*****************************DEBUG********************/
-                if (Glob_var.app_evolution_tool_corrente == 2)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     temp = Conv_to_gradiF(Class1.fm_DEBUG.numericUpDown_simul[0].Value * 10);
                     Class1.fm_DEBUG.numericUpDown_simul[0].Value = (Int16)temp;

@@ -298,11 +298,11 @@ namespace Evolution_Tool
                 Reset_config_and_tool();
             }
             // set on the main form the a appro
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
 
             Class1.fm_MDI.salvaConfigurazioneapertaToolStripMenuItem.Enabled = false;
@@ -419,11 +419,11 @@ namespace Evolution_Tool
 
         private void letturaDeiParametriToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
 
             Glob_var.type_file_load_ext = "";

@@ -25,15 +25,15 @@ namespace Evolution_Tool
                         // The hardware type comes from the menu of the application in use: 0 reads
                         // the TH combo, 1 the AHU combo, 2 the FH tree. Any other value leaves
                         // Type_hard_unit as it was.
-                        if (Glob_var.app_evolution_tool_corrente == 0)
+                        if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                             Glob_var.Type_hard_unit = (byte) Class1.fm_TH_menu.comboBox_hardware.SelectedIndex;
                         else
                         {
-                            if (Glob_var.app_evolution_tool_corrente == 1)
+                            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                                 Glob_var.Type_hard_unit = (byte) Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex;
                             else
                             {
-                                if (Glob_var.app_evolution_tool_corrente == 2)
+                                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                                     Glob_var.Type_hard_unit = (byte) Class1.fm_FH_menu.comboTree1.SelectedIndex;
                             }
                         }
@@ -291,15 +291,15 @@ namespace Evolution_Tool
         /// </summary>
         private void letturaParametriToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
             else
             {
-                if (Glob_var.app_evolution_tool_corrente == 1)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                     Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
                 else
                 {
-                    if (Glob_var.app_evolution_tool_corrente == 2)
+                    if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                         Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
                 }
             }
@@ -402,7 +402,7 @@ namespace Evolution_Tool
                 // Application 3 has no parameter tables to refresh. Star updates are enabled again
                 // between the two refreshes, so only the comparison table is rebuilt with them
                 // active.
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_tabell_par.update_all_dataGridView();
                     Glob_var.authorize_star = true;
@@ -448,7 +448,7 @@ namespace Evolution_Tool
                 this.cToolStripMenuItem.Checked = false;
                 this.fToolStripMenuItem.Checked = true;
 
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_tabell_par.update_all_dataGridView();
                     Glob_var.authorize_star = true;
@@ -467,15 +467,15 @@ namespace Evolution_Tool
         private void caricaParametriDiDefaultToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             Text_toolStripStatusLabel_low_corner("Mess_wait");
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
             else
             {
-                if (Glob_var.app_evolution_tool_corrente == 1)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                     Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
                 else
                 {
-                    if (Glob_var.app_evolution_tool_corrente == 2)
+                    if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                         Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
                 }
             }

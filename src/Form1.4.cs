@@ -92,7 +92,7 @@ namespace Evolution_Tool
                 }
                 // Both parameter tables are refreshed only when app_evolution_tool_corrente is not
                 // 3.
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_tabell_par.update_all_dataGridView();                 //Aggiorna la tabella dei parametri
                     Class1.fm_confronto_stellina.update_all_dataGridView();          //Aggiorna la tabella dei parametri
@@ -164,7 +164,7 @@ namespace Evolution_Tool
                     for (int j = 0; j < Class1.fm_confronto_stellina.dataGridViewX1.ColumnCount; j++)
                         Class1.fm_confronto_stellina.dataGridViewX2.Rows[i].Cells[j].Value = Class1.fm_confronto_stellina.dataGridViewX1.Rows[i].Cells[j].Value.ToString();
                 }
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_tabell_par.update_all_dataGridView();                 //Aggiorna la tabella dei parametri
                     Class1.fm_confronto_stellina.update_all_dataGridView();          //Aggiorna la tabella dei parametri
@@ -259,7 +259,7 @@ namespace Evolution_Tool
                     for (int j = 0; j < Class1.fm_confronto_stellina.dataGridViewX1.ColumnCount; j++)
                         Class1.fm_confronto_stellina.dataGridViewX2.Rows[i].Cells[j].Value = Class1.fm_confronto_stellina.dataGridViewX1.Rows[i].Cells[j].Value.ToString();
                 }
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_tabell_par.update_all_dataGridView();                 //Aggiorna la tabella dei parametri
                     Class1.fm_confronto_stellina.update_all_dataGridView();          //Aggiorna la tabella dei parametri
@@ -655,7 +655,7 @@ namespace Evolution_Tool
                                                         
                             // The tables are refreshed and the comparison grids are synchronised
                             // only when app_evolution_tool_corrente is not 3.
-                            if (Glob_var.app_evolution_tool_corrente != 3)
+                            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                             {
                                 
                                 Class1.fm_tabell_par.update_all_dataGridView();//Aggiorna la tabella dei parametri

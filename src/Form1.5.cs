@@ -56,7 +56,7 @@ namespace Evolution_Tool
             // The current device type (0, 1 or 2) decides which selector picks the schema. Types 0
             // and 1 use their hardware combo box, and type 2 uses the first FH configuration
             // combo.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 // The hardware index N selects schema form xH N and its bitmap. For example, index
                 // 3 loads the TH 3 bitmap into fm_schema_xH3 and labels it "TH-3xxSx1".
@@ -83,7 +83,7 @@ namespace Evolution_Tool
                     Fc_TH.Assign_Bitmap_TH_4(); Class1.fm_schema_xH4.Show(); Class1.fm_schema_xH4.label1.Text = "TH-4xxSx1";
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 0)
                 {
@@ -106,7 +106,7 @@ namespace Evolution_Tool
                     Fc_AHU.Assign_Bitmap_AHU_4(); Class1.fm_schema_xH4.Show(); Class1.fm_schema_xH4.label1.Text = "AHU-4xxSx1";
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 // For the FH type only indexes 2 and 4 produce a schema here. Any other index
                 // shows no form.
@@ -136,7 +136,7 @@ namespace Evolution_Tool
         {
             // The same device type and index decide which schema form is saved. These must match
             // the choice made in generate, or a different form's image is used.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 0) Class1.fm_schema_xH0.SaveImage();
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 1) Class1.fm_schema_xH1.SaveImage();
@@ -144,7 +144,7 @@ namespace Evolution_Tool
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 3) Class1.fm_schema_xH3.SaveImage();
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 4) Class1.fm_schema_xH4.SaveImage();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 0) Class1.fm_schema_xH0.SaveImage();
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 1) Class1.fm_schema_xH1.SaveImage();
@@ -152,7 +152,7 @@ namespace Evolution_Tool
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 3) Class1.fm_schema_xH3.SaveImage();
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 4) Class1.fm_schema_xH4.SaveImage();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 // For the FH type the index maps directly to forms xH0 to xH4. Generate only fills
                 // forms 2 and 4 for this type.
@@ -167,7 +167,7 @@ namespace Evolution_Tool
         private void stampaSchemaElettricoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Printing follows the same device type and index mapping as saving.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 0) Class1.fm_schema_xH0.Print_schema();
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 1) Class1.fm_schema_xH1.Print_schema();
@@ -175,7 +175,7 @@ namespace Evolution_Tool
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 3) Class1.fm_schema_xH3.Print_schema();
                 else if (Class1.fm_TH_menu.comboBox_hardware.SelectedIndex == 4) Class1.fm_schema_xH4.Print_schema();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 0) Class1.fm_schema_xH0.Print_schema();
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 1) Class1.fm_schema_xH1.Print_schema();
@@ -183,7 +183,7 @@ namespace Evolution_Tool
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 3) Class1.fm_schema_xH3.Print_schema();
                 else if (Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex == 4) Class1.fm_schema_xH4.Print_schema();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 if (Fc_FH.Combo_tree_conf_FH[0].SelectedIndex == 0) Class1.fm_schema_xH0.Print_schema();
                 else if (Fc_FH.Combo_tree_conf_FH[0].SelectedIndex == 1) Class1.fm_schema_xH1.Print_schema();
@@ -199,11 +199,11 @@ namespace Evolution_Tool
         /// </summary>
         public void Reset_config_and_tool()
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
 
             Glob_var.type_file_load_ext = ""; Glob_var.path_file_load_ext = "";
@@ -240,11 +240,11 @@ namespace Evolution_Tool
 
             // The title is set again after the reset, so it never keeps a "*" from the closed
             // configuration.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text;
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 Class1.fm_MDI.Text = Class1.fm_selection.label_FH.Text;
 
             // Save stays disabled after closing because there is no open file to save over.

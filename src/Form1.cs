@@ -518,7 +518,7 @@ namespace Evolution_Tool
                 Class1.fm_selection.checkBox_TH.Checked = true;
                 this.Text = Class1.fm_selection.label_TH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
-                Glob_var.app_evolution_tool_corrente = 0;
+                Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_TH;
                 Active_general_menu();
             }
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 1)
@@ -528,7 +528,7 @@ namespace Evolution_Tool
                 Class1.fm_selection.checkBox_AH.Checked = true;
                 this.Text = Class1.fm_selection.label_AH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
-                Glob_var.app_evolution_tool_corrente = 1;
+                Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_AHU;
                 Active_general_menu();
             }
             else if (Evolution_Tool.Properties.Settings.Default.avvio_app_default == 2)
@@ -538,7 +538,7 @@ namespace Evolution_Tool
                 Class1.fm_selection.checkBox_FH.Checked = true;
                 this.Text = Class1.fm_selection.label_FH.Text;
                 Text_toolStripStatusLabel_low_corner("Mess_ready");
-                Glob_var.app_evolution_tool_corrente = 2;
+                Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_FH;
                 Active_general_menu();
             }
             #endregion
@@ -667,7 +667,7 @@ namespace Evolution_Tool
                     {
                         // The comparison grids are refreshed only when a unit application is
                         // active, not when the value is 3.
-                        if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+                        if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
                         Update_name_file_loaded(Glob_var.path_file_load_ext, false);
                         Class1.fm_confronto_stellina.load_file_from_path(Glob_var.path_file_load_ext);
                         chiudiConfigurazioneToolStripMenuItem.Enabled = true;
@@ -685,7 +685,7 @@ namespace Evolution_Tool
         /// </summary>
         public void Update_name_file_loaded(string percorso, bool add_star_character)
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 if (!add_star_character)
                 {
@@ -694,7 +694,7 @@ namespace Evolution_Tool
                 }
                 else Class1.fm_MDI.Text = Class1.fm_selection.label_TH.Text + "    -  *" + Path.GetFileName(percorso);
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if (!add_star_character)
                 {
@@ -703,7 +703,7 @@ namespace Evolution_Tool
                 }
                 else Class1.fm_MDI.Text = Class1.fm_selection.label_AH.Text + "    -  *" + Path.GetFileName(percorso);
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 if (!add_star_character)
                 {

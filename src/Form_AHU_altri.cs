@@ -20,19 +20,19 @@ namespace Evolution_Tool
 
         private void Ctrl_form_Set_AHU_ValueChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Combo_conf_AHU_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Combo_tree_conf_AHU_altri_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

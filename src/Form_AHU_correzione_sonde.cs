@@ -45,7 +45,7 @@ namespace Evolution_Tool
                 Fc_AHU.Label_form_Set_AHU[7].Enabled = band;
             }
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -109,7 +109,7 @@ namespace Evolution_Tool
             else if (index == Cts_AHU.INDEX_NUM_SET_LIMIT_MAND_LOW) Glob_var.Set_lim_min_mand_AHU = (ushort)(set[index].Value * scale);
             else if (index == Cts_AHU.INDEX_NUM_SET_LIMIT_MAND_HIGH) Glob_var.Set_lim_max_mand_AHU = (ushort)(set[index].Value * scale);
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

@@ -185,7 +185,7 @@ namespace Evolution_Tool
             }
             // Comparison grids are refreshed in every application mode except 3. The other
             // handlers below follow the same rule.
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }
@@ -261,7 +261,7 @@ namespace Evolution_Tool
             {
                 Glob_var.Active_daylight_save_time_AHU = (byte)index;
             }
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }
@@ -339,7 +339,7 @@ namespace Evolution_Tool
             {
                 Fc_AHU.Load_default_radioButton_ora_legale();
             }
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }

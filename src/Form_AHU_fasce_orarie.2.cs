@@ -48,7 +48,7 @@ namespace Evolution_Tool {
 				}
 			}
 			
-			if(Glob_var.app_evolution_tool_corrente != 3)
+			if(Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
 				Class1.fm_confronto_stellina.update_all_dataGridView();
 		}
 		
@@ -129,7 +129,7 @@ namespace Evolution_Tool {
 				Fc_AHU.Time_bands_AHU[pos].Value = Fc_AHU.Time_bands_AHU_default[pos];
 			}
 			
-			if(Glob_var.app_evolution_tool_corrente != 3)
+			if(Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
 				Class1.fm_confronto_stellina.update_all_dataGridView();
 		}
 		

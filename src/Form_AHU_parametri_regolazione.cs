@@ -35,13 +35,13 @@ namespace Evolution_Tool
                 offset.Minimum = -ctrl.Value;
             }
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Combo_conf_AHU_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

@@ -26,13 +26,13 @@ namespace Evolution_Tool
         {
             if (Modbus.find_serial == 0 && Glob_var.USB_connect == false)
                 Glob_var.Type_hard_unit = (byte)comboBox_hardware.SelectedIndex;
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Combo_conf_AHU_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

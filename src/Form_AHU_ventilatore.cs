@@ -34,13 +34,13 @@ namespace Evolution_Tool
             if (index == Cts_AHU.INDEX_NUM_SET_DELTA_RECOVERY && Glob_var.Conv_in_progress == 0)
                 Fc_AHU.Ctrl_form_Set_AHU[Cts_AHU.INDEX_NUM_DIFF_RECOVERY].Maximum = ctrl.Value;
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Combo_conf_AHU_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

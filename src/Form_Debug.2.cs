@@ -383,11 +383,11 @@ namespace Evolution_Tool
             byte Analog_input3_func;
 
             // Apposito trattamento per il runtime evo app
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 Analog_input3_func = Glob_var.Analog_input3_func;
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 Analog_input3_func = Glob_var.Analog_input3_func_AHU;
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 Analog_input3_func = Glob_var.Analog_input3_func_FH;
             else
                 Analog_input3_func = Glob_var.Analog_input3_func;
@@ -733,7 +733,7 @@ namespace Evolution_Tool
             
             // caso TH
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                
 
@@ -749,7 +749,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if (Glob_var.app_evolution_tool_corrente == 1)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 Init_array_text_tabella_debug_AHU();
 
@@ -761,7 +761,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if (Glob_var.app_evolution_tool_corrente == 2)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
 
                 Init_array_text_tabella_debug_FH();

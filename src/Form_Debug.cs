@@ -198,9 +198,9 @@ namespace Evolution_Tool
            // Glob_var.app_evolution_tool_corrente picks the grid source: 0 binds the TH table, 1
            // the AHU table and 2 the FH table. Any other value leaves DataSource as it was, so the
            // grid shows no simulator rows.
-           if (Glob_var.app_evolution_tool_corrente == 0) dataGridViewX1.DataSource = simulatoreTHDataSetBindingSource;
-           else if (Glob_var.app_evolution_tool_corrente == 1) dataGridViewX1.DataSource = tabella_simulatore_AHUBindingSource;
-           else  if (Glob_var.app_evolution_tool_corrente == 2) dataGridViewX1.DataSource = tabella_simulatore_FHBindingSource;
+           if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) dataGridViewX1.DataSource = simulatoreTHDataSetBindingSource;
+           else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) dataGridViewX1.DataSource = tabella_simulatore_AHUBindingSource;
+           else  if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) dataGridViewX1.DataSource = tabella_simulatore_FHBindingSource;
 
            superTabControl1.SelectedTab = superTabItem_tab_var;
 
@@ -327,7 +327,7 @@ namespace Evolution_Tool
 
            // Type 0 (TH). Type 1 is AHU and type 2 is FH, matching the table choice in
            // Form_Debug_load.
-           if (Glob_var.app_evolution_tool_corrente == 0) 
+           if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) 
            {
                 adr_mod_unit_C_F = 176;
                 // The three analog input function addresses are 2 apart, for example 123, 125 and
@@ -351,7 +351,7 @@ namespace Evolution_Tool
 
 
              }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 // Type 1 places the same settings at other addresses: unit at 245 and analog input
                 // functions at 135, 137 and 139.
@@ -372,7 +372,7 @@ namespace Evolution_Tool
                 adr_mod_dig_input1_func = 131;
                 adr_mod_dig_input2_func = 133;
              }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 // Type 2 uses a higher register block, with the unit at 549 and the scale
                 // registers at 560 and 561.

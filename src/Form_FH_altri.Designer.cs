@@ -35,7 +35,7 @@ namespace Evolution_Tool
             else if( i == 61 )
                 Glob_var.Max_slave_units_FH = (byte)( Fc_FH.Ctrl_form_Set_FH[61].Value );
 
-            if( Glob_var.app_evolution_tool_corrente != 3 )
+            if( Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED )
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -59,7 +59,7 @@ namespace Evolution_Tool
                 Glob_var.Visu_type_second_disp_FH = (byte) Fc_FH.Combo_tree_conf_FH[37].SelectedIndex;
             }
 
-            if( Glob_var.app_evolution_tool_corrente != 3 )
+            if( Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED )
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -136,7 +136,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if( Glob_var.app_evolution_tool_corrente != 3 )
+            if( Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED )
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -293,7 +293,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if( Glob_var.app_evolution_tool_corrente != 3 )
+            if( Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED )
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         #endregion

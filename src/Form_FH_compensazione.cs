@@ -55,7 +55,7 @@ namespace Evolution_Tool
             }
             Load_values_in_graph();
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

@@ -54,7 +54,7 @@ namespace Evolution_Tool
                 if (row[0].ToString() == key)
                     this.label_mese.Text = row[Evolution_Tool.Properties.Settings.Default.lingua].ToString();
             }
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -91,7 +91,7 @@ namespace Evolution_Tool
             {
                 Glob_var.Active_daylight_save_time_FH = (byte)index;
             }
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
             {
                 Class1.fm_confronto_stellina.update_all_dataGridView();
             }

@@ -215,7 +215,7 @@ namespace Evolution_Tool
             Fc_FH.Combo_tree_conf_FH[0].SelectedIndex = Glob_var.Type_hard_unit;
             Class1.fm_FH_tipo_reg_ingressi_uscite.define_which_config_is_visible();
             // The comparison grids are refreshed only when the current application is not 3.
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         //=========

@@ -22,13 +22,13 @@ namespace Evolution_Tool
 
         private void Combo_tree_conf_FH_parametri_zone_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Ctrl_form_FH_parametri_zone_ValueChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

@@ -518,7 +518,7 @@ namespace Evolution_Tool
 
             // The comparison grid is refreshed on every change, except when
             // app_evolution_tool_corrente is 3.
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
     }

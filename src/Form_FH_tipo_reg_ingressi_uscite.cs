@@ -487,7 +487,7 @@ namespace Evolution_Tool
 			}
 			// The comparison grid is refreshed after every change except when
 			// app_evolution_tool_corrente is 3.
-			if(Glob_var.app_evolution_tool_corrente!=3) Evolution_Tool.Class1.fm_confronto_stellina.update_all_dataGridView();
+			if(Glob_var.app_evolution_tool_corrente!=Cts.TOOL_NOT_DEFINED) Evolution_Tool.Class1.fm_confronto_stellina.update_all_dataGridView();
 		}
 
 		public Label label20;

@@ -22,7 +22,7 @@ namespace Evolution_Tool
 
         private void Combo_ventilatore_FH_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -31,13 +31,13 @@ namespace Evolution_Tool
             // REG_FAN_NO (0) leaves the fans off; the configuration checks read this value.
             Glob_var.Abil_fan_FH = (byte)Fc_FH.Combo_tree_conf_FH[Cts_FH.INDEX_COMBO_ABIL_FAN].SelectedIndex;
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void Ctrl_form_FH_ventilatore_ValueChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

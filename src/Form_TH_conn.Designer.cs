@@ -133,7 +133,7 @@ namespace Evolution_Tool
             if (Fc_TH.Combo_conf_TH[14].Name == nome_obj) Glob_var.Parity = (byte)Fc_TH.Combo_conf_TH[14].SelectedIndex;
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace Evolution_Tool
             Glob_var.High_bacdevice_id = (UInt16)Fc_TH.Ctrl_form_Set_TH[42].Value;
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void radioButton_modbus_CheckedChanged(object sender, EventArgs e)
@@ -176,7 +176,7 @@ namespace Evolution_Tool
             }
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         private void radioButton_bacnet_CheckedChanged(object sender, EventArgs e)
@@ -209,7 +209,7 @@ namespace Evolution_Tool
             }
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         //it is activated when even only index in combotree changes himself programmatically
@@ -218,7 +218,7 @@ namespace Evolution_Tool
             Glob_var.Baud = (byte)comboTree_modbus.SelectedIndex;
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         //it is activated when even only index in combotree changes himself programmatically
@@ -227,7 +227,7 @@ namespace Evolution_Tool
             Glob_var.Baud = (byte)comboTree_bacnet.SelectedIndex;
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
         public void Modbus_bacnet_controls()
@@ -279,7 +279,7 @@ namespace Evolution_Tool
                     if (Glob_var.Baud == 6) comboTree_modbus.SelectedIndex = Cts.DEFAULT_BAUD;
 
                     //when we write from evolution tool photocamera we don't write into datagridview
-                    if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+                    if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
                 }
                 else
                 {
@@ -300,7 +300,7 @@ namespace Evolution_Tool
                     if (Glob_var.Baud < 3) comboTree_bacnet.SelectedIndex = Cts.DEFAULT_BAUD;
 
                     //when we write from evolution tool photocamera we don't write into datagridview
-                    if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+                    if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
                 }
             }
             //SD file monitoring
@@ -327,7 +327,7 @@ namespace Evolution_Tool
 
 
                 //when we write from evolution tool photocamera we don't write into datagridview
-                if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
             }
             // Only to monitor hard unit B
             else if (Class1.fm_TH_menu.label_type_hard_unit.Text.Contains("B"))
@@ -353,7 +353,7 @@ namespace Evolution_Tool
 
 
                 //when we write from evolution tool photocamera we don't write into datagridview
-                if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
             }
         }
 
@@ -399,7 +399,7 @@ namespace Evolution_Tool
             }
 
             //when we write from evolution tool photocamera we don't write into datagridview
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         #endregion      
 

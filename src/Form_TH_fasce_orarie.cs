@@ -101,7 +101,7 @@ namespace Evolution_Tool
                 }
             }
             // aggiorno datagridview del confronto se non sono in AN
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         } //Fine di Time_bands_TH_ValueChanged
 
@@ -220,7 +220,7 @@ namespace Evolution_Tool
                 Fc_TH.Time_bands_TH[index].Value = (decimal)Fc_TH.Time_bands_TH_default[index];
             }
             // aggiorno datagridview del confronto se non sono in AN
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
                

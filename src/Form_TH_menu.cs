@@ -198,7 +198,7 @@ namespace Evolution_Tool
                 // branches in Control_parameters_M01_M13.
                 Glob_var.Type_hard_unit = (byte)comboBox_hardware.SelectedIndex;
                 Control_parameters_M01_M13();
-                if (Glob_var.app_evolution_tool_corrente != 3)//se non siamo nel confronto
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)//se non siamo nel confronto
                     Class1.fm_confronto_stellina.update_all_dataGridView();
             }
         }

@@ -73,7 +73,7 @@ namespace Evolution_Tool
                 if (index == 22) Glob_var.Diff_2_stages = (byte)Fc_TH.Ctrl_form_Set_TH[22].Value;
                 if (index == 23) Glob_var.Dead_zone = (byte)Fc_TH.Ctrl_form_Set_TH[23].Value;
             }
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 
@@ -126,7 +126,7 @@ namespace Evolution_Tool
                 }
             }
 
-            if (Glob_var.app_evolution_tool_corrente != 3)
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 Class1.fm_confronto_stellina.update_all_dataGridView();
         }
 

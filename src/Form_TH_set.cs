@@ -182,7 +182,7 @@ namespace Evolution_Tool
             }
             // The grid is refreshed after every change, including the nested calls raised by
             // clamping.
-            if (Glob_var.app_evolution_tool_corrente != 3) { Class1.fm_confronto_stellina.update_all_dataGridView(); }
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) { Class1.fm_confronto_stellina.update_all_dataGridView(); }
         }
 
         private void toolStripMenuItem_reset_Click(object sender, EventArgs e)
@@ -383,7 +383,7 @@ namespace Evolution_Tool
             }
             // The grid is refreshed even when the menu was opened on a field not found in the
             // array.
-            if (Glob_var.app_evolution_tool_corrente != 3) { Class1.fm_confronto_stellina.update_all_dataGridView(); }
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) { Class1.fm_confronto_stellina.update_all_dataGridView(); }
         }
     }
 }

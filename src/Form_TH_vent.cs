@@ -152,7 +152,7 @@ namespace Evolution_Tool
             
             // Mode 3 skips refreshing the comparison grids. Each handler on this screen ends with
             // this check.
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         #endregion
         
@@ -209,7 +209,7 @@ namespace Evolution_Tool
 
             Glob_var.Max_hour_fan_operating =(ushort)Fc_TH.Ctrl_form_Set_TH[Fc_TH.HOUR_FAN_OPERATING].Value;
 
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         #endregion
 
@@ -356,7 +356,7 @@ namespace Evolution_Tool
                 #endregion
             }
 
-            if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_confronto_stellina.update_all_dataGridView();
+            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_confronto_stellina.update_all_dataGridView();
         }
         #endregion
     }

@@ -315,7 +315,7 @@ namespace Evolution_Tool
 				}
 				// Limit names are written after the comparison, so those cells are never compared.
 				// The column is picked from the device unit, not the file unit.
-				if (Glob_var.app_evolution_tool_corrente == 1)
+				if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
 				{
 					if (Glob_var.unit_CF_of_tool == 0)
 					{
@@ -504,7 +504,7 @@ namespace Evolution_Tool
 			}
 			// Both unit pairs get the limit names, since the third grid shows the columns of both
 			// units.
-			if (Glob_var.app_evolution_tool_corrente == 1)
+			if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
 			{
 				for (byte b = 0; b <= 1; b = (byte)(b + 1))
 				{

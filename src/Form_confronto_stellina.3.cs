@@ -32,7 +32,7 @@ namespace Evolution_Tool
 			this.dataGridViewX1.Columns[COL_MAX_F].HeaderText = title_header("mess_header_grid_col_maximum");
 			ushort i = 0;
 			// Stellina layout. The time bands come first, then fixed rows from 112 to 204.
-			if (Glob_var.app_evolution_tool_corrente == 0)//Stellina
+			if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)//Stellina
 			{
 				// Rows 176 and 177 are written before the time band loop. This only holds while
 				// that loop stays below row 176.
@@ -172,7 +172,7 @@ namespace Evolution_Tool
 				this.dataGridViewX1.Rows[190 + 0].Cells[column].Value = Glob_var.Lock_param;
 
 			}
-			else if (Glob_var.app_evolution_tool_corrente == 1)//UTA
+			else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)//UTA
 			{
 				// UTA layout. Rows 244 and 245 carry the unit and daylight saving values that
 				// Stellina keeps at 176 and 177.
@@ -444,7 +444,7 @@ namespace Evolution_Tool
 				this.dataGridViewX1.Rows[264 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[35].SelectedIndex;
 				this.dataGridViewX1.Rows[265 + 0].Cells[column].Value = Fc_AHU.Combo_conf_AHU[36].SelectedIndex;
 			}
-			else if (Glob_var.app_evolution_tool_corrente == 2)//Fan Heater
+			else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)//Fan Heater
 			{
 				// Fan Heater layout. The four schedule blocks fill rows 0 to 447, and every other
 				// parameter lives from 448 to 585.

@@ -138,19 +138,19 @@ namespace Evolution_Tool
             // Device family: 0 uses the TH tables, 1 the AHU tables, 2 the FH tables. Each family
             // has three binding sources, for the unit grid, the file grid and the comparison grid.
             // Any other value leaves the grids unbound.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 dataGridViewX1.DataSource = bindingSource1;
                 dataGridViewX2.DataSource = bindingSource2;
                 dataGridView3.DataSource = bindingSource3;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 dataGridViewX1.DataSource = bindingSource4;
                 dataGridViewX2.DataSource = bindingSource5;
                 dataGridView3.DataSource = bindingSource6;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 dataGridViewX1.DataSource = bindingSource7;
                 dataGridViewX2.DataSource = bindingSource8;
@@ -190,7 +190,7 @@ namespace Evolution_Tool
             // Each branch must bind the grids before it sets column visibility, because the
             // Columns collection indexed by the COL_ constants comes from the bound table.
             // Indexing before binding can fail or hit the columns of the previous family.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 dataGridViewX1.DataSource = bindingSource1;
                 dataGridViewX2.DataSource = bindingSource2;
@@ -235,7 +235,7 @@ namespace Evolution_Tool
                 label_Num_righe_tool.Text = dataGridViewX1.Rows.Count.ToString();
             }
 
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 dataGridViewX1.DataSource = bindingSource4;
                 dataGridViewX2.DataSource = bindingSource5;
@@ -279,7 +279,7 @@ namespace Evolution_Tool
 
 
 
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 dataGridViewX1.DataSource = bindingSource7;
                 dataGridViewX2.DataSource = bindingSource8;
@@ -503,9 +503,9 @@ namespace Evolution_Tool
  
             // The filter offers the raw .hex format plus the extension belonging to the current
             // family, so a file of one family is not offered while another family is active.
-            if (Glob_var.app_evolution_tool_corrente == 0) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtth";
-            else if (Glob_var.app_evolution_tool_corrente == 1) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtahu";
-            else if (Glob_var.app_evolution_tool_corrente == 2) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtfh";
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtth";
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtahu";
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtfh";
 
             // Opens in the configuration folder saved in the application settings. The dialog
             // belongs to the main window and is shared, so the filter set above stays on it for

@@ -206,7 +206,7 @@ namespace Evolution_Tool
 
         private void numericUpDown_SampleRate_ValueChanged(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente == 2)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 if (numericUpDown_SampleRate.Value < 2d)
                     numericUpDown_SampleRate.Value = 2d;
@@ -300,7 +300,7 @@ namespace Evolution_Tool
             Control sourceControl = owner.SourceControl;
             int index = Array.IndexOf(Combo_conf_modbus, sourceControl);
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
 
                 if ((menuItem != null) && (owner != null))
@@ -313,7 +313,7 @@ namespace Evolution_Tool
                         Combo_conf_modbus[INDEX_COMBO_ADR].SelectedIndex = Cts.DEFAULT_ADDRESS;
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if ((menuItem != null) && (owner != null))
                 {
@@ -325,7 +325,7 @@ namespace Evolution_Tool
                         Combo_conf_modbus[INDEX_COMBO_ADR].SelectedIndex = Cts_AHU.DEFAULT_ADDRESS;
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 if ((menuItem != null) && (owner != null))
                 {
@@ -341,15 +341,15 @@ namespace Evolution_Tool
 
         private void buttonX3_Click(object sender, EventArgs e)
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 Fc_TH.Load_default_modbus_par_TH();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 Fc_AHU.Load_default_modbus_par_AHU();
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 Fc_FH.Load_default_modbus_par_FH();
             }

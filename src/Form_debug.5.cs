@@ -23,7 +23,7 @@ namespace Evolution_Tool
             byte Error;
             // Parameters Modbus FH
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 // This fixed word is written at the head of the block on every call for this
                 // family. Families 1 and 2 write it at 9276 and 7588.
@@ -132,7 +132,7 @@ namespace Evolution_Tool
             }
 
             // parameters preserver
-            if (Glob_var.app_evolution_tool_corrente == 1) //1
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) //1
             {
                 Modbus.usRegHoldingBuf[9276] = 15896;
 
@@ -226,7 +226,7 @@ namespace Evolution_Tool
             }
 
 
-            if (Glob_var.app_evolution_tool_corrente == 2) //2
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) //2
             {
                         Modbus.usRegHoldingBuf[7588] = 15896;
                         test_and_set_radiobutton_val(6);
@@ -323,9 +323,9 @@ namespace Evolution_Tool
             // 2198..2205, 276..284 to 9276..9284, and 588..596 to 7588..7596. If a register index
             // in the family branch above changes, the matching range here must change with it. Any
             // unrecognised family value falls back to the family 0 range.
-            if (Glob_var.app_evolution_tool_corrente == 0) Error = Modbus.Write_function(Modbus.Adr_unit_to_com, 198, 205, Modbus.usRegHoldingBuf);
-            else if (Glob_var.app_evolution_tool_corrente == 1) Error = Modbus.Write_function(Modbus.Adr_unit_to_com, 276, 284, Modbus.usRegHoldingBuf);
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) Error = Modbus.Write_function(Modbus.Adr_unit_to_com, 198, 205, Modbus.usRegHoldingBuf);
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) Error = Modbus.Write_function(Modbus.Adr_unit_to_com, 276, 284, Modbus.usRegHoldingBuf);
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 // In family 2 the writes alternate between two blocks. Odd calls send registers
                 // 588..596 through Write_function, and even calls send 96..105 through

@@ -34,7 +34,7 @@ namespace Evolution_Tool
 
 			// Must be set before Set_datagrid, which reads it. The codes 0 TH, 1 AH and 2 FH match
 			// Load_default_simul_variables and avvio_app_default.
-			Glob_var.app_evolution_tool_corrente = 0;
+			Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_TH;
 
 			Active_general_menu();	// Attiva il menù generale
 
@@ -53,7 +53,7 @@ namespace Evolution_Tool
 			
 			Class1.fm_AHU_menu.Activate();  
 			
-			Glob_var.app_evolution_tool_corrente = 1;	
+			Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_AHU;	
 
 			Active_general_menu();	// Attiva il menù generale
 
@@ -71,7 +71,7 @@ namespace Evolution_Tool
 			
 			Class1.fm_FH_menu.Activate(); 
 			
-			Glob_var.app_evolution_tool_corrente = 2;	
+			Glob_var.app_evolution_tool_corrente = Cts.EVOLUTION_TOOL_FH;	
 
 			Active_general_menu();	// Attiva il menù generale
 
@@ -142,7 +142,7 @@ namespace Evolution_Tool
 
                 // Reads the family set by the selection buttons. Those store only 0, 1 or 2, so
                 // when called from them the highlighting always runs.
-                if (Glob_var.app_evolution_tool_corrente != 3)
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                 {
                     Class1.fm_confronto_stellina.Highlight_different_value();
 

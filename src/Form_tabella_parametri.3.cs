@@ -25,7 +25,7 @@ namespace Evolution_Tool
             dataGridViewX1.Columns[COL_MAX_F].HeaderText = title_header("mess_header_grid_col_maximum");
             // 0 selects the room unit layout, 1 the air handling unit and 2 the fan heater. Each
             // uses its own row numbering. For any other value only the headers are set.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 int num = dataGridViewX1.RowCount;
                 // The unit flag and the daylight saving flag use rows 176 and 177 in the room unit
@@ -147,7 +147,7 @@ namespace Evolution_Tool
                 dataGridViewX1.Rows[186].Cells[column].Value = Glob_var.Manual_occupancy;
                 dataGridViewX1.Rows[190].Cells[column].Value = Glob_var.Lock_param;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 int num = dataGridViewX1.RowCount;
                 // The air handling unit layout reaches row 271, so at least 272 rows are needed.
@@ -377,7 +377,7 @@ namespace Evolution_Tool
                 dataGridViewX1.Rows[264].Cells[column].Value = Fc_AHU.Combo_conf_AHU[35].SelectedIndex;
                 dataGridViewX1.Rows[265].Cells[column].Value = Fc_AHU.Combo_conf_AHU[36].SelectedIndex;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 int num = dataGridViewX1.RowCount;
                 // The unit flag and the daylight saving flag sit after the time band and

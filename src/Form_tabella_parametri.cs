@@ -142,19 +142,19 @@ namespace Evolution_Tool
           // Values 0, 1 and 2 pick the TH, AHU and FH binding sources. Any other value leaves the
           // grids with their designer data source, and Load_data_on_first_grid then sets nothing
           // either.
-          if (Glob_var.app_evolution_tool_corrente == 0)
+          if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
           {
             dataGridViewX1.DataSource = bindingSource1;
             dataGridViewX2.DataSource = bindingSource2;
             dataGridView3.DataSource = bindingSource3;
           }
-          else if (Glob_var.app_evolution_tool_corrente == 1)
+          else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
           {
             dataGridViewX1.DataSource = bindingSource4;
             dataGridViewX2.DataSource = bindingSource5;
             dataGridView3.DataSource = bindingSource6;
           }
-          else if (Glob_var.app_evolution_tool_corrente == 2)
+          else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
           {
             dataGridViewX1.DataSource = bindingSource7;
             dataGridViewX2.DataSource = bindingSource8;
@@ -195,7 +195,7 @@ namespace Evolution_Tool
     /// </summary>
     public void Load_data_on_first_grid() 
       {
-      if (Glob_var.app_evolution_tool_corrente == 0)
+      if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
         {
         // Rebinding is repeated here because this method is also called from
         // update_all_dataGridView, where the unit type may have changed since the form loaded.
@@ -234,7 +234,7 @@ namespace Evolution_Tool
         Put_on_grid_values_from_tool();
         label_Num_righe_tool.Text = dataGridViewX1.Rows.Count.ToString();
         }
-      else if (Glob_var.app_evolution_tool_corrente == 1)
+      else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
         {
         dataGridViewX1.DataSource = bindingSource4;
         dataGridViewX2.DataSource = bindingSource5;
@@ -269,7 +269,7 @@ namespace Evolution_Tool
         Put_on_grid_values_from_tool();
         label_Num_righe_tool.Text = dataGridViewX1.Rows.Count.ToString();
         }
-      else if (Glob_var.app_evolution_tool_corrente == 2)
+      else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
         {
         dataGridViewX1.DataSource = bindingSource7;
         dataGridViewX2.DataSource = bindingSource8;
@@ -366,7 +366,7 @@ namespace Evolution_Tool
     public void update_all_dataGridView()
       {
         // Unit type 3 has no parameter table on this screen, so a refresh does nothing for it.
-        if (Glob_var.app_evolution_tool_corrente != 3)
+        if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
           {
           Load_data_on_first_grid();
 
@@ -514,11 +514,11 @@ namespace Evolution_Tool
       private void button_load_config_da_file_Click(object sender, EventArgs e)
       {
 
-        if (Glob_var.app_evolution_tool_corrente == 0)
+        if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
           Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtth";
-        else if (Glob_var.app_evolution_tool_corrente == 1)
+        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
           Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtahu";
-        else if (Glob_var.app_evolution_tool_corrente == 2)
+        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
           Class1.fm_MDI.openFileDialog_hex_file.Filter = "Config file|*.hex;*.evtfh";
 
       // The dialog belongs to the main MDI form and is shared, so the filter and start folder are

@@ -406,13 +406,13 @@ namespace Evolution_Tool
             UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
             // The register number on the wire is the parameter index plus 1999 for TH (0), 8999
             // for AHU (1) or 6999 for FH (2). Any other tool value adds nothing.
-            if (Glob_var.app_evolution_tool_corrente == 0) inito_param += (ushort)1999;             // aggiungo ad INITO per variabili evolution 
-            else if (Glob_var.app_evolution_tool_corrente == 1) inito_param += (ushort)8999;        // aggiungo ad INITO per variabili AHU
-            else if (Glob_var.app_evolution_tool_corrente == 2) inito_param += (ushort)6999;        // aggiungo ad INITO per variabili FH
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) inito_param += (ushort)1999;             // aggiungo ad INITO per variabili evolution 
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) inito_param += (ushort)8999;        // aggiungo ad INITO per variabili AHU
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) inito_param += (ushort)6999;        // aggiungo ad INITO per variabili FH
             UInt16 endo_param = endo;                          // conservo ENDO originale in una variabile esterna
-            if (Glob_var.app_evolution_tool_corrente == 0) endo_param += (ushort)1999;              // aggiungo ad ENDO per variabili evolution 
-            else if (Glob_var.app_evolution_tool_corrente == 1) endo_param += (ushort)8999;         // aggiungo ad ENDO per variabili AHU
-            else if (Glob_var.app_evolution_tool_corrente == 2) endo_param += (ushort)6999;         // aggiungo ad ENDO per variabili FH
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) endo_param += (ushort)1999;              // aggiungo ad ENDO per variabili evolution 
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) endo_param += (ushort)8999;         // aggiungo ad ENDO per variabili AHU
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) endo_param += (ushort)6999;         // aggiungo ad ENDO per variabili FH
 
             Int16[] WriteArray = new Int16[num_reg_to_write]; // il buffer inviato alla function 16 di Modbus va riempito con i valori presenti sul video e l'indice parte da ZERO
             UInt16 j = 0;                                                                        // indice di puntamento al buffer 
@@ -525,7 +525,7 @@ namespace Evolution_Tool
             // and then writes just that one parameter.
             if (what_to_do == 5 || what_to_do == 6 || what_to_do == 7 || what_to_do == 8) // comando ON OFF
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     if (what_to_do == 5 || what_to_do == 7) Glob_var.On_off_choice = 1;
                     else Glob_var.On_off_choice = 0;
@@ -537,7 +537,7 @@ namespace Evolution_Tool
                     inito = 189;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     if (what_to_do == 5 || what_to_do == 7) Glob_var.On_off_choice_AHU = 1;
                     else Glob_var.On_off_choice_AHU = 0;
@@ -547,7 +547,7 @@ namespace Evolution_Tool
                     inito = 267;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 2)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     if (what_to_do == 5 || what_to_do == 7) Glob_var.On_off_choice_FH = 1;
                     else Glob_var.On_off_choice_FH = 0;
@@ -560,7 +560,7 @@ namespace Evolution_Tool
             }
             else if (what_to_do == 9 || what_to_do == 10 || what_to_do == 11 || what_to_do == 12) // blocco parametri
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     // Codes 10 and 12 set the lock and codes 9 and 11 clear it.
                     if (what_to_do == 10 || what_to_do == 12) Glob_var.Lock_param = 1;
@@ -571,7 +571,7 @@ namespace Evolution_Tool
                     inito = 197;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     if (what_to_do == 10 || what_to_do == 12) Glob_var.Lock_param_AHU = 1;
                     else Glob_var.Lock_param_AHU = 0;
@@ -581,7 +581,7 @@ namespace Evolution_Tool
                     inito = 275;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 2)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     if (what_to_do == 10 || what_to_do == 12) Glob_var.Lock_param_FH = 1;
                     else Glob_var.Lock_param_FH = 0;
@@ -594,7 +594,7 @@ namespace Evolution_Tool
             }
             else if (what_to_do == 13 || what_to_do == 14 || what_to_do == 15 || what_to_do == 16) // modo manuale
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     // Codes 13 and 15 store 1 and codes 14 and 16 store 0.
                     if (what_to_do == 13 || what_to_do == 15) Glob_var.Manual_occupancy = 1;
@@ -605,7 +605,7 @@ namespace Evolution_Tool
                     inito = 186;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     if (what_to_do == 13 || what_to_do == 15) Glob_var.Manual_occupancy_AHU = 1;
                     else Glob_var.Manual_occupancy_AHU = 0;
@@ -618,7 +618,7 @@ namespace Evolution_Tool
             }
             else if (what_to_do == 17 || what_to_do == 18) // set sbsolute economy deadband
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)2000;                       // aggiungo ad INITO per variabili evolution 
@@ -627,7 +627,7 @@ namespace Evolution_Tool
                     inito = 182;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)9000;                       // aggiungo ad INITO per variabili AHU 
@@ -635,7 +635,7 @@ namespace Evolution_Tool
                     inito = 252;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 2)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)7000;                       // aggiungo ad INITO per variabili FH 
@@ -646,7 +646,7 @@ namespace Evolution_Tool
             }
             else if (what_to_do == 19 || what_to_do == 20)
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)2000;                       // aggiungo ad INITO per variabili evolution 
@@ -656,14 +656,14 @@ namespace Evolution_Tool
                     inito = 190;
                     endo = 195;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)9000;                       // aggiungo ad INITO per variabili AHU 
                     inito = 268;
                     endo = 273;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 2)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)7000;                       // aggiungo ad INITO per variabili FH 
@@ -673,7 +673,7 @@ namespace Evolution_Tool
             }
             else if (what_to_do == 23)   // ripristino la richiesta della finestra
             {
-                if (Glob_var.app_evolution_tool_corrente == 0)
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)2000;                       // aggiungo ad INITO per variabili evolution 
@@ -682,7 +682,7 @@ namespace Evolution_Tool
                     inito = 198;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 1)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)9000;                       // aggiungo ad INITO per variabili AHU 
@@ -690,7 +690,7 @@ namespace Evolution_Tool
                     inito = 276;
                     endo = inito;
                 }
-                else if (Glob_var.app_evolution_tool_corrente == 2)
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                 {
                     UInt16 inito_param = inito;                        // conservo INITO originale in una variabile esterna
                     inito_param += (ushort)7000;                       // aggiungo ad INITO per variabili FH 
@@ -734,7 +734,7 @@ namespace Evolution_Tool
             byte nume_to_do, adr_write;
             ushort[,] WriteArray;
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 // When the value in this control equals the address currently in use, three blocks
                 // are written. Otherwise a fourth block holding only parameter 181 is added, and
@@ -754,7 +754,7 @@ namespace Evolution_Tool
                     WriteArray[3, 1] = 181;
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 if (Fc_AHU.Ctrl_form_Set_AHU[80].Value == (decimal)Adr) nume_to_do = 3;
                 else nume_to_do = 4;
@@ -774,7 +774,7 @@ namespace Evolution_Tool
                     WriteArray[3, 1] = 251;
                 }
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 if (Fc_FH.Ctrl_form_Set_FH[60].Value == (decimal)Adr) nume_to_do = 6;
                 else nume_to_do = 7;
@@ -889,9 +889,9 @@ namespace Evolution_Tool
         //******************************
         private static void Read_controls_from_tool()
         {
-            if (Glob_var.app_evolution_tool_corrente == 0)   Modbus_TH.Read_controls_from_tool_TH();
-            else if (Glob_var.app_evolution_tool_corrente == 1)   Modbus_AHU.Read_controls_from_tool_AHU();
-            else if (Glob_var.app_evolution_tool_corrente == 2)   Modbus_FH.Read_controls_from_tool_FH();
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)   Modbus_TH.Read_controls_from_tool_TH();
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)   Modbus_AHU.Read_controls_from_tool_AHU();
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)   Modbus_FH.Read_controls_from_tool_FH();
             else Modbus_TH.Read_controls_from_tool_TH();
         }
 
@@ -942,17 +942,17 @@ namespace Evolution_Tool
                 MODBUS_tipo_scambio = 24;
             }
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 inito_param = 1999;
                 nume_reg_to_read = 220;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 inito_param = 8999;
                 nume_reg_to_read = 288;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 inito_param = 6999;
                 nume_reg_to_read = 602;
@@ -1078,7 +1078,7 @@ namespace Evolution_Tool
 
                        byte kb;
 
-                       if (Glob_var.app_evolution_tool_corrente == 0)
+                       if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                        {
                            type_hard_unit_connected = (byte)usRegHoldingBuf[112];       // prendiamo il modello dell'unità collegata
                            // The values read are applied when no debug download is pending, or
@@ -1122,7 +1122,7 @@ namespace Evolution_Tool
                                Class1.fm_DEBUG.button_close.PerformClick();
                            }
                        }
-                       else if (Glob_var.app_evolution_tool_corrente == 1)
+                       else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                        {
                            type_hard_unit_connected = (byte)usRegHoldingBuf[112];       // prendiamo il modello dell'unità collegata
                            if (!Glob_var.download_param_to_unit_for_debugging || (Glob_var.download_param_to_unit_for_debugging && type_hard_unit_connected == Glob_var.Type_hard_unit))
@@ -1177,7 +1177,7 @@ namespace Evolution_Tool
                                Class1.fm_DEBUG.button_close.PerformClick();
                            }
                        }
-                       else if (Glob_var.app_evolution_tool_corrente == 2)
+                       else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                        {
                            // For FH the model fields sit at bulk indexes 448 to 452 and the
                            // firmware bytes at 597 to 599.
@@ -1364,9 +1364,9 @@ namespace Evolution_Tool
                             
                             }
 
-                            if (Glob_var.app_evolution_tool_corrente == 0) mess = HornSelf + " TH-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " TH-" + Glob_var.Type_hard_unit.ToString();
-                            else if (Glob_var.app_evolution_tool_corrente == 1) mess = HornSelf + " AHU-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " AHU-" + Glob_var.Type_hard_unit.ToString();
-                            else if (Glob_var.app_evolution_tool_corrente == 2) mess = HornSelf + " FH-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " FH-" + Glob_var.Type_hard_unit.ToString();
+                            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) mess = HornSelf + " TH-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " TH-" + Glob_var.Type_hard_unit.ToString();
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) mess = HornSelf + " AHU-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " AHU-" + Glob_var.Type_hard_unit.ToString();
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) mess = HornSelf + " FH-" + type_hard_unit_connected.ToString() + " " + HornSelf1 + " FH-" + Glob_var.Type_hard_unit.ToString();
                             else mess = "";
 
                             DevComponents.DotNetBar.MessageBoxEx.Show(Class1.fm_MDI, mess, "Modbus", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, true);
@@ -1396,7 +1396,7 @@ namespace Evolution_Tool
                     {
                         Class1.fm_MDI.abilit_submenu_modbus(false);
 
-                        if (Glob_var.app_evolution_tool_corrente == 0)
+                        if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                         {
                              Class1.fm_TH_menu.Invoke(new MethodInvoker(delegate()
                              {
@@ -1404,14 +1404,14 @@ namespace Evolution_Tool
                              }));
                             Class1.fm_TH_conn.Modbus_bacnet_controls();
                         }
-                        else if (Glob_var.app_evolution_tool_corrente == 1)
+                        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                         {
                             Class1.fm_AHU_menu.Invoke(new MethodInvoker(delegate()
                             {
                                 Class1.fm_AHU_menu.label_type_hard_unit.Text = "XX-xxxxx";
                             }));
                         }
-                        else if (Glob_var.app_evolution_tool_corrente == 2)
+                        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                         {
                             Class1.fm_FH_menu.Invoke(new MethodInvoker(delegate()
                             {
@@ -1506,12 +1506,12 @@ namespace Evolution_Tool
 
             // authorize_star is cleared at the start of every call. It is set back to true when a
             // chunk fails or once the grids have been refreshed.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 inito_param = 1999;
                 nume_reg_to_read = 220;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 inito_param = 8999;
                 // AHU firmware 116 and later has one more parameter, so 289 registers are read
@@ -1519,7 +1519,7 @@ namespace Evolution_Tool
                 if (Glob_var.version_software_AHU_decimal < 116) nume_reg_to_read = 288;
                 else nume_reg_to_read = 289;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 inito_param = 6999;
                 nume_reg_to_read = 602;
@@ -1643,7 +1643,7 @@ namespace Evolution_Tool
                 // se non si sono verificati errori nella ricezione
                 if (err_reading_param == 0)
                 {
-                    if (Glob_var.app_evolution_tool_corrente == 0)
+                    if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                     {
                         if (Glob_var.debugger_request_activation == 0) Modbus_TH.Put_variables_on_tool_TH();         // per il debugger devo andare sulle variabili di simulazione che abbnamo caricato apposta
                         else
@@ -1659,7 +1659,7 @@ namespace Evolution_Tool
                           Glob_var.Already_in_debugging = 1;
                        }
                    }
-                    else if (Glob_var.app_evolution_tool_corrente == 1)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                     {
                         if (Glob_var.debugger_request_activation == 0) Modbus_AHU.Put_variables_on_tool_AHU();         // per il debugger devo andare sulle variabili di simulazione che abbnamo caricato apposta
                         else
@@ -1672,7 +1672,7 @@ namespace Evolution_Tool
                             Glob_var.Already_in_debugging = 1;
                         }
                     }
-                    else if (Glob_var.app_evolution_tool_corrente == 2)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                     {
                         if (Glob_var.debugger_request_activation == 0) Modbus_FH.Put_variables_on_tool_FH();         // per il debugger devo andare sulle variabili di simulazione che abbnamo caricato apposta
                         else
@@ -1692,7 +1692,7 @@ namespace Evolution_Tool
                         // Tool value 3 has no star marks, so only the flag is set for it.
                         Class1.fm_MDI.Panel_wait(false);
                         // metto questa eccezione per evolution perchè non ha stelline
-                        if (Glob_var.app_evolution_tool_corrente != 3)
+                        if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                         {
                             Class1.fm_tabell_par.update_all_dataGridView();   // se legge sottoprogramma metterà le star
                             // setto questa variabile ad uno per far sì che non si disattivino le stelle
@@ -1737,18 +1737,18 @@ namespace Evolution_Tool
             //  SE STO FACENDO IL POLLING FERMO IL TIMER DI LETTURA
             Class1.fm_MDI.timer_modbus.Stop();
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 inito_param = 3000;
                 nume_reg_to_read = 71;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 inito_param = 10000;
                 if (Glob_var.version_software_AHU_decimal < 116) nume_reg_to_read = 85;
                 else nume_reg_to_read = 86;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 inito_param = 8000;
                 nume_reg_to_read = 110;
@@ -1792,9 +1792,9 @@ namespace Evolution_Tool
                 
                 // metto gli indirizzi nei giusti indici
 
-                if (Glob_var.app_evolution_tool_corrente == 0) Class1.fm_DEBUG.Update_debug_variables_TH();
-                else if (Glob_var.app_evolution_tool_corrente == 1) Class1.fm_DEBUG.Update_debug_variables_AHU();
-                else if (Glob_var.app_evolution_tool_corrente == 2) Class1.fm_DEBUG.Update_debug_variables_FH();
+                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) Class1.fm_DEBUG.Update_debug_variables_TH();
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) Class1.fm_DEBUG.Update_debug_variables_AHU();
+                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) Class1.fm_DEBUG.Update_debug_variables_FH();
                 // metto il numero dei messaggi di polling
                 Glob_var.cpt_mess_debug++;
                 Class1.fm_DEBUG.Invoke(new MethodInvoker(delegate()
@@ -1849,7 +1849,7 @@ namespace Evolution_Tool
             string componi_code;
             ushort kd, j, inito_param, endo_param, add_pa;
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 // The TH range 112 to 212 covers the model fields and the three firmware bytes at
                 // 210 to 212. The AHU and FH ranges cover only the five model fields.
@@ -1862,7 +1862,7 @@ namespace Evolution_Tool
                 endo_param = Endo;
                 endo_param += add_pa;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 Inito = 112;
                 Endo = 116;
@@ -1873,7 +1873,7 @@ namespace Evolution_Tool
                 endo_param = Endo;
                 endo_param += add_pa;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 Inito = 448;
                 Endo = 452;
@@ -1926,7 +1926,7 @@ namespace Evolution_Tool
                         j++;
                     }
 
-                    if (Glob_var.app_evolution_tool_corrente == 0)
+                    if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                     {
                         offset = 2000;
                         Glob_var.Type_hard_unit = (byte)usRegHoldingBuf[112 + offset];            // unità hardare
@@ -1951,7 +1951,7 @@ namespace Evolution_Tool
                         }));
                         Class1.fm_TH_conn.Modbus_bacnet_controls();
                     }
-                    else if (Glob_var.app_evolution_tool_corrente == 1)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                     {
                         offset = 9000;
                         Glob_var.Type_hard_unit = (byte)usRegHoldingBuf[112 + offset];
@@ -1980,7 +1980,7 @@ namespace Evolution_Tool
                             }));
                         }
                     }
-                    else if (Glob_var.app_evolution_tool_corrente == 2)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                     {
                         offset = 7000;
                         Glob_var.Type_hard_unit = (byte)usRegHoldingBuf[448 + offset];

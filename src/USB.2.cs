@@ -66,7 +66,7 @@ namespace Evolution_Tool
                             // app_evolution_tool_corrente selects the active form: 0 is
                             // fm_TH_menu, 1 is fm_AHU_menu and 2 is fm_FH_menu. Only the 0 case
                             // also refreshes the Modbus/BACnet controls.
-                            if (Glob_var.app_evolution_tool_corrente == 0)
+                            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                             {
                                 Class1.fm_TH_menu.Invoke((MethodInvoker)delegate
                                 {
@@ -75,11 +75,11 @@ namespace Evolution_Tool
 
                                 Class1.fm_TH_conn.Modbus_bacnet_controls();
                             }
-                            else if (Glob_var.app_evolution_tool_corrente == 1) Class1.fm_AHU_menu.Invoke((MethodInvoker)delegate
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) Class1.fm_AHU_menu.Invoke((MethodInvoker)delegate
                             {
                                 Class1.fm_AHU_menu.label_type_hard_unit.Text = "XX-xxxxx";
                             });
-                            else if (Glob_var.app_evolution_tool_corrente == 2) Class1.fm_FH_menu.Invoke((MethodInvoker)delegate
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) Class1.fm_FH_menu.Invoke((MethodInvoker)delegate
                             {
                                 Class1.fm_FH_menu.label_type_hard_unit.Text = "XX-xxxxx";
                             });
@@ -133,9 +133,9 @@ namespace Evolution_Tool
 
                             // The message depends on the active application. Any value outside
                             // 0..2 falls back to the TH message.
-                            if (Glob_var.app_evolution_tool_corrente == 0) MessageBox_USB(new String[] { "mes_error_unit_connected_not_TH" });
-                            else if (Glob_var.app_evolution_tool_corrente == 1) MessageBox_USB(new String[] { "mes_error_unit_connected_not_AHU" });
-                            else if (Glob_var.app_evolution_tool_corrente == 2) MessageBox_USB(new String[] { "mes_error_unit_connected_not_FH" });
+                            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH) MessageBox_USB(new String[] { "mes_error_unit_connected_not_TH" });
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) MessageBox_USB(new String[] { "mes_error_unit_connected_not_AHU" });
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) MessageBox_USB(new String[] { "mes_error_unit_connected_not_FH" });
                             else MessageBox_USB(new String[] { "mes_error_unit_connected_not_TH" });
                         //-------------- per il caso in cui la scheda non è idonea alla selezione 
                         }
@@ -226,7 +226,7 @@ namespace Evolution_Tool
                                 // the exchange falls back to type 1 and no connected state is
                                 // shown. On a match, it moves to type 3, so the next completion
                                 // takes the final else branch.
-                                if (Glob_var.app_evolution_tool_corrente == 0)
+                                if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                                 {
                                     // For TH, the protocol must also match: Modbus_present_yes_no
                                     // 1 needs the Modbus radio checked, and 2 needs the BACnet
@@ -255,7 +255,7 @@ namespace Evolution_Tool
                                         usb_type_scambio = 3;
                                     }
                                 }
-                                else if (Glob_var.app_evolution_tool_corrente == 1)
+                                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                                 {
                                     // For AHU, only the hardware index is part of the condition,
                                     // so the Modbus/BACnet checks below run only when the hardware
@@ -282,7 +282,7 @@ namespace Evolution_Tool
                                     }
 
                                 }
-                                else if (Glob_var.app_evolution_tool_corrente == 2)
+                                else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                                 {
                                     // For FH, the selection is read from comboTree1. The same
                                     // structure applies: only a hardware mismatch enters this
@@ -366,7 +366,7 @@ namespace Evolution_Tool
 
                             // Value 3 has no parameter tables to refresh; only authorize_star is
                             // restored.
-                            if (Glob_var.app_evolution_tool_corrente != 3)
+                            if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED)
                             {
                                 // fm_tabell_par is refreshed while authorize_star is still false,
                                 // and fm_confronto_stellina only after it becomes true. Reordering
@@ -478,7 +478,7 @@ namespace Evolution_Tool
                     // is 0. Otherwise the label keeps its last value.
                     if (Modbus.find_serial == 0) 
                     {
-                        if (Glob_var.app_evolution_tool_corrente == 0)
+                        if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                             {
                                 Class1.fm_TH_menu.Invoke((MethodInvoker)delegate
                                 {
@@ -487,13 +487,13 @@ namespace Evolution_Tool
 
                             Class1.fm_TH_conn.Modbus_bacnet_controls();
                             }
-                        else if (Glob_var.app_evolution_tool_corrente == 1) Class1.fm_AHU_menu.Invoke((MethodInvoker)delegate
+                        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU) Class1.fm_AHU_menu.Invoke((MethodInvoker)delegate
                             {
                                 Class1.fm_AHU_menu.label_type_hard_unit.Text = "XX-xxxxx";
                             });
 
 
-                        else if (Glob_var.app_evolution_tool_corrente == 2) Class1.fm_FH_menu.Invoke((MethodInvoker)delegate
+                        else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH) Class1.fm_FH_menu.Invoke((MethodInvoker)delegate
                         {
                             Class1.fm_FH_menu.label_type_hard_unit.Text = "XX-xxxxx";
                         });

@@ -105,7 +105,7 @@ namespace Evolution_Tool
 
                     // controllo segnatura scheda
 
-                    if (Glob_var.app_evolution_tool_corrente == 0)
+                    if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                     {
                         // read type
                         Glob_var.Type_hard_unit = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_TH[5, 0], Veeprom.pos_hex_Other_TH[5, 1], Line_eeprom);
@@ -181,8 +181,8 @@ namespace Evolution_Tool
                             return 2;
                         }
                         
-                    }// if (Glob_var.app_evolution_tool_corrente == 0)
-                    else if (Glob_var.app_evolution_tool_corrente == 1)
+                    }// if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                     {
                         // read type
                         Glob_var.Type_hard_unit = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_AHU[5, 0], Veeprom.pos_hex_Other_AHU[5, 1], Line_eeprom);
@@ -256,11 +256,11 @@ namespace Evolution_Tool
 
                             return 2;
                         }
-                    }// else if (Glob_var.app_evolution_tool_corrente == 1)
+                    }// else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
 
                     ///FH
 
-                    else if (Glob_var.app_evolution_tool_corrente == 2)
+                    else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                     {
                         // read type
                         Glob_var.Type_hard_unit = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_FH[4, 0], Veeprom.pos_hex_Other_FH[4, 1], Line_eeprom);
@@ -337,7 +337,7 @@ namespace Evolution_Tool
 
                             return 2;
                         }
-                    }// else if (Glob_var.app_evolution_tool_corrente == 2)
+                    }// else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
 
 
                     else

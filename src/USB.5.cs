@@ -33,7 +33,7 @@ namespace Evolution_Tool
             if (Glob_var.unit_CF_of_tool == 0) { factor = 10; factor_dif = 10; }
             else { factor = 1; factor_dif = 10; }
             //-------------------------------------------------------------------------
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
 
 
@@ -281,7 +281,7 @@ namespace Evolution_Tool
                 Veeprom.Write_var_to_eeprom("byte", Glob_var.Vers_minor, Veeprom.pos_hex_Other_TH[12, 0], Veeprom.pos_hex_Other_TH[12, 1], ref Line_eeprom);
                 Veeprom.Write_var_to_eeprom("byte", Glob_var.Vers_minor_minor, Veeprom.pos_hex_Other_TH[13, 0], Veeprom.pos_hex_Other_TH[13, 1], ref Line_eeprom);                
             }      //if evolution
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 /// * * * * * * * * * * * * * * * * * * * * * * * * * * *
                 /// A HU
@@ -568,7 +568,7 @@ namespace Evolution_Tool
                 Veeprom.Write_var_to_eeprom("byte", Glob_var.Manual_occupancy_AHU, Veeprom.pos_hex_Other_AHU[3, 0], Veeprom.pos_hex_Other_AHU[3, 1], ref Line_eeprom);
                 Veeprom.Write_var_to_eeprom("byte", Glob_var.Lock_param_AHU, Veeprom.pos_hex_Other_AHU[4, 0], Veeprom.pos_hex_Other_AHU[4, 1], ref Line_eeprom);
             }        //if evolution            
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 /// * * * * * * * * * * * * * * * * * * * * * * * * * * *
                 /// FC

@@ -29,7 +29,7 @@ namespace Evolution_Tool
             // not on an earlier load.
             all_data_valid = 1;
             // Thermal unit branch. Its row numbers apply only to the thermal table layout.
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
 
                 // The unit byte must be read first, because both the target column and the
@@ -289,7 +289,7 @@ namespace Evolution_Tool
             }
 
             //****************************** Stand alone ******************************
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
 
                 // Air-handling branch. The unit byte comes from the AHU position table and again
@@ -592,7 +592,7 @@ namespace Evolution_Tool
             }
 
             //****************************** heat pump ****************************** 
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
 
                 // Heat pump branch. It reads the unit byte from the FH position table.

@@ -29,7 +29,7 @@ namespace Evolution_Tool
             all_data_valid = 1;
 
             // Evo
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 // The unit must be read first because it picks the column that every later write
                 // in this branch uses. If it moves below any write, that write lands in the other
@@ -271,7 +271,7 @@ namespace Evolution_Tool
             }
 
             // AHU
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 // unit CF, language
                 Glob_var.unit_CF_of_file = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_AHU[1, 0], Veeprom.pos_hex_Other_AHU[1, 1], Line_epro);
@@ -763,7 +763,7 @@ namespace Evolution_Tool
             }
 
             // FH
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 // UNIT CF, language
                 Glob_var.unit_CF_of_file = (byte)Veeprom.Read_var_from_eeprom("byte", Veeprom.pos_hex_Other_FH[1, 0], Veeprom.pos_hex_Other_FH[1, 1], Line_epro);

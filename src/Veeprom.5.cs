@@ -18,11 +18,11 @@ namespace Evolution_Tool
             {
                 codice_unit = "TH-";
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 codice_unit = "AHU-";
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 codice_unit = "FH-";
             }
@@ -59,18 +59,18 @@ namespace Evolution_Tool
 
             byte parameters_ok_byte;
 
-            if (Glob_var.app_evolution_tool_corrente == 0)
+            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
             {
                 parameters_ok_byte = 1;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 1)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
             {
                 // Packs the version as decimal digits, so 1.2.3 becomes 123. Minor parts of 10 or
                 // more overlap the next digit, since 1.10.0 also gives 200.
                 Glob_var.version_software_AHU_decimal = (ushort)(Glob_var.Vers_major * 100 + Glob_var.Vers_minor * 10 + Glob_var.Vers_minor_minor);
                 parameters_ok_byte = 1;
             }
-            else if (Glob_var.app_evolution_tool_corrente == 2)
+            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
             {
                 parameters_ok_byte = 1;
             }
