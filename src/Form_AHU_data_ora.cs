@@ -280,17 +280,17 @@ namespace Evolution_Tool
                 Class1.fm_MDI.timer_usb.Stop();
                 Class1.fm_MDI.Text_to_toolStripTextBox_indic_usb("USB not connected");
                 Class1.fm_MDI.Panel_wait(true);
-                // 0x2328 is 9000, so the six values go to holding registers 9268 (0x10c + 9000)
-                // through 9273, in the order year, month, day, hour, minute, then a constant 1.
-                ushort num2 = 0x2328;
+                // The six values go to holding registers 9268 (268 + 9000) through 9273, in the
+                // order year, month, day, hour, minute, then a constant 1.
+                ushort offset = Cts_modbus.REG_HOLDING_START_AHU;
                 // The casts to short fit because the designer bounds the controls: year
                 // 2017..2100, month 1..12, day 1..31, hour 0..23, minute 0..59.
-                Modbus.usRegHoldingBuf[0x10c + num2] = (short)this.numericUpDown_anno.Value;
-                Modbus.usRegHoldingBuf[0x10d + num2] = (short)this.numericUpDown_mese.Value;
-                Modbus.usRegHoldingBuf[0x10e + num2] = (short)this.numericUpDown_giorno.Value;
-                Modbus.usRegHoldingBuf[0x10f + num2] = (short)this.numericUpDown_ore.Value;
-                Modbus.usRegHoldingBuf[0x110 + num2] = (short)this.numericUpDown_minuti.Value;
-                Modbus.usRegHoldingBuf[0x111 + num2] = 1;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_YEAR_SET_AHU + offset] = (short)this.numericUpDown_anno.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_MONTH_SET_AHU + offset] = (short)this.numericUpDown_mese.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_DAY_SET_AHU + offset] = (short)this.numericUpDown_giorno.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_HOUR_SET_AHU + offset] = (short)this.numericUpDown_ore.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_MIN_SET_AHU + offset] = (short)this.numericUpDown_minuti.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_ABI_CLOCK_SET_FROM_MODBUS_AHU + offset] = 1;
                 // The clicked button is matched by Name against entries 14 and 15 of
                 // Fc_AHU.Button_action_modbus_AHU. Entry 14 clears the broadcast flag and selects
                 // exchange type 0x13. Entry 15 sets the flag and selects type 20. If neither name

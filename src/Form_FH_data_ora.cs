@@ -106,7 +106,7 @@ namespace Evolution_Tool
         {
             if (Modbus.find_serial == 1)
             {
-                ushort offset = 7000;
+                ushort offset = Cts_modbus.REG_HOLDING_START_FH;
                 Modbus.usRegHoldingBuf[Cts_FH.IND_MOD_YEAR_SET + offset] = (short)this.numericUpDown_anno.Value;
                 Modbus.usRegHoldingBuf[Cts_FH.IND_MOD_MONTH_SET + offset] = (short)this.numericUpDown_mese.Value;
                 Modbus.usRegHoldingBuf[Cts_FH.IND_MOD_DAY_SET + offset] = (short)this.numericUpDown_giorno.Value;

@@ -114,13 +114,13 @@ namespace Evolution_Tool
                 Class1.fm_MDI.Text_to_toolStripTextBox_indic_usb("USB not connected");
                 Class1.fm_MDI.Panel_wait(true);
 
-                ushort offset = 2000;
-                Modbus.usRegHoldingBuf[190 + offset] = (short)this.numericUpDown_anno.Value;
-                Modbus.usRegHoldingBuf[191 + offset] = (short)this.numericUpDown_mese.Value;
-                Modbus.usRegHoldingBuf[192 + offset] = (short)this.numericUpDown_giorno.Value;
-                Modbus.usRegHoldingBuf[193 + offset] = (short)this.numericUpDown_ore.Value;
-                Modbus.usRegHoldingBuf[194 + offset] = (short)this.numericUpDown_minuti.Value;
-                Modbus.usRegHoldingBuf[195 + offset] = 1;
+                ushort offset = Cts_modbus.REG_HOLDING_START_TH;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_YEAR_SET + offset] = (short)this.numericUpDown_anno.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_MONTH_SET + offset] = (short)this.numericUpDown_mese.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_DAY_SET + offset] = (short)this.numericUpDown_giorno.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_HOUR_SET + offset] = (short)this.numericUpDown_ore.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_MIN_SET + offset] = (short)this.numericUpDown_minuti.Value;
+                Modbus.usRegHoldingBuf[Cts_modbus.ADR_MOD_ABI_CLOCK_SET_FROM_MODBUS + offset] = 1;
 
                 if (Fc_TH.Button_action_modbus[Cts.INDEX_BUTTON_SINGLE_CLOCK_SET].Name == name)
                 {
