@@ -427,41 +427,41 @@ namespace Evolution_Tool
             }
             this.dataGridViewX1.Rows[0x22].Cells[(int) this.COL_STATUS].Value = 
                 Modbus.usRegHoldingBuf_read[0x18];
-            for (byte num = 0; num < 0x23; num = (byte) (num + 1))
+            for (byte i = 0; i < 0x23; i = (byte) (i + 1))
             {
-                this.dataGridViewX1.Rows[(int) num].Cells[(int) this.COL_DESCRIPTION_DEBUG].Style.BackColor =
-                    this.dataGridViewX1.Rows[(int) num].Cells[(int) this.COL_STATUS].Style.BackColor;
+                this.dataGridViewX1.Rows[(int) i].Cells[(int) this.COL_DESCRIPTION_DEBUG].Style.BackColor =
+                    this.dataGridViewX1.Rows[(int) i].Cells[(int) this.COL_STATUS].Style.BackColor;
             }
             this.dataGridViewX1.AutoResizeColumns();
             this.Set_unit_of_numeric_TH();
-            byte num2 = 0;
-            for (ushort num3 = 7; num3 <= 14; num3 = (ushort) (num3 + 1))
+            byte s = 0;
+            for (ushort i = 7; i <= 14; i = (ushort) (i + 1))
             {
-                if (num3 <= 11)
+                if (i <= 11)
                 {
-                    if (Modbus.usRegHoldingBuf_read[(int) num3] == 1)
+                    if (Modbus.usRegHoldingBuf_read[(int) i] == 1)
                     {
-                        richTextBox_out[num2].Text = "ON";
-                        richTextBox_out[num2].BackColor = Color.LightGreen;
+                        richTextBox_out[s].Text = "ON";
+                        richTextBox_out[s].BackColor = Color.LightGreen;
                     }
                     else
                     {
-                        richTextBox_out[num2].Text = "OFF";
-                        richTextBox_out[num2].BackColor = Color.LightCoral;
+                        richTextBox_out[s].Text = "OFF";
+                        richTextBox_out[s].BackColor = Color.LightCoral;
                     }
                 }
-                else if (Modbus.usRegHoldingBuf_read[(int) num3] != 0)
+                else if (Modbus.usRegHoldingBuf_read[(int) i] != 0)
                 {
-                    richTextBox_out[num2].Text = 
-                        (((decimal) Modbus.usRegHoldingBuf_read[(int) num3]) / 10M).ToString();
-                    richTextBox_out[num2].BackColor = Color.LightGreen;
+                    richTextBox_out[s].Text = 
+                        (((decimal) Modbus.usRegHoldingBuf_read[(int) i]) / 10M).ToString();
+                    richTextBox_out[s].BackColor = Color.LightGreen;
                 }
                 else
                 {
-                    richTextBox_out[num2].Text = "0.0";
-                    richTextBox_out[num2].BackColor = Color.LightCoral;
+                    richTextBox_out[s].Text = "0.0";
+                    richTextBox_out[s].BackColor = Color.LightCoral;
                 }
-                num2 = (byte) (num2 + 1);
+                s = (byte) (s + 1);
             }
             Class1.fm_MDI.Panel_wait(false);
         }

@@ -206,53 +206,53 @@ namespace Evolution_Tool
 		/// </summary>
 		public void Highlight_different_value()
 		{
-			bool flag = false;
+			bool hig = false;
 			for (int i = 0; i < this.dataGridViewX1.RowCount; i++)
 			{
-				decimal num2;
-				decimal num;
+				decimal val2;
+				decimal val1;
 				if (Glob_var.unit_CF_of_tool == 0)
 				{
 					// An empty cell counts as 0, so an empty value and a real 0 are treated as
 					// equal and are not highlighted.
 					if (this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_C].Value.ToString() != "")
 					{
-						num = Convert.ToDecimal(this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_C].Value);
+						val1 = Convert.ToDecimal(this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_C].Value);
 					}
 					else
 					{
-						num = 0m;
+						val1 = 0m;
 					}
 					if (this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_C].Value.ToString() != "")
 					{
-						num2 = Convert.ToDecimal(this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_C].Value);
+						val2 = Convert.ToDecimal(this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_C].Value);
 					}
 					else
 					{
-						num2 = 0m;
+						val2 = 0m;
 					}
 				}
 				else
 				{
 					if (this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_F].Value.ToString() != "")
 					{
-						num = Convert.ToDecimal(this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_F].Value);
+						val1 = Convert.ToDecimal(this.dataGridViewX1.Rows[i].Cells[(int)this.COL_VAL_F].Value);
 					}
 					else
 					{
-						num = 0m;
+						val1 = 0m;
 					}
 					if (this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_F].Value.ToString() != "")
 					{
-						num2 = Convert.ToDecimal(this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_F].Value);
+						val2 = Convert.ToDecimal(this.dataGridViewX2.Rows[i].Cells[(int)this.COL_VAL_F].Value);
 					}
 					else
 					{
-						num2 = 0m;
+						val2 = 0m;
 					}
 				}
-				// With the checkbox off every row of the file grid is reset to white; the flag
-				// stays false, so the save commands are disabled below.
+				// With the checkbox off every row of the file grid is reset to white; hig (a
+				// difference highlighted) stays false, so the save commands are disabled below.
 				if (!this.checkBox_evidenziatore.Checked)
 				{
 					for (int j = 0; j < this.dataGridViewX2.ColumnCount; j++)
@@ -264,12 +264,12 @@ namespace Evolution_Tool
 				{
 					for (int j = 0; j < this.dataGridViewX2.ColumnCount; j++)
 					{
-						if (num != num2)
+						if (val1 != val2)
 						{
 							if (this.checkBox_evidenziatore.Checked)
 							{
 								this.dataGridViewX2.Rows[i].Cells[j].Style.BackColor = Color.Yellow;
-								flag = true;
+								hig = true;
 							}
 							else
 							{
@@ -287,7 +287,7 @@ namespace Evolution_Tool
 			// modified and enable saving; otherwise the main form is left as it was.
 			if (Glob_var.authorize_star)
 			{
-				if (flag)
+				if (hig)
 				{
 					if (Glob_var.path_file_load_ext != "")
 					{
@@ -395,20 +395,20 @@ namespace Evolution_Tool
 		/// </summary>
 		private static void MessageBox_Form1(params string[] message_name)
 		{
-			byte b = (byte)message_name.Length;
-			string[] array = new string[(int)b];
-			string text = "";
-			for (byte b2 = 0; b2 < b; b2 = (byte)(b2 + 1))
+			byte len = (byte)message_name.Length;
+			string[] tt = new string[(int)len];
+			string message_to_show = "";
+			for (byte i = 0; i < len; i = (byte)(i + 1))
 			{
-				foreach (DataRow dataRow in Class1.fm_MDI.languageDataSet.General.Rows)
+				foreach (DataRow row in Class1.fm_MDI.languageDataSet.General.Rows)
 				{
-					if (dataRow[0].ToString() == message_name[(int)b2])
+					if (row[0].ToString() == message_name[(int)i])
 					{
-						array[(int)b2] = Class1.fm_MDI.languageDataSet.General.Rows[Class1.fm_MDI.languageDataSet.General.Rows.IndexOf(dataRow)][Evolution_Tool.Properties.Settings.Default.lingua].ToString();
-						text += array[(int)b2];
-						if (b > 1)
+						tt[(int)i] = Class1.fm_MDI.languageDataSet.General.Rows[Class1.fm_MDI.languageDataSet.General.Rows.IndexOf(row)][Evolution_Tool.Properties.Settings.Default.lingua].ToString();
+						message_to_show += tt[(int)i];
+						if (len > 1)
 						{
-							text += Environment.NewLine;
+							message_to_show += Environment.NewLine;
 						}
 					}
 				}
@@ -417,7 +417,7 @@ namespace Evolution_Tool
 			// thread is marshalled.
 			Class1.fm_MDI.Invoke(new MethodInvoker(delegate
 			{
-				DevComponents.DotNetBar.MessageBoxEx.Show(Class1.fm_MDI, text, "Info", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, true);
+				DevComponents.DotNetBar.MessageBoxEx.Show(Class1.fm_MDI, message_to_show, "Info", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1, true);
 			}));
 		}
 
