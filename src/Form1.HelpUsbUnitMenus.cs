@@ -61,11 +61,11 @@ namespace Evolution_Tool
                         if (result == System.Windows.Forms.DialogResult.No)
                         {
                             Glob_var.download_param_to_unit_for_debugging = true;
-                            if (Glob_var.app_evolution_tool_corrente == 0)
+                            if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_TH)
                                 Glob_var.Type_hard_unit = (byte) Class1.fm_TH_menu.comboBox_hardware.SelectedIndex;
-                            else if (Glob_var.app_evolution_tool_corrente == 1)
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_AHU)
                                 Glob_var.Type_hard_unit = (byte) Class1.fm_AHU_tipo_regolazione.comboBox_hardware.SelectedIndex;
-                            else if (Glob_var.app_evolution_tool_corrente == 2)
+                            else if (Glob_var.app_evolution_tool_corrente == Cts.EVOLUTION_TOOL_FH)
                                 Glob_var.Type_hard_unit = (byte) Class1.fm_FH_menu.comboTree1.SelectedIndex;
                             Execute_instructions_for_debugging();
                         }

@@ -255,7 +255,7 @@ namespace Evolution_Tool
                 }
 
                 //when we write from evolution tool photocamera we don't write into datagridview
-                if (Glob_var.app_evolution_tool_corrente != 3) Class1.fm_TH_conn.Invoke(new MethodInvoker(() => { Class1.fm_confronto_stellina.update_all_dataGridView(); }));
+                if (Glob_var.app_evolution_tool_corrente != Cts.TOOL_NOT_DEFINED) Class1.fm_TH_conn.Invoke(new MethodInvoker(() => { Class1.fm_confronto_stellina.update_all_dataGridView(); }));
             }
             //usb monitoring
             else if (Glob_var.USB_connect == true)
