@@ -346,7 +346,7 @@ namespace Evolution_Tool.Tests
         [Fact]
         public void Celsius_to_Fahrenheit_rounds_to_whole_degrees_and_back_to_half_degrees()
         {
-            Assert.Equal(new[] { 71m, 68m, 73m, 14m }, new[] { 215m, 200m, 225m, -100m }.Select(Calc.Conv_to_gradiF));
+            Assert.Equal(new[] { 71m, 68m, 73m, 14m, -2m, -9m }, new[] { 215m, 200m, 225m, -100m, -190m, -225m }.Select(Calc.Conv_to_gradiF));
             Assert.Equal(new[] { 21.5m, 21.0m, 23.0m, -10.0m, -5.0m }, new[] { 71m, 70m, 73m, 14m, 23m }.Select(Calc.Conv_to_gradiC));
         }
 
