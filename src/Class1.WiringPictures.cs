@@ -91,7 +91,7 @@ namespace Evolution_Tool
         public static System.Drawing.Bitmap DO5 = Resources.DO5;
         public static System.Drawing.Bitmap DO_comune_non_usato = Resources.DO_COM_none;
         public static System.Drawing.Bitmap DO_comune = Resources.DO_COM;
-        public static System.Drawing.Bitmap power230v = Resources._24V_th0;
+        public static System.Drawing.Bitmap power230v = Resources.power_supply_230;
 #endregion
 
 

@@ -470,9 +470,8 @@ namespace Evolution_Tool
             pos_hex_sign_var[0, 1] = 0x1F;
             pos_hex_sign_var[1, 0] = 0x11;
             pos_hex_sign_var[1, 1] = 0x17;
-            // Index 2 uses row 0x0B, which is inside the time-band rows. Its column 0x1F is on the
-            // other grid and is not one of the time-band columns (0x1D and 0x21 lie on either
-            // side). This holds only as long as both grids keep their current column steps.
+            // Index 2 uses row 0x0B, which is inside the time-band rows: column 0x1F is the
+            // complement byte of time band 85 (0x1D). No read or write goes through this table.
             pos_hex_sign_var[2, 0] = 0x0B;
             pos_hex_sign_var[2, 1] = 0x1F;
             pos_hex_sign_var[3, 0] = 0x12;
